@@ -1,0 +1,254 @@
+namespace DeviceDriver.AttributeComputation {
+    using DeviceDriver.AttributeIdTable;
+    using DeviceDriver.DeviceInteraction;
+    using DeviceDriver.Types;
+    using global::Types;
+    using System;
+
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
+        internal static readonly tAttribute_const[] Attribute_const;
+
+        private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT2___unit_pid_out_eh_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit) {
+            newUnit = 0x0;
+            uint num = ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX, idx)).value;
+            eAttributeIdx tLOAttributeId = CAttributeIdTable.GetTLOAttributeId(0x862, 8);
+            if (Attribute_const[(int) tLOAttributeId].StartCompute != null) {
+                Attribute_const[(int) tLOAttributeId].StartCompute(me, tLOAttributeId, idx);
+            }
+            CAttrValueEnumList list = (CAttrValueEnumList) me.AttributeGetValue(tLOAttributeId, idx);
+            int item_ItemNo = list.GetItem_ItemNo(num);
+            if (item_ItemNo != -1) {
+                eAttributeIdx label = (eAttributeIdx) list.GetItem_Label((ushort) item_ItemNo);
+                CAttrValueStringId id2 = (CAttrValueStringId) me.AttributeGetValue(label, idx);
+                newUnit = id2.value;
+            }
+            oldUnit = ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value;
+            ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value = newUnit;
+            if (informObserver) {
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Changed);
+                me.AttributeInformObservers(attr, idx);
+            }
+        }
+
+        private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT3___unit_pid_trk_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
+            ushort num = 0x0;
+            ushort newUnit = 0x0;
+            StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT3___unit_pid_trk_cil_unit_relation_attr_cond(me, attr, idx, false, ref num, ref newUnit);
+            if ((newUnit != num) && (newUnit != 0)) {
+                if (idx == eOnOfflineIdx.Online) {
+                    if (!me.m_DeviceInteraction.UpDownloadActive) {
+                        double x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
+                        double num4 = CUnitConversion.UnitConversion(num, x, newUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100, idx, num4, null);
+                        x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
+                        num4 = CUnitConversion.UnitConversion(num, x, newUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0, idx, num4, null);
+                        x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
+                        num4 = CUnitConversion.UnitConversion(num, x, newUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE, idx, num4, null);
+                    }
+                } else if (me.m_DeviceInteraction.RefreshMode != eParamRefreshMode.Always) {
+                    me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100, idx);
+                    me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0, idx);
+                    me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE, idx);
+                }
+            }
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Changed);
+            me.AttributeInformObservers(attr, idx);
+        }
+
+        private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT3___unit_pid_trk_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit) {
+            newUnit = 0x0;
+            uint num = ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX, idx)).value;
+            eAttributeIdx tLOAttributeId = CAttributeIdTable.GetTLOAttributeId(0x888, 8);
+            if (Attribute_const[(int) tLOAttributeId].StartCompute != null) {
+                Attribute_const[(int) tLOAttributeId].StartCompute(me, tLOAttributeId, idx);
+            }
+            CAttrValueEnumList list = (CAttrValueEnumList) me.AttributeGetValue(tLOAttributeId, idx);
+            int item_ItemNo = list.GetItem_ItemNo(num);
+            if (item_ItemNo != -1) {
+                eAttributeIdx label = (eAttributeIdx) list.GetItem_Label((ushort) item_ItemNo);
+                CAttrValueStringId id2 = (CAttrValueStringId) me.AttributeGetValue(label, idx);
+                newUnit = id2.value;
+            }
+            oldUnit = ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value;
+            ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value = newUnit;
+            if (informObserver) {
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Changed);
+                me.AttributeInformObservers(attr, idx);
+            }
+        }
+
+        private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT4___unit_pid_ff_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
+            ushort num = 0x0;
+            ushort newUnit = 0x0;
+            StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT4___unit_pid_ff_cil_unit_relation_attr_cond(me, attr, idx, false, ref num, ref newUnit);
+            if ((newUnit != num) && (newUnit != 0)) {
+                if (idx == eOnOfflineIdx.Online) {
+                    if (!me.m_DeviceInteraction.UpDownloadActive) {
+                        double x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
+                        double num4 = CUnitConversion.UnitConversion(num, x, newUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE, idx, num4, null);
+                        x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
+                        num4 = CUnitConversion.UnitConversion(num, x, newUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100, idx, num4, null);
+                        x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
+                        num4 = CUnitConversion.UnitConversion(num, x, newUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0, idx, num4, null);
+                    }
+                } else if (me.m_DeviceInteraction.RefreshMode != eParamRefreshMode.Always) {
+                    me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE, idx);
+                    me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100, idx);
+                    me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0, idx);
+                }
+            }
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Changed);
+            me.AttributeInformObservers(attr, idx);
+        }
+
+        private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT4___unit_pid_ff_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit) {
+            newUnit = 0x0;
+            uint num = ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX, idx)).value;
+            eAttributeIdx tLOAttributeId = CAttributeIdTable.GetTLOAttributeId(0x892, 8);
+            if (Attribute_const[(int) tLOAttributeId].StartCompute != null) {
+                Attribute_const[(int) tLOAttributeId].StartCompute(me, tLOAttributeId, idx);
+            }
+            CAttrValueEnumList list = (CAttrValueEnumList) me.AttributeGetValue(tLOAttributeId, idx);
+            int item_ItemNo = list.GetItem_ItemNo(num);
+            if (item_ItemNo != -1) {
+                eAttributeIdx label = (eAttributeIdx) list.GetItem_Label((ushort) item_ItemNo);
+                CAttrValueStringId id2 = (CAttrValueStringId) me.AttributeGetValue(label, idx);
+                newUnit = id2.value;
+            }
+            oldUnit = ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value;
+            ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value = newUnit;
+            if (informObserver) {
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.Changed);
+                me.AttributeInformObservers(attr, idx);
+            }
+        }
+
+        private static void StartCompute_attrIdx___resource_block_2_0_PARAM32_LIM_NOTIFY_cil_maximum_value_attr_0(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
+            ((CAttrValueUnsignedInteger1) me.AttributeGetValue(attr, idx)).value = ((CAttrValueUnsignedInteger1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY, idx)).value;
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Changed);
+            me.AttributeInformObservers(attr, idx);
+        }
+
+        private static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
+            ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.InvalidItem);
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x10) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x20) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x40) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x80) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.InvalidItem);
+            }
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Changed);
+            me.AttributeInformObservers(attr, idx);
+        }
+
+        private static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
+            ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.InvalidItem);
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x10) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x20) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x40) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x80) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.InvalidItem);
+            }
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Changed);
+            me.AttributeInformObservers(attr, idx);
+        }
+
+        private static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
+            ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.InvalidItem);
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x10) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x20) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x40) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 0x80) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.InvalidItem);
+            }
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Changed);
+            me.AttributeInformObservers(attr, idx);
+        }
+
+        private static void StartCompute_attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
+            ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.InvalidItem);
+            if ((((CAttrValueBitEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 1) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 2) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 4) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 8) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 0x10) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 0x20) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.InvalidItem);
+            }
+            if ((((CAttrValueBitEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 0x40) != 0) {
+                ((CAttrValueListValueBase) me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.InvalidItem);
+            }
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.Changed);
+            me.AttributeInformObservers(attr, idx);
+        }
+    }
+}
