@@ -1,5 +1,4 @@
 using System;
-using FF;
 using Types;
 using DeviceDriver.Types;
 using log4net;
@@ -218,11 +217,6 @@ namespace DeviceDriver.AttributeComputation
 
 
         /// <summary>
-        /// Indexed by (int)eAttributeIdx. Every attribute index must have an entry here.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
-
-        /// <summary>
         /// Reports whether enough required parameters are available to compute the attribute.
         /// </summary>
         private bool IsComputable(eAttributeIdx attr, eOnOfflineIdx OnOffl)
@@ -360,7 +354,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 //# there is nothing we can tell the observer, yet.
                 AttributeSetFlags(attr, OnOffl,
-                    tAttributeFlags.attrFlag__ComputeQueued |
+                    tAttributeFlags.kScheduled |
                     tAttributeFlags.attrFlag__InformPending);
                 m_ComputationQueue.Add(attr, OnOffl);
             }
@@ -439,19 +433,5 @@ namespace DeviceDriver.AttributeComputation
 
             if (isDebugEnabled) log.Debug("HandleSetValue()");
         }
-
-        private static readonly ILog log;
-
-        /// <summary>
-        /// Cached once, so the debug string concatenations are skipped entirely when debug logging
-        /// is off.
-        /// </summary>
-        private static readonly bool isDebugEnabled;
-
-        /// <summary>
-        /// Flat table shared by all attributes. Each attribute uses the inclusive Low..High slice
-        /// given in its Attribute_const entry.
-        /// </summary>
-        private static readonly eParamIdx[] RequiredForCompute;
     }
 }

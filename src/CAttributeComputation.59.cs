@@ -116,11 +116,6 @@ namespace DeviceDriver.AttributeComputation
 
             if (isDebugEnabled) log.Debug("HandleRefreshDataset()");
         }
-        /// <summary>
-        /// BeginInvoke on this delegate runs the wait on a thread-pool thread. The caller returns
-        /// right away, and the callback fires later from that thread.
-        /// </summary>
-        private delegate void WaitForFinished(global::Types.tMethodExecCallBack callback);
 
 
         private void HandleCopyDataset(global::Types.eOnOfflineIdx frDataset, global::Types.eOnOfflineIdx toDataset, global::Types.tMethodExecCallBack callback)
@@ -145,11 +140,6 @@ namespace DeviceDriver.AttributeComputation
 
             if( isDebugEnabled ) log.Debug("HandleCopyDataset()");
         }
-        /// <summary>
-        /// The extra toDataset argument decides whether the callback waits for the post-copy sanity
-        /// check.
-        /// </summary>
-        private delegate void WaitForFinished2(global::Types.tMethodExecCallBack callback, global::Types.eOnOfflineIdx toDataset);
         private void WaitForFinishedTasksInAttrCompAndCall(global::Types.tMethodExecCallBack callback, global::Types.eOnOfflineIdx toDataset)
         {
             // Wait until all refresh operations are completed
@@ -488,12 +478,12 @@ namespace DeviceDriver.AttributeComputation
                         // would wrap to 65535 as a ushort.
                         if (listValue.GetItemCount() != 0)
                         {
-                            listValue.SetItem_Flags(0, (ushort)(listValue.GetItemCount() - 1), global::Types.tListItemFlags.kVisible);
+                            listValue.SetItem_Flags(0, (ushort)(listValue.GetItemCount() - 1), global::Types.tListItemFlags.listItemFlag__Visible);
 
                             // The online value is expected to be a list too. If the as cast yields
                             // null, the next line throws NullReferenceException.
                             listValue = AttributeGetValue(attr, global::Types.eOnOfflineIdx.online) as Types.CAttrValueListValueBase;
-                            listValue.SetItem_Flags(0, (ushort)(listValue.GetItemCount() - 1), global::Types.tListItemFlags.kVisible);
+                            listValue.SetItem_Flags(0, (ushort)(listValue.GetItemCount() - 1), global::Types.tListItemFlags.listItemFlag__Visible);
                         }
                     }
                 }
@@ -682,7 +672,7 @@ namespace DeviceDriver.AttributeComputation
             attrflags = AttributeGetFlags(attr, OnOffl);
             // The reported flags always include kReady and kObserved, whatever is stored for the
             // attribute.
-            attrflags |= (global::Types.tAttributeFlags.kReady | global::Types.tAttributeFlags.kObserved);
+            attrflags |= (global::Types.tAttributeFlags.kReady | global::Types.tAttributeFlags.attrFlag__Observed);
             paramflags = AttributeGetParamFlags(attr);
             global::Types.IAttributeValueBase value = AttributeGetValue(attr, OnOffl);
 

@@ -2,52 +2,18 @@ using System;
 using System.Text;
 using System.Threading;
 
-using Base;
 using Types;
-using RuleSet;
 using DeviceDriver.Types;
 
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
 
-using DeviceDriver.DoubleBufferInformation;
-using DeviceDriver.SubDevice;
 
 namespace DeviceDriver.AttributeComputation
 {
 public partial class CAttributeComputation : 
  IAttributeComputationDirect_ForDDMethods
 {
-
-  /// <summary>
-  /// The logger is named after the declaring type.
-  /// </summary>
-  static private readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
-  /// <summary>
-  /// Read once when the type is initialised; raising the log level later does not turn on the debug
-  /// output guarded by this flag.
-  /// </summary>
-  static private readonly bool isDebugEnabled = log.IsDebugEnabled;
-
-  //
-  // static attribute information
-  //
- 
-  static private readonly eParamIdx[] RequiredForCompute = new eParamIdx[]       {eParamIdx.noParam};
-
-  static private readonly eAttributeIdx[] DependendAttributes = new eAttributeIdx[]
-  {eAttributeIdx.noAttribute};
-
-  static private readonly tDependendAttributes[] ParamDependendAttributes = new tDependendAttributes[]
-  {  /*noParam*/
-	new tDependendAttributes(new DependendAttributesOffsets(/*total*/0 ,  /*offl*/0,  /*onl*/0 ))
-  };
-  internal static readonly tAttribute_const[] Attribute_const = new tAttribute_const[]
-  {
-	  new tAttribute_const(//noAttribute
-		  /*RequiredForCompute*/new RequiredForCanCompute(0, RequiredForCompute.Length-1),
-		  /*DependendAttributes   */new DependendAttributesOffsets(0 ,  0,  0 )),
-  };
 
   internal void SanityCheckAfterCopyOfflineToOnline()
   {
@@ -56,7 +22,7 @@ public partial class CAttributeComputation :
 
     if (isDebugEnabled) log.Debug("SanityCheckAfterCopyDataset_Offline2Online");
 
-    eOnOfflineIdx dataset = eOnOfflineIdx.Online;
+    eOnOfflineIdx dataset = eOnOfflineIdx.online;
 
     int numNotComputableAttributes  = 0;
     int numRelevantAttributes       = 0;
@@ -133,8 +99,8 @@ public partial class CAttributeComputation :
     // OnOffl argument is ignored.
     if (tParamFlags.eParamFlagParametersynchedonline == (pf & tParamFlags.eParamFlagParametersynchedonline))
 	{
-      ValueUpdatePrivate(param, eOnOfflineIdx.Offline);
-	  ValueUpdatePrivate(param, eOnOfflineIdx.Online);
+      ValueUpdatePrivate(param, eOnOfflineIdx.offline);
+	  ValueUpdatePrivate(param, eOnOfflineIdx.online);
 	}
     else
 	{
@@ -180,7 +146,7 @@ public partial class CAttributeComputation :
 	tParamFlags newParamFlags = isFlagSet ? oldParamFlags | modifiedParamFlags : oldParamFlags & ~modifiedParamFlags;
 	tParamFlags diffParamFlags = oldParamFlags ^ newParamFlags;
 
-	bool    isOnline         = (OnOffl == eOnOfflineIdx.Online);
+	bool    isOnline         = (OnOffl == eOnOfflineIdx.online);
     bool    wasParamVisible  = (0 == (oldParamFlags & tParamFlags.eParamFlaginvisible));
 	bool    arrivingVisible;
 	bool    leavingVisible;
@@ -392,11 +358,11 @@ public partial class CAttributeComputation :
       traceOutput.Append(Convert.ToString(attr) );
       traceOutput.Append("(");
       // Any value other than Offline is printed as "Onl".
-      traceOutput.Append((eOnOfflineIdx.Offline == OnOffl)? "Offl":"Onl");
+      traceOutput.Append((eOnOfflineIdx.offline == OnOffl)? "Offl":"Onl");
       traceOutput.Append("): ");
 
       traceOutput.Append("AttributeFlags: {");
-      if (tAttributeFlags.eAttributeFlagObserved == (attrFlags & tAttributeFlags.eAttributeFlagObserved))
+      if (tAttributeFlags.attrFlag__Observed == (attrFlags & tAttributeFlags.attrFlag__Observed))
 	  {
 	    traceOutput.Append("observed :");
 		// The observer count is printed only when the Observed flag is set.
@@ -406,7 +372,7 @@ public partial class CAttributeComputation :
 	  {
 	    traceOutput.Append("not_observed");
 	  }
-      if (tAttributeFlags.eAttributeFlagDirty == (attrFlags & tAttributeFlags.eAttributeFlagDirty))
+      if (tAttributeFlags.attrFlag__Dirty == (attrFlags & tAttributeFlags.attrFlag__Dirty))
 	  {
 	    traceOutput.Append(" dirty");
 	  }

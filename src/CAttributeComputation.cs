@@ -2,10 +2,7 @@ using System;
 using log4net;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Base;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.PhysicalComm;
-using DeviceDriver.Interface;
 using DeviceDriver.DDMethods;
 
 namespace DeviceDriver.AttributeComputation
@@ -115,12 +112,6 @@ namespace DeviceDriver.AttributeComputation
 
 	#region AttributeAccess
 
-        private static readonly ILog log = LogManager.GetLogger(typeof(CAttributeComputation));
-        /// <summary>
-        /// The debug state is read once when the class loads. Turning on debug logging later does
-        /// not enable these traces until the process restarts.
-        /// </summary>
-        private static readonly bool isDebugEnabled = log.IsDebugEnabled;
         
         /// <summary>
         /// Returns the stored value object for the slot. Compute functions cast it and write to it
@@ -379,14 +370,6 @@ namespace DeviceDriver.AttributeComputation
             return fct;
         }
 
-        /// <summary>
-        /// This table is indexed by (int)eAttributeIdx in AttributeExecuteMethod, so its entries
-        /// must stay in enum order.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const = new tAttribute_const []
-            {
-		/*attrIdx_TB_0_PARAM237_ENGUNIT_CAPACITY_Unit*/new tAttribute_const( tParamFlags.pfReadOnly                                                                                                                                               , tAttributeStateFlags.attrStateUnit                                                                                                                                               , tAttributeFlags.afIsUnit | tAttributeFlags.afParamIdxValid                                                                                                                                         , eParamIdx.idxParam_TB_0_PARAM237_ENGUNIT_CAPACITY_Unit                        ),
-            };
 
         // ##################################
         // AttributeStartComputation
@@ -883,7 +866,7 @@ namespace DeviceDriver.AttributeComputation
             // The dirty flag is cleared before the observers are called. A callback that checks
             // the flags then sees the value as freshly computed; in the reverse order it would
             // still see it marked dirty.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.afValueDirty);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Notification runs on every path, including the "unit undefined" ones, so watchers
             // are also told when the unit falls back to 5.
             me.AttributeInformObservers(attr, idx);

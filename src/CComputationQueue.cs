@@ -107,8 +107,8 @@ namespace DeviceDriver.AttributeComputation
         }
 
         /// <summary>
-        /// Counts links, not entries: a chain A, B, C gives 2, and a single queued attribute gives
-        /// 0.
+        /// Counts the queued attributes: the start of each chain and every link after it, so a
+        /// chain A, B, C gives 3.
         /// </summary>
         internal uint CheckQueueLength()
         {
@@ -116,6 +116,8 @@ namespace DeviceDriver.AttributeComputation
 
             for (eOnOfflineIdx idx = eOnOfflineIdx.offline; idx <= eOnOfflineIdx.online; idx++)
             {
+                if (AttributeComputeListStart[(int)idx] != eAttributeIdx.noAttribute)
+                    QueueLength++;
                 for (int j = 0; j < NumAttributes; j++)
                 {
                     if (AttributeComputeListQueue[(int)idx][j] != eAttributeIdx.noAttribute)

@@ -197,7 +197,7 @@ namespace DeviceDriver.AttributeComputation
         {
             // init thread
             m_AttributeComputation = AttributeComputation;
-            m_AttributeComputationConsProd = AttributeComputation;
+            m_AttributeComputationConsProd = (CProducerConsumer)AttributeComputation;
             m_DebuggerLayer = DebuggerLayer;
             m_ComputationQueue = CompQueue;
 

@@ -81,9 +81,6 @@ namespace DeviceDriver.AttributeComputation
             if (isDebugEnabled) log.Debug("request lock(m_StartStopObserveQueue)");
             if (idx == eOnOfflineIdx.online)
             {
-                // Online state is requested before queuing; StopObserve does not request it.
-                m_SDKModule.RequestOnlineState(true);
-
                 // The whole tuple is enqueued under one lock, so a consumer locking the same
                 // SyncRoot never sees half a request.
                 lock (m_StartStopObserveQueue.SyncRoot)
@@ -97,6 +94,9 @@ namespace DeviceDriver.AttributeComputation
                     m_StartStopObserveQueue.Enqueue(observer);
                     if (isDebugEnabled) log.Debug("release lock(StartStopObserveQueue)");
                 }
+                // Online state is requested once the request is queued, so a grant drains it;
+                // StopObserve does not request it.
+                m_SDKModule.RequestOnlineState(true);
             }
             else
                 m_AttributeComputation.StartObserve(attr, idx, observer);
@@ -163,8 +163,6 @@ namespace DeviceDriver.AttributeComputation
         {
             if (idx == eOnOfflineIdx.online)
             {
-                m_SDKModule.RequestOnlineState(true);
-
                 lock (m_SetValueQueue.SyncRoot)
                 {
                     // Four items: attribute, dataset, value, callback.
@@ -173,6 +171,7 @@ namespace DeviceDriver.AttributeComputation
                     m_SetValueQueue.Enqueue(value);
                     m_SetValueQueue.Enqueue(callback);
                 }
+                m_SDKModule.RequestOnlineState(true);
             }
             else
                 m_AttributeComputation.SetValue(paramvalue_attr, idx, value, callback);
@@ -200,9 +199,6 @@ namespace DeviceDriver.AttributeComputation
 
         public void CopyDataset(eOnOfflineIdx frDataset, eOnOfflineIdx toDataset, tMethodExecCallBack callback)
         {
-            if (toDataset == eOnOfflineIdx.online)
-                m_SDKModule.RequestOnlineState(true);
-
             // Queued for either target dataset, so a copy only runs when Consume_CopyDataset is
             // called.
             lock (m_CopyDatasetQueue.SyncRoot)
@@ -212,6 +208,8 @@ namespace DeviceDriver.AttributeComputation
                 m_CopyDatasetQueue.Enqueue(toDataset);
                 m_CopyDatasetQueue.Enqueue(callback);
             }
+            if (toDataset == eOnOfflineIdx.online)
+                m_SDKModule.RequestOnlineState(true);
         }
 
         internal void Consume_CopyDataset()
@@ -233,15 +231,14 @@ namespace DeviceDriver.AttributeComputation
 
         public void RefreshDataset(eOnOfflineIdx dataset, tMethodExecCallBack callback)
         {
-            if (dataset == eOnOfflineIdx.online)
-                m_SDKModule.RequestOnlineState(true);
-
             lock (m_RefreshDatasetQueue.SyncRoot)
             {
                 // Two items: dataset, callback.
                 m_RefreshDatasetQueue.Enqueue(dataset);
                 m_RefreshDatasetQueue.Enqueue(callback);
             }
+            if (dataset == eOnOfflineIdx.online)
+                m_SDKModule.RequestOnlineState(true);
         }
 
         internal void Consume_RefreshDataset()
@@ -264,8 +261,6 @@ namespace DeviceDriver.AttributeComputation
         {
             if (idx == eOnOfflineIdx.online)
             {
-                m_SDKModule.RequestOnlineState(true);
-
                 lock (m_TriggerMethodExecuteQueue.SyncRoot)
                 {
                     // Five items in this order; the consumer reads the two flags as access, then
@@ -276,6 +271,7 @@ namespace DeviceDriver.AttributeComputation
                     m_TriggerMethodExecuteQueue.Enqueue(allowGUILock);
                     m_TriggerMethodExecuteQueue.Enqueue(callback);
                 }
+                m_SDKModule.RequestOnlineState(true);
             }
             else
                 m_AttributeComputation.TriggerMethodExecute(paramvalue_attr, idx, allowGUIAccess, allowGUILock, callback);

@@ -1,7 +1,4 @@
 using System;
-using BELROREN.DD.MethodUtility;
-using FF = FFProtocol;
-using DeviceDriverAccess;
 
 
 namespace DeviceDriver.Types

@@ -1,0 +1,61 @@
+using Types;
+using DeviceDriver.Types;
+using DeviceDriver.AttributeIdTable;
+
+namespace DeviceDriver.DeviceInteraction
+{
+    /// <summary>
+    /// What the device description fixes of each parameter: its type, its item id, its flags
+    /// and its edit actions.
+    /// </summary>
+    public partial class CProducerConsumer
+    {
+        private const int StringLength = 32;
+
+        private static IParamValue NewValue(eParamIdx param)
+        {
+            switch (ParamTypes[(int)param])
+            {
+                case 'E': return new CAttrValueEnum1();
+                case 'e': return new CAttrValueEnum2();
+                case 'B': return new CAttrValueBitEnum1();
+                case 'b': return new CAttrValueBitEnum2();
+                case 'U': return new CAttrValueUnsignedInteger1();
+                case 'u': return new CAttrValueUnsignedInteger2();
+                case 'L': return new CAttrValueUnsignedInteger4();
+                case 'S': return new CParamValueString(StringLength);
+                default: return new CParamValueReal4();
+            }
+        }
+
+        public tParamType DevParameterGetValueType(eParamIdx param)
+        {
+            return (tParamType)"EeBbUuL????FD?S".IndexOf(ParamTypes[(int)param]);
+        }
+
+        /// <summary>
+        /// The driver's own variables (those of the DTM and the add-ons) are local: they live in
+        /// the driver, not in the device.
+        /// </summary>
+        private static tParamFlags InitialFlags(eParamIdx param)
+        {
+            string name = param.ToString();
+            return name.StartsWith("idxParam_DTMObjects_") || name.StartsWith("idxParam___DDC_addons_") ? tParamFlags.kLocalVariable : 0;
+        }
+
+        public short DevParameterGetTLOId(eParamIdx param)
+        {
+            return CAttributeIdTable.GetItemId(param);
+        }
+
+        public eAttributeIdx DevParameterGetPreEditActionsIdx(eParamIdx param)
+        {
+            return eAttributeIdx.AttributeOffset_Lastcil_method_parameter_decls;
+        }
+
+        public eAttributeIdx DevParameterGetPostEditActionsIdx(eParamIdx param)
+        {
+            return eAttributeIdx.AttributeOffset_Lastcil_pre_edit_actions_attr;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace DeviceDriver.Types
+{
+    public class CAttrValueBitEnum1 : CAttrValueUnsignedInteger1
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DeviceDriver.Types
+{
+    public class CAttrValueBitEnum2 : CAttrValueUnsignedInteger2
+    {
+    }
+}

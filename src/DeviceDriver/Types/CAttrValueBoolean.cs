@@ -1,0 +1,6 @@
+namespace DeviceDriver.Types
+{
+    public class CAttrValueBoolean : CAttrValueSingleValueBase<bool>
+    {
+    }
+}

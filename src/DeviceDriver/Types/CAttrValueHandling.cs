@@ -1,0 +1,8 @@
+using Types;
+
+namespace DeviceDriver.Types
+{
+    public class CAttrValueHandling : CAttrValueSingleValueBase<eHandling>
+    {
+    }
+}

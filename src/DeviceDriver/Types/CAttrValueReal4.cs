@@ -1,0 +1,10 @@
+namespace DeviceDriver.Types
+{
+    public class CAttrValueReal4 : CAttrValueSingleValueBase<float>
+    {
+        public float GetValue()
+        {
+            return value;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace DeviceDriver.Types
+{
+    public class CAttrValueSignedInteger3 : CAttrValueSingleValueBase<int>
+    {
+    }
+}

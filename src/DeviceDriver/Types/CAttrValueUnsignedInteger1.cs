@@ -1,0 +1,6 @@
+namespace DeviceDriver.Types
+{
+    public class CAttrValueUnsignedInteger1 : CAttrValueSingleValueBase<byte>
+    {
+    }
+}

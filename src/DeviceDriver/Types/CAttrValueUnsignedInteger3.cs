@@ -1,0 +1,6 @@
+namespace DeviceDriver.Types
+{
+    public class CAttrValueUnsignedInteger3 : CAttrValueSingleValueBase<uint>
+    {
+    }
+}

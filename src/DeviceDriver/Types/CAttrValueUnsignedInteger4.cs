@@ -1,0 +1,6 @@
+namespace DeviceDriver.Types
+{
+    public class CAttrValueUnsignedInteger4 : CAttrValueSingleValueBase<uint>
+    {
+    }
+}

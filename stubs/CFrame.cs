@@ -1,0 +1,72 @@
+// Stand-in for the frame application that hosts the driver: it shows the driver's messages by
+// keeping them, grants the online state when its user allows it, and tells whether its user has
+// aborted the online connection.
+using System;
+using System.Collections.Generic;
+using System.Threading;
+
+namespace FrameApplication
+{
+    public class CFrame
+    {
+        private readonly object m_Lock = new object();
+        private readonly List<string> m_Messages = new List<string>();
+        private readonly List<Action> m_PendingOnlineGrants = new List<Action>();
+
+        /// <summary>
+        /// Whether a request for the online state is granted at once.
+        /// </summary>
+        public volatile bool GrantOnline = true;
+
+        public volatile bool OfflineAborted;
+
+        /// <summary>
+        /// Called with every message box the driver shows.
+        /// </summary>
+        public event Action<string> MessageShown;
+
+        public List<string> Messages
+        {
+            get { lock (m_Lock) return new List<string>(m_Messages); }
+        }
+
+        public void ShowMessage(string dtmInstanceId, string text)
+        {
+            lock (m_Lock)
+                m_Messages.Add(text);
+            Action<string> shown = MessageShown;
+            if (shown != null)
+                shown(text);
+        }
+
+        /// <summary>
+        /// The frame answers later, on its own thread, as a frame does.
+        /// </summary>
+        public void RequestOnlineState(string dtmInstanceId, bool online, Action granted)
+        {
+            if (!online)
+                return;
+            if (GrantOnline)
+                ThreadPool.QueueUserWorkItem(delegate { granted(); });
+            else
+                lock (m_Lock)
+                    m_PendingOnlineGrants.Add(granted);
+        }
+
+        /// <summary>
+        /// The user lets the driver go online: every waiting request is granted.
+        /// </summary>
+        public void GoOnline()
+        {
+            GrantOnline = true;
+            List<Action> pending;
+            lock (m_Lock)
+            {
+                pending = new List<Action>(m_PendingOnlineGrants);
+                m_PendingOnlineGrants.Clear();
+            }
+            foreach (Action granted in pending)
+                granted();
+        }
+    }
+}
