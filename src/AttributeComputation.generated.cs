@@ -126,7 +126,7 @@ namespace DeviceDriver.AttributeComputation
             else ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
             // This runs on every branch, after the value is written. Clearing the request flag
             // before notifying means observers see a finished value with no pending request.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgMethodBasedValueRequested);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Observers are told on every call, even when the computed id equals the one already
             // stored.
             me.AttributeInformObservers(attr, idx);
@@ -151,7 +151,7 @@ namespace DeviceDriver.AttributeComputation
                     default: ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 94; break;
                 }
             else ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgMethodBasedValueRequested);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -173,7 +173,7 @@ namespace DeviceDriver.AttributeComputation
                     default: ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 94; break;
                 }
             else ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgMethodBasedValueRequested);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -187,7 +187,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 97;
             else ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgMethodBasedValueRequested);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -201,7 +201,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 98;
             else ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgMethodBasedValueRequested);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -214,7 +214,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 97;
             else ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgMethodBasedValueRequested);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -232,7 +232,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 99;
                 else ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
             else ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgMethodBasedValueRequested);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 

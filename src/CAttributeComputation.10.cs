@@ -1,7 +1,5 @@
-using DD_Library_Interfaces;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.HandlingConversion;
 using DeviceDriver.Types;
 
 
@@ -25,12 +23,12 @@ namespace DeviceDriver.AttributeComputation
             // 128 do not change the outcome. Adding parentheses or reordering the terms would
             // change which combinations give DataSetState.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // The recompute flag is cleared only after the new handling value is stored, so a
             // reader that sees the flag gone also sees the updated value.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             // Observers are told last, once both the value and the flags are final for this idx.
             me.AttributeInformObservers(attr, idx);
         }
@@ -44,12 +42,12 @@ namespace DeviceDriver.AttributeComputation
             // The grouping is the same as for the temperature attribute: an active download wins
             // on its own. The lock and data set terms count only while HmiStateLocking is 1 or 2.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // The flag is cleared after the value is written, so a reader never sees a cleared
             // flag next to a stale handling value.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -62,11 +60,11 @@ namespace DeviceDriver.AttributeComputation
             // Whenever DownloadActive is 1, the result is DataSetState, whatever the lock, mode
             // and display states are.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // Observers below are informed only after the recompute request has been cleared.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -78,12 +76,12 @@ namespace DeviceDriver.AttributeComputation
             // With WriteLock 1 but mode bit 128 clear, the lock term does not apply. DataSetState
             // 0 with HmiStateLocking 1 or 2, or an active download, can still give DataSetState.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // The value is stored, then the flag is cleared, then observers are told; keep this
             // order.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -95,12 +93,12 @@ namespace DeviceDriver.AttributeComputation
             // Example: DataSetState 1, WriteLock 1, mode value 128, HmiStateLocking 2 and
             // DownloadActive 0 give DataSetState.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // Clearing the flag here keeps this attribute from being queued again until something
             // sets the flag anew.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -113,11 +111,11 @@ namespace DeviceDriver.AttributeComputation
             // Example: DataSetState 0, HmiStateLocking 0 and DownloadActive 0 give ValueIsValid,
             // because the display term fails.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // The same value, flag and notify order applies as in the other handling methods.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -129,11 +127,11 @@ namespace DeviceDriver.AttributeComputation
             // HmiStateLocking is read twice, once for the value 1 and once for 2. Both reads use
             // the same idx.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // The recompute flag is cleared only after the result has been written.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -146,11 +144,11 @@ namespace DeviceDriver.AttributeComputation
             // The condition must stay identical to the sibling methods, or these sensor parameters
             // would differ in when they show DataSetState.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // Observers are notified after this step, with the flag already removed.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -162,11 +160,11 @@ namespace DeviceDriver.AttributeComputation
             // An active download gives DataSetState even when the data set, lock and display terms
             // would otherwise allow ValueIsValid.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // Same ordering as the other methods: value, then flag, then observers.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -178,11 +176,11 @@ namespace DeviceDriver.AttributeComputation
             // Example: DownloadActive 0, WriteLock 0, DataSetState 1 and HmiStateLocking 1 give
             // ValueIsValid, because neither data set term holds.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // The flag is cleared for this idx only; the other data set keeps its own flags.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -196,12 +194,12 @@ namespace DeviceDriver.AttributeComputation
             // assumes those parameter types. A parameter of another type would make the cast
             // throw.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // The value is written before the flag is cleared, so no reader can see a cleared flag
             // with an old value.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -213,11 +211,11 @@ namespace DeviceDriver.AttributeComputation
             // The result depends only on the five parameters read here for idx. The attribute's
             // previous value plays no part.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // Observers follow after the flag has been cleared.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -228,11 +226,11 @@ namespace DeviceDriver.AttributeComputation
         {
             // Example: DownloadActive 1 with all other inputs 0 still gives DataSetState.
             if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingDataSetState;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.cHandlingValueIsValid;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
             // Clearing the flag completes the recompute before observers are informed.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.cAttributeFlag_RecomputeExpressionRequired);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 

@@ -1,19 +1,5 @@
-using DeviceDriver.Root;
-using DeviceDriver.TagService;
-using DeviceDriver.ErrorCodes;
-using DeviceDriver.Protocol;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.StateMachines;
-using DeviceDriver.Simulation;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.Configuration;
-using DeviceDriver.ParameterApplication;
-using DeviceDriver.ParameterApplication.Methods;
-using DeviceDriver.AlarmSystem;
-using DeviceDriver.AlarmSystem.Trigger;
-using DeviceDriver.AlarmSystem.Actions;
-using DeviceDriver.Utilities.TimerService;
-using CWBaseDefinitions;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -70,7 +56,7 @@ namespace DeviceDriver.AttributeComputation
          }
          // ComputePending is cleared before observers are told, so a handler that reads the flags
          // during notification sees a finished computation rather than one still pending.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          // Observers are notified on both branches, even when the handling value did not change,
          // so every recompute produces exactly one notification.
          me.AttributeInformObservers(attr, idx);
@@ -100,7 +86,7 @@ namespace DeviceDriver.AttributeComputation
          }
          // Clearing the pending flag is what marks this attribute's computation as done for this
          // idx; it must happen on both branches.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          // Notification comes after the value and the flags are final.
          me.AttributeInformObservers(attr, idx);
       }
@@ -127,7 +113,7 @@ namespace DeviceDriver.AttributeComputation
             ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
          }
          // Same ordering as the other handlers: clear pending, then notify.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          me.AttributeInformObservers(attr, idx);
       }
 
@@ -153,7 +139,7 @@ namespace DeviceDriver.AttributeComputation
          }
          // Flags are cleared for this attr and idx only; the other idx keeps its own pending
          // state.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          me.AttributeInformObservers(attr, idx);
       }
 
@@ -178,7 +164,7 @@ namespace DeviceDriver.AttributeComputation
             ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
          }
          // Clear pending before notifying, as in the methods above.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          me.AttributeInformObservers(attr, idx);
       }
 
@@ -203,7 +189,7 @@ namespace DeviceDriver.AttributeComputation
             ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
          }
          // Pending is cleared on both branches, so no path leaves the attribute marked pending.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          me.AttributeInformObservers(attr, idx);
       }
 
@@ -228,7 +214,7 @@ namespace DeviceDriver.AttributeComputation
             ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
          }
          // Order matters here as in the other handlers: flags first, then observers.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          me.AttributeInformObservers(attr, idx);
       }
 
@@ -253,7 +239,7 @@ namespace DeviceDriver.AttributeComputation
             ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
          }
          // Same completion step as the other handlers.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          me.AttributeInformObservers(attr, idx);
       }
 
@@ -278,7 +264,7 @@ namespace DeviceDriver.AttributeComputation
             ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
          }
          // Clear pending, then notify.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          me.AttributeInformObservers(attr, idx);
       }
 
@@ -303,7 +289,7 @@ namespace DeviceDriver.AttributeComputation
             ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
          }
          // Same completion step as the other handlers.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          me.AttributeInformObservers(attr, idx);
       }
 
@@ -328,7 +314,7 @@ namespace DeviceDriver.AttributeComputation
             ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
          }
          // Clear pending, then notify.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          me.AttributeInformObservers(attr, idx);
       }
 
@@ -353,7 +339,7 @@ namespace DeviceDriver.AttributeComputation
             ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
          }
          // Same completion step as the other handlers.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          me.AttributeInformObservers(attr, idx);
       }
 
@@ -379,7 +365,7 @@ namespace DeviceDriver.AttributeComputation
             ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
          }
          // Clear pending, then notify, matching every other handler here.
-         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
+         me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
          me.AttributeInformObservers(attr, idx);
       }
 #endregion

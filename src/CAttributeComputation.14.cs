@@ -1,7 +1,6 @@
 using System;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceDriver.UtilityClasses;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,8 +1,6 @@
 using SDKFFPROTOCOLLib;
-using DD;
 using Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Attributes;
 using DeviceDriver.Types;
 using System.Xml.Serialization;
 
@@ -22,12 +20,12 @@ namespace DeviceDriver.AttributeComputation
             // DOWNLOAD_ACTIVE == 1. A running download alone forces READONLY. The dataset and lock
             // checks only count together with HMI locking 1 or 2.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // The flag is cleared only after the new handling value is stored. Nothing here clears
             // it if an earlier cast or read throws.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Observers are notified last, so they see both the new handling value and the cleared
             // flag.
             me.AttributeInformObservers(attr, idx);
@@ -41,12 +39,12 @@ namespace DeviceDriver.AttributeComputation
             // A WRITE_LOCK of 1 alone does not lock. The mode value must also have bit 0x80 set,
             // and HMISTATELOCKING must be 1 or 2.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Clear the computation flag before notifying, so observers do not see a computation
             // that is still pending.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -58,11 +56,11 @@ namespace DeviceDriver.AttributeComputation
             // HMISTATELOCKING is read twice. Each read goes through DevParameterGetValue with the
             // same arguments.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // The order matters: store the value, clear the flag, then notify.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -73,12 +71,12 @@ namespace DeviceDriver.AttributeComputation
             // DOWNLOAD_ACTIVE == 1 makes the parameter READONLY whatever the other four values
             // are.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the assignment in either branch, so both outcomes finish the
             // computation the same way.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -90,11 +88,11 @@ namespace DeviceDriver.AttributeComputation
             // With DATASETSTATE nonzero and WRITE_LOCK not 1, only DOWNLOAD_ACTIVE can make this
             // READONLY.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Runs for READONLY and READWRITE alike.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Notification comes after the flag change, so listeners read the final state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -106,11 +104,11 @@ namespace DeviceDriver.AttributeComputation
             // The mode test checks only bit 0x80 of MODE_BLK2_ACTUAL. Other bits in that value
             // have no effect here.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Store first, then clear the flag, so the flag is never cleared on a stale value.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -123,11 +121,11 @@ namespace DeviceDriver.AttributeComputation
             // 0x88 & 0x80 is nonzero. A mode value of 0x08 gives READWRITE unless DATASETSTATE is
             // 0.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Clear the computation flag before notifying observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -137,11 +135,11 @@ namespace DeviceDriver.AttributeComputation
         {
             // HMISTATELOCKING values other than 1 and 2 block the dataset and write-lock paths.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Runs for READONLY and READWRITE alike.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -153,11 +151,11 @@ namespace DeviceDriver.AttributeComputation
             // Same rule as PARAM39. Changing one method's condition would let the channels differ
             // in editability.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared only after the new value is stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Observers are informed last.
             me.AttributeInformObservers(attr, idx);
         }
@@ -169,11 +167,11 @@ namespace DeviceDriver.AttributeComputation
             // The DOWNLOAD_ACTIVE test sits outside the grouped terms, so it overrides the other
             // four values.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Store first, then clear the flag, then notify.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -185,11 +183,11 @@ namespace DeviceDriver.AttributeComputation
             // DATASETSTATE 0 makes this READONLY only when HMISTATELOCKING is 1 or 2, or when a
             // download is active.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Clear the computation flag before notifying observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -200,11 +198,11 @@ namespace DeviceDriver.AttributeComputation
             // Every value is read fresh from m_DeviceInteraction on each call. Nothing is cached
             // between calls.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Runs for READONLY and READWRITE alike.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -216,11 +214,11 @@ namespace DeviceDriver.AttributeComputation
             // Short-circuit evaluation skips the later reads once the outcome is fixed. For
             // example, DATASETSTATE 0 skips the WRITE_LOCK and mode reads.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READONLY;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READWRITE;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is set, in either branch.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAGMASKCOMPUTAH);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Observers are notified last and see the final handling value.
             me.AttributeInformObservers(attr, idx);
         }

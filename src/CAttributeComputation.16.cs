@@ -1,9 +1,6 @@
 namespace DeviceDriver.AttributeComputation
 {
-	using SDKTYPELIBLib;
 	using SDKFFPROTOCOLLib;
-	using CWBaseDefinitions;
-	using DeviceDriver.BlockObjects;
 	using DeviceDriver.Types;
 	using DeviceDriver.DeviceInteraction;
 	
@@ -27,13 +24,13 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))
 			&& ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			}
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 			// Runs on both branches, so the flag is cleared whatever the outcome, after the
 			// handling is written and before observers hear of it.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers are informed on every call, even when the handling kept its previous
 			// value.
 			me.AttributeInformObservers(attr, idx);
@@ -50,12 +47,12 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))
 			&& ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			}
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 			// Cleared on both branches, before observers are informed.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Informs observers on every call, changed or not.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -79,11 +76,11 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 			// Cleared whatever the outcome, before observers are informed.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers are informed on every call, even when the handling did not change.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -100,10 +97,10 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -120,10 +117,10 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -138,10 +135,10 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -156,10 +153,10 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -174,10 +171,10 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -192,10 +189,10 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -210,10 +207,10 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -230,10 +227,10 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -248,10 +245,10 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -266,10 +263,10 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -286,10 +283,10 @@ namespace DeviceDriver.AttributeComputation
 			&& (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			|| ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Disabled;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handling_Enabled;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attr_WasModified);
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

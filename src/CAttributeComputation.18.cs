@@ -28,20 +28,20 @@ namespace DeviceDriver.AttributeComputation
 				// with locking state 0 also gives changeable.
 				if (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)1)
 				{ // forbidden
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 				}
 				else
 				{ // changeable
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 				}
 			}
 			else
 			{ // changeable
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
 			// This runs on every path, after the handling has been written. All reads and this
 			// write use the same idx.
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			// Observers are told last, so they see the new handling with AF_CHECK_CHANGE already
 			// cleared.
 			me.AttributeInformObservers(attr,idx);
@@ -68,16 +68,16 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
 			// As for HMIPRIVATECODE, the flag is cleared after the handling is written and
 			// observers are informed last. Swapping these two calls would notify observers while
 			// the flag is still set.
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -93,13 +93,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -115,13 +115,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -137,13 +137,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -159,13 +159,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -181,13 +181,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -203,13 +203,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -225,13 +225,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -247,13 +247,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -269,13 +269,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -291,13 +291,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -313,13 +313,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -335,13 +335,13 @@ namespace DeviceDriver.AttributeComputation
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value == (uint)2) ||
 				((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == (uint)1)
 			{ // forbidden
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.forbidden;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadOnly;
 			}
 			else
 			{ // available
-				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.changeable;
+				((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.ReadWrite;
 			}
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AF_CHECK_CHANGE);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr,idx);
 		}
 	}

@@ -1,9 +1,6 @@
-using AttributeComputationIF;
 using Types;
 using DeviceDriver.DeviceInteraction;
-using AttributeCacheIF;
 using DeviceDriver.Types;
-using DeviceDriverIF;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -48,11 +45,11 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
 // This runs on both branches, so ATTRIBUTE_AVAILABLE is cleared after every computation, whichever
 // handling was chosen.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 // This runs only after both the value and the flag are written, so observers hear of the change
 // once the new state is complete. Moving it above either write would notify them before that
 // write.
@@ -88,9 +85,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -121,9 +118,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -155,9 +152,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -189,9 +186,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -223,9 +220,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -256,9 +253,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -290,9 +287,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -324,9 +321,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -358,9 +355,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -392,9 +389,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -426,9 +423,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -460,9 +457,9 @@ if(
    )
    )))
 {
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_DISABLED;}else{
-((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.HANDLING_READWRITE;}	
-me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_AVAILABLE);
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;}else{
+((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;}	
+me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers(attr, idx);
 
 }

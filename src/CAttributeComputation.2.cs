@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
                 // The flag is cleared before observers run, so a listener reading the attribute in
                 // its callback already sees the new state. Swapping these two calls changes what
                 // listeners see.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_ERROR_VALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -75,7 +75,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
                 }
                 // As above, clear the flag before notifying so listeners see the updated state.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_ERROR_VALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -96,7 +96,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
                 }
                 // Clear the flag before notifying, as in the other methods.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_ERROR_VALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -115,7 +115,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
                 }
                 // Clear the flag before notifying, as in the other methods.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_ERROR_VALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -135,7 +135,7 @@ namespace DeviceDriver.AttributeComputation
                     ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = 5;
                 }
                 // Clear the flag before notifying, as in the other methods.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_ERROR_VALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -156,7 +156,7 @@ namespace DeviceDriver.AttributeComputation
                 }
                 // The flag is cleared and listeners are told on both branches, including the 5
                 // case.
-                me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_ERROR_VALID);
+                me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
 
@@ -496,7 +496,7 @@ namespace DeviceDriver.AttributeComputation
 
             // This runs for every branch, including the ones that wrote nothing. The attribute is
             // always announced, even when its string id is unchanged.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_ERROR_VALID);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Observers are informed last, after both the value and the flag are set.
             me.AttributeInformObservers(attr, idx);
         }

@@ -1,6 +1,5 @@
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using TypesTraceLogging;
 using Types;
 
 namespace DeviceDriver.AttributeComputation
@@ -32,12 +31,12 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // The flag is cleared only after the value has been written, so it is never cleared
             // while the value is still unset.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Observers are informed last, so they see both the new value and the cleared
             // NEEDS_INIT flag.
             me.AttributeInformObservers(attr, idx);
@@ -60,11 +59,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written, as in PARAM41.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -85,11 +84,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written; observers follow.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -108,11 +107,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written, before observers run.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -131,11 +130,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written; observers follow.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -154,11 +153,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written, before observers run.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -176,11 +175,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written; observers follow.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -199,11 +198,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written, before observers run.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -222,11 +221,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written; observers follow.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -245,11 +244,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written, before observers run.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -269,11 +268,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written; observers follow.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -291,11 +290,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written, before observers run.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -314,11 +313,11 @@ namespace DeviceDriver.AttributeComputation
             && (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 1
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2)
             || ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.off;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.on;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
             // Cleared after the value is written; observers follow.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrfNEEDS_INIT);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

@@ -1,6 +1,4 @@
-using DeviceDriver.DebugLayer;
 using DeviceDriver.Types;
-using Str = Utilities.CStr;
 using Types;
 
 namespace DeviceDriver.AttributeComputation
@@ -34,16 +32,16 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
 			// The flag is removed after the handling is written and before observers are informed,
 			// so they see the new handling and the cleared flag together.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			// This must stay last; observers notified earlier would read the previous handling.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -62,16 +60,16 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
 			// The same ordering applies here: the value is written, then the flag is cleared, then
 			// observers are notified.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -89,14 +87,14 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -114,14 +112,14 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -138,14 +136,14 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -162,14 +160,14 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -186,14 +184,14 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -210,14 +208,14 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -244,19 +242,19 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 						((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 						{
-							((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+							((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 						}
 						else
 						{
-							((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+							((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 						}
 				}else{
-					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 				}
 				#endregion
 			// This runs after both branches of the outer test, so the flag is cleared whichever
 			// handling was chosen.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -276,14 +274,14 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -300,14 +298,14 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -324,14 +322,14 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -349,14 +347,14 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM_NOCS_READONLY;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
 					}
 					else
 					{
-						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eVisible_ITEM;
+						((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
 					}
 				#endregion
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTEFLAGS_KNOWNBYMETHODERR_MASK);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion

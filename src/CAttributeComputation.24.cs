@@ -1,7 +1,9 @@
 using DeviceDriver.Types;
 using Types;
 using DeviceDriver.DeviceInteraction;
-using DD_COMMON_DEFINITIONS;
+using eEnum1 = System.Byte;
+using eBitEnum1 = System.Byte;
+using eBitEnum2 = System.UInt16;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -31,14 +31,14 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Runs after either branch has stored the handling value, so the computation flag is
 			// cleared on both outcomes. An exception from one of the casts above skips this and
 			// the notification.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers are told only after the value and flags are final, and the computation
 			// completes within this call.
 			me.AttributeInformObservers(attr, idx);
@@ -68,15 +68,15 @@ namespace DeviceDriver.AttributeComputation
 					(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Reached from all three assignments above, so the flag is always cleared once the
 			// value is set.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Notify last, after the value and flags are final.
 			me.AttributeInformObservers(attr, idx);
 
@@ -105,12 +105,12 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Cleared after the value is stored on either branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers see the final handling value.
 			me.AttributeInformObservers(attr, idx);
 
@@ -136,12 +136,12 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Cleared after the value is stored on either branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers see the final handling value.
 			me.AttributeInformObservers(attr, idx);
 
@@ -167,12 +167,12 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Cleared after the value is stored on either branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers see the final handling value.
 			me.AttributeInformObservers(attr, idx);
 
@@ -197,12 +197,12 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Cleared after the value is stored on either branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers see the final handling value.
 			me.AttributeInformObservers(attr, idx);
 
@@ -228,12 +228,12 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Cleared after the value is stored on either branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers see the final handling value.
 			me.AttributeInformObservers(attr, idx);
 
@@ -258,12 +258,12 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Cleared after the value is stored on either branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers see the final handling value.
 			me.AttributeInformObservers(attr, idx);
 
@@ -289,12 +289,12 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Cleared after the value is stored on either branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers see the final handling value.
 			me.AttributeInformObservers(attr, idx);
 
@@ -320,12 +320,12 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Cleared after the value is stored on either branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers see the final handling value.
 			me.AttributeInformObservers(attr, idx);
 
@@ -353,14 +353,14 @@ namespace DeviceDriver.AttributeComputation
 					(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Reached from all three assignments above, including the gate's read/write branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers see the final handling value.
 			me.AttributeInformObservers(attr, idx);
 
@@ -385,12 +385,12 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Cleared after the value is stored on either branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers see the final handling value.
 			me.AttributeInformObservers(attr, idx);
 
@@ -415,12 +415,12 @@ namespace DeviceDriver.AttributeComputation
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHE_LOCKED_READONLY_VALUE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.AHC_READ_WRITE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite;
 
 			// Cleared after the value is stored on either branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AFC_COMPUTATION);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers see the final handling value.
 			me.AttributeInformObservers(attr, idx);
 

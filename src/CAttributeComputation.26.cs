@@ -1,16 +1,10 @@
 using CfgFF = System.Configuration;
 
 using DeviceDriver.Types;
-using DeviceDriver.Observer;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Diagnostics;
 using DeviceDriver;
 
-using Common;
-using Translation;
-using Constants;
 using Types;
-using SharedAccess;
 
 
 
@@ -39,12 +33,12 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
 // The attribute becomes available only here, after the handling has been written, so it is never
 // available here without a computed ro or rw.
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 // Observers are told last, so one notification carries both the new handling and the cleared flag.
 me.AttributeInformObservers(attr, idx );
 
@@ -69,10 +63,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            
@@ -96,10 +90,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            
@@ -123,10 +117,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            
@@ -149,10 +143,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            
@@ -176,10 +170,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            
@@ -204,10 +198,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            
@@ -230,10 +224,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            
@@ -254,10 +248,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            
@@ -278,10 +272,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            
@@ -303,10 +297,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            
@@ -328,10 +322,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            
@@ -353,10 +347,10 @@ if (((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addo
     ((me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 1 ||
      (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx ) as CAttrValueEnum1).value == 2) ||
     (me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx ) as CAttrValueEnum1).value == 1)
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ro;
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadOnly;
 else
-  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.rw;
-me.AttributeDelFlags( attr, idx, tAttributeFlags.notAvailable );
+  (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.ReadWrite;
+me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 me.AttributeInformObservers(attr, idx );
 
 			#endregion            

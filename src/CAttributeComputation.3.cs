@@ -1,11 +1,6 @@
 using Types;
-using CommonServices;
-using PropertyBags;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.AllDevices;
-using DeviceWritablePropertyList;
-using DrawingPrimitives;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -342,7 +337,7 @@ namespace DeviceDriver.AttributeComputation
             // The uninitialized flag is cleared on every path, including the fallback to label 5.
             // So after one run the attribute always counts as computed, even when a channel is
             // unset or the unit code is unknown.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flg_attrValueUnInitialized);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Observers are told only after the flag is cleared, so any that read the attribute's
             // flags in response see it as initialized. Swapping these two calls would let them see
             // the flag still set.

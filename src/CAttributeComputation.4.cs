@@ -365,7 +365,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The flag is cleared only after the attribute value has been written on every path.
             // Observers therefore never see the attribute still marked as not computed.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.iNoCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Observers are told of the change last, so they read the final string id. They are
             // informed even when the new value equals the old one, because no comparison is made
             // beforehand.

@@ -1,6 +1,6 @@
 namespace DeviceDriver.AttributeComputation
 {
-    public partial class CAttributeComputation : global::Types.IAttributeComputationDirect_ForDDMethods
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         /// <summary>
         /// Sets the unit string id for the volume-flow-difference attribute in the dataset selected

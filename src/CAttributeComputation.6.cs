@@ -1,4 +1,3 @@
-using DeviceDriver.Visualization;
 using System.Windows.Forms;
 using System.Resources;
 
@@ -22,7 +21,7 @@ namespace DeviceDriver.AttributeComputation
 			// The value is written first, then the flag is cleared, then observers are told.
 			// Observers therefore always see the final unit with the initial-computation flag
 			// already removed.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers are notified on every run, even when the computed unit equals the previous
 			// one.
 			me.AttributeInformObservers(attr, idx);
@@ -38,7 +37,7 @@ namespace DeviceDriver.AttributeComputation
 			// from the UdmInlTB lock that channel 1 uses. Keep these sources as they are if the
 			// two methods are ever merged.
 			if (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx))).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx))).value <= 5 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx))).value == 6 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 97; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -66,7 +65,7 @@ namespace DeviceDriver.AttributeComputation
 			} else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
 			// Clearing the flag happens after both switch and else paths, so it runs once
 			// whichever branch stored the unit.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -91,7 +90,7 @@ namespace DeviceDriver.AttributeComputation
 			} else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
 			// This follows the same order as the other methods: store the unit, clear the flag,
 			// then notify.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -102,7 +101,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmInlTB_0_PARAM84_SENSSONICPARAZEROPOINT1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1, idx))).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1, idx))).value == 2 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1, idx))).value == 6) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 99; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -116,7 +115,7 @@ namespace DeviceDriver.AttributeComputation
 			// mode 1, and modes 2 and 6 would give 99 on any hardware type. As written, any
 			// hardware type other than 2 always gives 5.
 			if (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM88_VERSIONINFOAMPHWTYPE, idx))).value == 2 && (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM75_SENSSONICPARAMEASUREMENT2, idx))).value == 1 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM75_SENSSONICPARAMEASUREMENT2, idx))).value == 2 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM75_SENSSONICPARAMEASUREMENT2, idx))).value == 6)) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 99; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -134,7 +133,7 @@ namespace DeviceDriver.AttributeComputation
 			if ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value <= 5 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value == 6 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2) && (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 3)) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 99; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
 			// The flag is cleared even when the result is the fallback 5, so a 5 still counts as a
 			// computed value.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -147,7 +146,7 @@ namespace DeviceDriver.AttributeComputation
 			// read up to three times, and short-circuit evaluation decides which reads happen. Any
 			// side effect of a read can therefore occur a varying number of times.
 			if ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value <= 5 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value == 6 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2) && (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 3)) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 134; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -158,7 +157,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmSrvTB_0_PARAM15_SERVICESONICNOMINALTRANSITTIME1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value <= 5 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value == 6 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2) && (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 3)) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 134; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -168,7 +167,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmSrvTB_0_PARAM16_SERVICESONICTOFMIN1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value <= 5 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value == 6 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2) && (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 3)) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 134; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -178,7 +177,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmSrvTB_0_PARAM17_SERVICESONICTOFMAX1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value <= 5 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value == 6 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2) && (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 3)) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 134; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -189,7 +188,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmSrvTB_0_PARAM18_SERVICESONICBURSTFREQ1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value <= 5 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value == 6 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2) && (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 3)) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 135; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -199,7 +198,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmSrvTB_0_PARAM19_SERVICESONICRECEIVEFREQ1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value <= 5 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value == 6 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2) && (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 3)) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 135; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -209,7 +208,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmSrvTB_0_PARAM20_SERVICESONICRESONANCEFREQ1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value <= 5 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value == 6 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2) && (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 3)) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 135; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -222,7 +221,7 @@ namespace DeviceDriver.AttributeComputation
 			// If the service rule is not met, the result is 5, the fallback used by every method
 			// in this file.
 			if ((((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value >= 1 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value <= 5 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx))).value == 6 && ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2) && (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 2 || ((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx))).value == 3)) ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 136; else ((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlags_InitiallyComputed);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
     }

@@ -1,23 +1,8 @@
 using Types;
-using Dbg = DebugLogger.CDebugLogger;
-using DriverBase;
 using DeviceDriver.Types;
-using Main;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.AttributeComputation.States;
-using DeviceDriver.MacroComputation;
-using DeviceDriver.MacroComputation.States;
-using DeviceDriver.ScriptHandling;
-using DeviceDriver.ScriptHandling.States;
-using DeviceDriver.MeasureValueComputation;
-using DeviceDriver.MeasureValueComputation.States;
-using DeviceDriver.PostOnlineModification;
-using DeviceDriver.PostOnlineModification.States;
-using DeviceDriver.AttributeBlockReadComputation;
-using DeviceDriver.AttributeBlockReadComputation.States;
 //-----------------------------------------------------------------------------
-using cMeT8;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -649,7 +634,7 @@ namespace DeviceDriver.AttributeComputation
         // This runs after every branch, including one where no inner case matched. A unit code
         // outside 0-91, such as 92 or a negative value, leaves the attribute holding whatever id
         // it held before. That old id is still marked valid and announced.
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.NotValid);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
         // Observers are informed only after the id is written and NotValid is cleared. A listener
         // that reads the attribute then gets the final value with the flag already gone. Swapping
         // these two calls would notify while the attribute still counts as not valid.

@@ -1,10 +1,6 @@
-using DeviceDriver.MethInvoc;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Globals;
 using DeviceDriver.Types;
 using Types;
-using CServiceFunctions;
-using GlobDef.ResultCodes;
 using System.Runtime.CompilerServices;
 
 namespace DeviceDriver.AttributeComputation
@@ -31,12 +27,12 @@ namespace DeviceDriver.AttributeComputation
       // locking value is read twice. Adding parentheses or reordering the operands changes which
       // settings are denied.
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       // Clears the Manual flag after every recomputation, so the computed handling takes effect
       // whether or not the attribute was set by hand before.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       // Observers are told only after both the value and the flags have been updated. Moving this
       // call earlier would let them see the new handling with a stale Manual flag.
       me.AttributeInformObservers(attr, idx);
@@ -50,10 +46,10 @@ namespace DeviceDriver.AttributeComputation
       // with mode bit 7 denies the setting only while display locking is 1 or 2. An active
       // download always denies it.
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
     /// <summary>
@@ -62,10 +58,10 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
     /// <summary>
@@ -74,10 +70,10 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM20_SYSUNITTEMPERATURE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
     /// <summary>
@@ -86,10 +82,10 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
     /// <summary>
@@ -98,10 +94,10 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
     /// <summary>
@@ -110,10 +106,10 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM23_SYSPARAINSTALLEDDIRECTION1_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
     /// <summary>
@@ -122,10 +118,10 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM24_SYSPARAFLOWDAMPING1_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
     /// <summary>
@@ -134,10 +130,10 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM25_SYSPARAPOSITIVEZERORETURN1_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
     /// <summary>
@@ -146,10 +142,10 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM26_PROCPARAZEROPOINTADJ1_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
     /// <summary>
@@ -158,10 +154,10 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
     /// <summary>
@@ -170,10 +166,10 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL1_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
     /// <summary>
@@ -182,12 +178,12 @@ namespace DeviceDriver.AttributeComputation
     /// </summary>
     private static void StartCompute_attrIdx_UdmCh1TB_0_PARAM30_PROCPARALOWFLOWCUTHYST1_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
       if ((((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & (uint) (1 << 7)) != (uint) 0) && (((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
       else
-        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.Write;
+        ((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       // As in every handler here, the Manual flag is cleared before observers are informed, so
       // they always see the computed handling.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.Manual);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
      }
   }

@@ -13,7 +13,353 @@ namespace DeviceDriver.AttributeComputation
             tAttribute_const[] t = new tAttribute_const[AttributeCount];
             for (int i = 0; i < AttributeCount; i++)
                 t[i] = new tAttribute_const(null, null, RequiredForCanCompute.Empty);
-            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(0, 2));
+            t[(int)eAttributeIdx.attrIdx___resource_block_2_0_PARAM36_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___resource_block_2_0_PARAM36_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(0, 4));
+            t[(int)eAttributeIdx.attrIdx___resource_block_2_0_PARAM40_WRITE_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___resource_block_2_0_PARAM40_WRITE_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(5, 9));
+            t[(int)eAttributeIdx.attrIdx___resource_block_2_0_PARAM55_FD_FAIL_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___resource_block_2_0_PARAM55_FD_FAIL_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(10, 14));
+            t[(int)eAttributeIdx.attrIdx___resource_block_2_0_PARAM56_FD_OFFSPEC_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___resource_block_2_0_PARAM56_FD_OFFSPEC_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(15, 19));
+            t[(int)eAttributeIdx.attrIdx___resource_block_2_0_PARAM57_FD_MAINT_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___resource_block_2_0_PARAM57_FD_MAINT_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(20, 24));
+            t[(int)eAttributeIdx.attrIdx___resource_block_2_0_PARAM58_FD_CHECK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___resource_block_2_0_PARAM58_FD_CHECK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(25, 29));
+            t[(int)eAttributeIdx.attrIdx___resource_block_2_0_PARAM63_FD_SIMULATE1_DIAGNOSTIC_SIMULATE_VALUE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___resource_block_2_0_PARAM63_FD_SIMULATE1_DIAGNOSTIC_SIMULATE_VALUE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(30, 30));
+            t[(int)eAttributeIdx.attrIdx___resource_block_2_0_PARAM63_FD_SIMULATE3_ENABLE_DISABLE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___resource_block_2_0_PARAM63_FD_SIMULATE3_ENABLE_DISABLE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(31, 36));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(37, 41));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(42, 46));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(47, 51));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(52, 56));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM20_SYSUNITTEMPERATURE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM20_SYSUNITTEMPERATURE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(57, 61));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(62, 66));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(67, 71));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM23_SYSPARAINSTALLEDDIRECTION1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM23_SYSPARAINSTALLEDDIRECTION1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(72, 76));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM24_SYSPARAFLOWDAMPING1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM24_SYSPARAFLOWDAMPING1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(77, 81));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM25_SYSPARAPOSITIVEZERORETURN1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM25_SYSPARAPOSITIVEZERORETURN1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(82, 86));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM26_PROCPARAZEROPOINTADJ1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM26_PROCPARAZEROPOINTADJ1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(87, 91));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(92, 96));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(97, 101));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM30_PROCPARALOWFLOWCUTHYST1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM30_PROCPARALOWFLOWCUTHYST1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(102, 106));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(107, 111));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(112, 116));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM33_PROCPARAPIPENOMINALSIZE1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM33_PROCPARAPIPENOMINALSIZE1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(117, 121));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM35_PROCPARAPIPEMATERIAL1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM35_PROCPARAPIPEMATERIAL1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(122, 126));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(127, 131));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(132, 136));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(137, 141));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(142, 146));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(147, 151));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(152, 156));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(157, 161));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(162, 166));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM51_PROCPARALIQUID1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM51_PROCPARALIQUID1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(167, 171));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(172, 176));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(177, 181));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(182, 186));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(187, 191));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(192, 196));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(197, 201));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(202, 206));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(207, 211));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(212, 216));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM76_SENSSONICPARAZEROPOINT1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM76_SENSSONICPARAZEROPOINT1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(217, 221));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM77_SENSSONICPARACORRFACTOR1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM77_SENSSONICPARACORRFACTOR1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(222, 226));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(227, 231));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(232, 236));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(237, 241));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(242, 246));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(247, 251));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM87_SUPERVISIONSAVEPERSISTANT_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM87_SUPERVISIONSAVEPERSISTANT_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(252, 252));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(253, 257));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(258, 262));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(263, 267));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(268, 272));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM20_SYSUNITTEMPERATURE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM20_SYSUNITTEMPERATURE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(273, 277));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(278, 282));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(283, 287));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM23_SYSPARAINSTALLEDDIRECTION2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM23_SYSPARAINSTALLEDDIRECTION2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(288, 292));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM24_SYSPARAFLOWDAMPING2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM24_SYSPARAFLOWDAMPING2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(293, 297));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM25_SYSPARAPOSITIVEZERORETURN2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM25_SYSPARAPOSITIVEZERORETURN2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(298, 302));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM26_PROCPARAZEROPOINTADJ2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM26_PROCPARAZEROPOINTADJ2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(303, 307));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(308, 312));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(313, 317));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM30_PROCPARALOWFLOWCUTHYST2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM30_PROCPARALOWFLOWCUTHYST2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(318, 322));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(323, 327));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(328, 332));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM33_PROCPARAPIPENOMINALSIZE2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM33_PROCPARAPIPENOMINALSIZE2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(333, 337));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM35_PROCPARAPIPEMATERIAL2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM35_PROCPARAPIPEMATERIAL2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(338, 342));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(343, 347));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(348, 352));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(353, 357));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(358, 362));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(363, 367));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(368, 372));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(373, 377));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(378, 382));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM51_PROCPARALIQUID2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM51_PROCPARALIQUID2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(383, 387));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(388, 392));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(393, 397));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(398, 402));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(403, 407));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(408, 412));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(413, 417));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(418, 422));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(423, 427));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(428, 432));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM76_SENSSONICPARAZEROPOINT2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM76_SENSSONICPARAZEROPOINT2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(433, 437));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM77_SENSSONICPARACORRFACTOR2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM77_SENSSONICPARACORRFACTOR2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(438, 442));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(443, 447));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(448, 452));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(453, 457));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(458, 462));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(463, 467));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(468, 472));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM18_SYSUNITVOLFLOW_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM18_SYSUNITVOLFLOW_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(473, 477));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM20_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM20_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(478, 482));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM22_SYSUNITFLOWSPEED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM22_SYSUNITFLOWSPEED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(483, 487));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM23_SYSUNITTEMPERATURE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM23_SYSUNITTEMPERATURE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(488, 492));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM24_SYSUNITCINVISCOSITY_P93_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM24_SYSUNITCINVISCOSITY_P93_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(493, 497));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM25_SYSUNITNOMINALDIAMETER_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM25_SYSUNITNOMINALDIAMETER_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(498, 502));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM26_SYSPARAINSTALLEDDIRECTION1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM26_SYSPARAINSTALLEDDIRECTION1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(503, 507));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM27_SYSPARAINSTALLEDDIRECTION2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM27_SYSPARAINSTALLEDDIRECTION2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(508, 512));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM28_SYSPARAFLOWDAMPING1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM28_SYSPARAFLOWDAMPING1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(513, 517));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM29_SYSPARAFLOWDAMPING2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM29_SYSPARAFLOWDAMPING2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(518, 522));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM30_SYSPARAPOSITIVEZERORETURN1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM30_SYSPARAPOSITIVEZERORETURN1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(523, 527));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM31_SYSPARAPOSITIVEZERORETURN2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM31_SYSPARAPOSITIVEZERORETURN2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(528, 532));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM32_PROCPARAZEROPOINTADJ1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM32_PROCPARAZEROPOINTADJ1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(533, 537));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM33_PROCPARAZEROPOINTADJ2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM33_PROCPARAZEROPOINTADJ2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(538, 542));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM34_PROCPARAASSIGNLOWFLOW1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM34_PROCPARAASSIGNLOWFLOW1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(543, 547));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM35_PROCPARAASSIGNLOWFLOW2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM35_PROCPARAASSIGNLOWFLOW2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(548, 552));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM36_PROCPARALOWFLOWCUTONVAL1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM36_PROCPARALOWFLOWCUTONVAL1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(553, 557));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM37_PROCPARALOWFLOWCUTONVAL2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM37_PROCPARALOWFLOWCUTONVAL2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(558, 562));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM39_PROCPARALOWFLOWCUTHYST1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM39_PROCPARALOWFLOWCUTHYST1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(563, 567));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM40_PROCPARALOWFLOWCUTHYST2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM40_PROCPARALOWFLOWCUTHYST2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(568, 572));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM41_PROCPARAPRESSSHOCKSUPRESSION1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM41_PROCPARAPRESSSHOCKSUPRESSION1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(573, 577));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM42_PROCPARAPRESSSHOCKSUPRESSION2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM42_PROCPARAPRESSSHOCKSUPRESSION2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(578, 582));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM43_PROCPARALIQUID1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM43_PROCPARALIQUID1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(583, 587));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM44_PROCPARALIQUID2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM44_PROCPARALIQUID2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(588, 592));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM45_PROCPARAACTUALTEMPERATURE1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM45_PROCPARAACTUALTEMPERATURE1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(593, 597));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM46_PROCPARAACTUALTEMPERATURE2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM46_PROCPARAACTUALTEMPERATURE2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(598, 602));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM48_PROCPARAACTUALSOUNDVELLIQUID1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM48_PROCPARAACTUALSOUNDVELLIQUID1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(603, 607));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM49_PROCPARAACTUALSOUNDVELLIQUID2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM49_PROCPARAACTUALSOUNDVELLIQUID2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(608, 612));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM51_PROCPARAACTUALVISCOSITY1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM51_PROCPARAACTUALVISCOSITY1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(613, 617));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM52_PROCPARAACTUALVISCOSITY2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM52_PROCPARAACTUALVISCOSITY2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(618, 622));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM54_PROCPARAMINSOUNDVELOCITY1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM54_PROCPARAMINSOUNDVELOCITY1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(623, 627));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM55_PROCPARAMINSOUNDVELOCITY2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM55_PROCPARAMINSOUNDVELOCITY2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(628, 632));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM57_PROCPARAMAXSOUNDVELOCITY1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM57_PROCPARAMAXSOUNDVELOCITY1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(633, 637));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM58_PROCPARAMAXSOUNDVELOCITY2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM58_PROCPARAMAXSOUNDVELOCITY2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(638, 642));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM60_INLINEPARAAPP_CALFFACTOR1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM60_INLINEPARAAPP_CALFFACTOR1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(643, 646));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM61_INLINEPARAAPP_CALFFACTOR2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM61_INLINEPARAAPP_CALFFACTOR2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(647, 650));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM62_INLINEPARAAPP_ZEROPOINT1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM62_INLINEPARAAPP_ZEROPOINT1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(651, 654));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM63_INLINEPARAAPP_ZEROPOINT2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM63_INLINEPARAAPP_ZEROPOINT2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(655, 658));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM64_INLINEPARAAPP_C0_1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM64_INLINEPARAAPP_C0_1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(659, 663));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM65_INLINEPARAAPP_C0_2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM65_INLINEPARAAPP_C0_2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(664, 668));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM66_INLINEPARAAPP_STANDARDPIPE1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM66_INLINEPARAAPP_STANDARDPIPE1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(669, 673));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM67_INLINEPARAAPP_STANDARDPIPE2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM67_INLINEPARAAPP_STANDARDPIPE2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(674, 678));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM68_INLINEPARAAPP_NOMINALDIAMETER1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM68_INLINEPARAAPP_NOMINALDIAMETER1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(679, 682));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM69_INLINEPARAAPP_NOMINALDIAMETER2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM69_INLINEPARAAPP_NOMINALDIAMETER2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(683, 686));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM70_INLINEPARAAPP_DIAMETER1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM70_INLINEPARAAPP_DIAMETER1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(687, 690));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM71_INLINEPARAAPP_DIAMETER2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM71_INLINEPARAAPP_DIAMETER2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(691, 694));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM72_INLINEPARAAPP_WALLTHICKNESS1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM72_INLINEPARAAPP_WALLTHICKNESS1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(695, 698));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM73_INLINEPARAAPP_WALLTHICKNESS2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM73_INLINEPARAAPP_WALLTHICKNESS2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(699, 702));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(703, 707));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM75_SENSSONICPARAMEASUREMENT2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM75_SENSSONICPARAMEASUREMENT2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(708, 712));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM76_SENSSONICPARASENSORTYPE1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM76_SENSSONICPARASENSORTYPE1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(713, 717));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM77_SENSSONICPARASENSORTYPE2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM77_SENSSONICPARASENSORTYPE2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(718, 722));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM78_SENSSONICPARASENSORCONFIG1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM78_SENSSONICPARASENSORCONFIG1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(723, 727));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM79_SENSSONICPARASENSORCONFIG2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM79_SENSSONICPARASENSORCONFIG2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(728, 732));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM80_SENSSONICPARASENSORCABLE1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM80_SENSSONICPARASENSORCABLE1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(733, 737));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM81_SENSSONICPARASENSORCABLE2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM81_SENSSONICPARASENSORCABLE2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(738, 742));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM84_SENSSONICPARAZEROPOINT1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM84_SENSSONICPARAZEROPOINT1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(743, 747));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM85_SENSSONICPARAZEROPOINT2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM85_SENSSONICPARAZEROPOINT2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(748, 752));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM86_SENSSONICPARACORRFACTOR1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM86_SENSSONICPARACORRFACTOR1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(753, 757));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM87_SENSSONICPARACORRFACTOR2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM87_SENSSONICPARACORRFACTOR2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(758, 762));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(763, 767));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM18_SERVICESONICBURSTFREQ1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM18_SERVICESONICBURSTFREQ1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(768, 771));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM19_SERVICESONICRECEIVEFREQ1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM19_SERVICESONICRECEIVEFREQ1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(772, 775));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM20_SERVICESONICRESONANCEFREQ1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM20_SERVICESONICRESONANCEFREQ1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(776, 779));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM21_SERVICESONICBURSTVOLTAGE1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM21_SERVICESONICBURSTVOLTAGE1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(780, 783));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM22_SERVICESONICGAINAMP1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM22_SERVICESONICGAINAMP1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(784, 787));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM23_SERVICESONICSTATEAMP1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM23_SERVICESONICSTATEAMP1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(788, 791));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM32_SERVICESONICBURSTFREQ2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM32_SERVICESONICBURSTFREQ2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(792, 795));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM33_SERVICESONICRECEIVEFREQ2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM33_SERVICESONICRECEIVEFREQ2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(796, 799));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM34_SERVICESONICRESONANCEFREQ2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM34_SERVICESONICRESONANCEFREQ2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(800, 803));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM35_SERVICESONICBURSTVOLTAGE2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM35_SERVICESONICBURSTVOLTAGE2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(804, 807));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM36_SERVICESONICGAINAMP2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM36_SERVICESONICGAINAMP2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(808, 811));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM37_SERVICESONICSTATEAMP2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM37_SERVICESONICSTATEAMP2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(812, 815));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM41_SENSSONICPARAMEASUREMENT1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM41_SENSSONICPARAMEASUREMENT1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(816, 820));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM42_SENSSONICPARAMEASUREMENT2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM42_SENSSONICPARAMEASUREMENT2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(821, 825));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(826, 830));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM14_HMIPRIVATECODE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM14_HMIPRIVATECODE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(831, 834));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM15_HMILANGUAGE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM15_HMILANGUAGE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(835, 839));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM16_HMIDAMPING_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM16_HMIDAMPING_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(840, 844));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM17_HMILCDCONTRAST_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM17_HMILCDCONTRAST_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(845, 849));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM18_HMILCDBACKLIGHT_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM18_HMILCDBACKLIGHT_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(850, 854));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM19_HMICONFIGMEASVALUES_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM19_HMICONFIGMEASVALUES_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(855, 859));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM20_HMITST_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM20_HMITST_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(860, 864));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(865, 869));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(870, 874));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM23_HMIFORMAT_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM23_HMIFORMAT_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(875, 879));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(880, 884));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(885, 889));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM26_HMIFORMATMULTMAIN_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM26_HMIFORMATMULTMAIN_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(890, 894));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM27_HMIASSIGNLINEADD_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM27_HMIASSIGNLINEADD_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(895, 899));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(900, 904));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM29_HMIFORMATADD_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM29_HMIFORMATADD_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(905, 909));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM30_HMIDISPLAYMODEADD_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM30_HMIDISPLAYMODEADD_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(910, 914));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(915, 919));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(920, 924));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(925, 929));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(930, 934));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(935, 939));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(940, 944));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(945, 949));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(950, 954));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(955, 959));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(960, 964));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(965, 969));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(970, 974));
+            t[(int)eAttributeIdx.attrIdx_UdmVisionTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmVisionTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(975, 979));
+            t[(int)eAttributeIdx.attrIdx_UdmVisionTB_0_PARAM16_SUPERVISIONALARMDELAY_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmVisionTB_0_PARAM16_SUPERVISIONALARMDELAY_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(980, 984));
+            t[(int)eAttributeIdx.attrIdx_UdmVisionTB_0_PARAM17_SUPERVISIONSIMFAILSAFEMODE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmVisionTB_0_PARAM17_SUPERVISIONSIMFAILSAFEMODE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(985, 989));
+            t[(int)eAttributeIdx.attrIdx_UdmVisionTB_0_PARAM18_SUPERVISIONSIMFAILSAFEMODECH2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmVisionTB_0_PARAM18_SUPERVISIONSIMFAILSAFEMODECH2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(990, 994));
+            t[(int)eAttributeIdx.attrIdx_UdmVisionTB_0_PARAM19_SUPERVISIONRST_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmVisionTB_0_PARAM19_SUPERVISIONRST_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(995, 999));
+            t[(int)eAttributeIdx.attrIdx_UdmVisionTB_0_PARAM22_QUICKSETUPTRANSMDAT_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmVisionTB_0_PARAM22_QUICKSETUPTRANSMDAT_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1000, 1004));
+            t[(int)eAttributeIdx.attrIdx_UdmVisionTB_0_PARAM57_SENSSONICPARAMEASUREMENT1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmVisionTB_0_PARAM57_SENSSONICPARAMEASUREMENT1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1005, 1009));
+            t[(int)eAttributeIdx.attrIdx_UdmVisionTB_0_PARAM58_SENSSONICPARAMEASUREMENT2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_UdmVisionTB_0_PARAM58_SENSSONICPARAMEASUREMENT2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1010, 1014));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1015, 1019));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM14_TOTUNIT1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM14_TOTUNIT1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1020, 1024));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM15_TOTASSIGN1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM15_TOTASSIGN1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1025, 1029));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM17_TOTMODE1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM17_TOTMODE1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1030, 1034));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM18_TOTRST1_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM18_TOTRST1_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1035, 1039));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM20_TOTUNIT2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM20_TOTUNIT2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1040, 1044));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM21_TOTASSIGN2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM21_TOTASSIGN2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1045, 1049));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM23_TOTMODE2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM23_TOTMODE2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1050, 1054));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM24_TOTRST2_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM24_TOTRST2_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1055, 1059));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM26_TOTUNIT3_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM26_TOTUNIT3_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1060, 1064));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM27_TOTASSIGN3_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM27_TOTASSIGN3_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1065, 1069));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM28_TOTMODE3_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM28_TOTMODE3_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1070, 1074));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM29_TOTRST3_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM29_TOTRST3_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1075, 1079));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1080, 1084));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM31_TOTALLFAILSAFEMODE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM31_TOTALLFAILSAFEMODE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1085, 1089));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_0_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1090, 1095));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1096, 1100));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1101, 1105));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_0_PARAM15_CHANNEL_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_0_PARAM15_CHANNEL_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1106, 1110));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_0_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_0_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1111, 1115));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_0_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_0_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1116, 1120));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_0_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_0_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1121, 1125));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_0_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_0_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1126, 1130));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_0_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_0_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1131, 1135));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_1_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_1_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1136, 1141));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1142, 1146));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1147, 1151));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_1_PARAM15_CHANNEL_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_1_PARAM15_CHANNEL_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1152, 1156));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_1_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_1_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1157, 1161));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_3_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1162, 1167));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1168, 1172));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1173, 1177));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_3_PARAM15_CHANNEL_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_3_PARAM15_CHANNEL_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1178, 1182));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_3_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_3_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1183, 1187));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_3_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_3_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1188, 1192));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_3_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_3_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1193, 1197));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_3_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_3_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1198, 1202));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1203, 1207));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_4_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_4_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1208, 1213));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1214, 1218));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1219, 1223));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_4_PARAM15_CHANNEL_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_4_PARAM15_CHANNEL_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1224, 1228));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_4_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_4_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1229, 1233));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_4_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_4_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1234, 1238));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_4_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_4_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1239, 1243));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_4_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_4_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1244, 1248));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1249, 1253));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_5_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_5_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1254, 1259));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1260, 1264));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1265, 1269));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_5_PARAM15_CHANNEL_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_5_PARAM15_CHANNEL_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1270, 1274));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_5_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_5_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1275, 1279));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_5_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_5_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1280, 1284));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_5_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_5_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1285, 1289));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_5_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_5_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1290, 1294));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_5_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_5_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1295, 1299));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_6_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_6_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1300, 1305));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1306, 1310));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1311, 1315));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_6_PARAM15_CHANNEL_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_6_PARAM15_CHANNEL_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1316, 1320));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_6_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_6_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1321, 1325));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_6_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_6_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1326, 1330));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_6_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_6_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1331, 1335));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_6_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_6_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1336, 1340));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_6_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_6_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1341, 1345));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_7_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_7_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1346, 1351));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1352, 1356));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1357, 1361));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_7_PARAM15_CHANNEL_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_7_PARAM15_CHANNEL_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1362, 1366));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_7_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_7_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1367, 1371));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_7_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_7_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1372, 1376));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_7_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_7_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1377, 1381));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_7_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_7_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1382, 1386));
+            t[(int)eAttributeIdx.attrIdx___analog_input_block_7_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___analog_input_block_7_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1387, 1391));
+            t[(int)eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1392, 1396));
+            t[(int)eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1397, 1401));
+            t[(int)eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1402, 1406));
+            t[(int)eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1407, 1411));
+            t[(int)eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM44_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM44_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1412, 1416));
+            t[(int)eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1417, 1421));
+            t[(int)eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM61_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr] = new tAttribute_const(StartCompute_attrIdx___proportional_integral_derivative_block_0_PARAM61_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr, new CAttrValueHandling(), new RequiredForCanCompute(1422, 1426));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1427, 1429));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1430, 1432));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1433, 1435));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM24_SYSPARAFLOWDAMPING1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM24_SYSPARAFLOWDAMPING1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1436, 1437));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM30_PROCPARALOWFLOWCUTHYST1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM30_PROCPARALOWFLOWCUTHYST1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1438, 1439));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1440, 1441));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM76_SENSSONICPARAZEROPOINT1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM76_SENSSONICPARAZEROPOINT1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1442, 1442));
+            t[(int)eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1443, 1445));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1446, 1448));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1449, 1451));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1452, 1454));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM24_SYSPARAFLOWDAMPING2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM24_SYSPARAFLOWDAMPING2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1455, 1456));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM30_PROCPARALOWFLOWCUTHYST2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM30_PROCPARALOWFLOWCUTHYST2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1457, 1458));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1459, 1460));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM76_SENSSONICPARAZEROPOINT2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM76_SENSSONICPARAZEROPOINT2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1461, 1462));
+            t[(int)eAttributeIdx.attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1463, 1467));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1468, 1472));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM16_MEASVARVOLFLOWSUM_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM16_MEASVARVOLFLOWSUM_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1473, 1477));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM17_MEASVARVOLFLOWDIFF_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM17_MEASVARVOLFLOWDIFF_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1478, 1482));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM19_MEASVARSOUNDVELOCITYAVG_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM19_MEASVARSOUNDVELOCITYAVG_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1483, 1487));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM21_MEASVARFLOWVELOCITYAVG_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM21_MEASVARFLOWVELOCITYAVG_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1488, 1492));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM28_SYSPARAFLOWDAMPING1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM28_SYSPARAFLOWDAMPING1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1493, 1494));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM29_SYSPARAFLOWDAMPING2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM29_SYSPARAFLOWDAMPING2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1495, 1496));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM39_PROCPARALOWFLOWCUTHYST1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM39_PROCPARALOWFLOWCUTHYST1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1497, 1498));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM40_PROCPARALOWFLOWCUTHYST2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM40_PROCPARALOWFLOWCUTHYST2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1499, 1500));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM41_PROCPARAPRESSSHOCKSUPRESSION1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM41_PROCPARAPRESSSHOCKSUPRESSION1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1501, 1502));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM42_PROCPARAPRESSSHOCKSUPRESSION2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM42_PROCPARAPRESSSHOCKSUPRESSION2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1503, 1504));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM70_INLINEPARAAPP_DIAMETER1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM70_INLINEPARAAPP_DIAMETER1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1505, 1506));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM71_INLINEPARAAPP_DIAMETER2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM71_INLINEPARAAPP_DIAMETER2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1507, 1509));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM84_SENSSONICPARAZEROPOINT1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM84_SENSSONICPARAZEROPOINT1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1510, 1510));
+            t[(int)eAttributeIdx.attrIdx_UdmInlTB_0_PARAM85_SENSSONICPARAZEROPOINT2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmInlTB_0_PARAM85_SENSSONICPARAZEROPOINT2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1511, 1512));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM13_SERVICESONICDELTAT1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM13_SERVICESONICDELTAT1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1513, 1514));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM14_SERVICESONICACTUALTRANSITTIME1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM14_SERVICESONICACTUALTRANSITTIME1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1515, 1516));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM15_SERVICESONICNOMINALTRANSITTIME1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM15_SERVICESONICNOMINALTRANSITTIME1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1517, 1518));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM16_SERVICESONICTOFMIN1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM16_SERVICESONICTOFMIN1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1519, 1520));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM17_SERVICESONICTOFMAX1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM17_SERVICESONICTOFMAX1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1521, 1522));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM18_SERVICESONICBURSTFREQ1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM18_SERVICESONICBURSTFREQ1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1523, 1524));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM19_SERVICESONICRECEIVEFREQ1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM19_SERVICESONICRECEIVEFREQ1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1525, 1526));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM20_SERVICESONICRESONANCEFREQ1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM20_SERVICESONICRESONANCEFREQ1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1527, 1528));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM21_SERVICESONICBURSTVOLTAGE1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM21_SERVICESONICBURSTVOLTAGE1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1529, 1530));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM24_SERVICESONICSIGNOISEUP1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM24_SERVICESONICSIGNOISEUP1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1531, 1532));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM25_SERVICESONICSIGNOISEDOWN1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM25_SERVICESONICSIGNOISEDOWN1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1533, 1534));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM27_SERVICESONICDELTAT2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM27_SERVICESONICDELTAT2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1535, 1537));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM28_SERVICESONICACTUALTRANSITTIME2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM28_SERVICESONICACTUALTRANSITTIME2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1538, 1540));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM29_SERVICESONICNOMINALTRANSITTIME2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM29_SERVICESONICNOMINALTRANSITTIME2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1541, 1543));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM30_SERVICESONICTOFMIN2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM30_SERVICESONICTOFMIN2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1544, 1546));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM31_SERVICESONICTOFMAX2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM31_SERVICESONICTOFMAX2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1547, 1549));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM32_SERVICESONICBURSTFREQ2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM32_SERVICESONICBURSTFREQ2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1550, 1552));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM33_SERVICESONICRECEIVEFREQ2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM33_SERVICESONICRECEIVEFREQ2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1553, 1555));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM34_SERVICESONICRESONANCEFREQ2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM34_SERVICESONICRESONANCEFREQ2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1556, 1558));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM35_SERVICESONICBURSTVOLTAGE2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM35_SERVICESONICBURSTVOLTAGE2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1559, 1561));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM38_SERVICESONICSIGNOISEUP2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM38_SERVICESONICSIGNOISEUP2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1562, 1564));
+            t[(int)eAttributeIdx.attrIdx_UdmSrvTB_0_PARAM39_SERVICESONICSIGNOISEDOWN2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_UdmSrvTB_0_PARAM39_SERVICESONICSIGNOISEDOWN2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1565, 1567));
+            t[(int)eAttributeIdx.attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1568, 1570));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1571, 1571));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1572, 1572));
+            t[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_constant_unit_attr] = new tAttribute_const(StartCompute_attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_constant_unit_attr, new CAttrValueStringId(), new RequiredForCanCompute(1573, 1573));
             t[(int)eAttributeIdx.attrIdx___resource_block_2_0_cil_block_parameters_attr] = new tAttribute_const(null, new CAttrValueMembers(CAttrValueMembers.eMembersFirstIdx.attrIdx___resource_block_2_0_cil_block_parameters_attr, 80), RequiredForCanCompute.Empty);
             t[(int)eAttributeIdx.attrIdx___resource_block_2_0_cil_block_parameter_lists_attr] = new tAttribute_const(null, new CAttrValueMembers(CAttrValueMembers.eMembersFirstIdx.attrIdx___resource_block_2_0_cil_block_parameter_lists_attr, 4), RequiredForCanCompute.Empty);
             t[(int)eAttributeIdx.attrIdx___resource_block_2_0_cil_block_local_parameters_attr] = new tAttribute_const(null, new CAttrValueMembers(CAttrValueMembers.eMembersFirstIdx.attrIdx___resource_block_2_0_cil_block_local_parameters_attr, 2), RequiredForCanCompute.Empty);
@@ -326,20 +672,456 @@ namespace DeviceDriver.AttributeComputation
 
             RequiredForCompute = Array.ConvertAll(new ushort[]
             {
+                3, 25, 394, 1134, 1140,  // attrIdx___resource_block_2_0_PARAM36_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                3, 25, 394, 1134, 1140,  // attrIdx___resource_block_2_0_PARAM40_WRITE_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                3, 25, 394, 1134, 1140,  // attrIdx___resource_block_2_0_PARAM55_FD_FAIL_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                3, 25, 394, 1134, 1140,  // attrIdx___resource_block_2_0_PARAM56_FD_OFFSPEC_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                3, 25, 394, 1134, 1140,  // attrIdx___resource_block_2_0_PARAM57_FD_MAINT_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                3, 25, 394, 1134, 1140,  // attrIdx___resource_block_2_0_PARAM58_FD_CHECK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                63,  // attrIdx___resource_block_2_0_PARAM63_FD_SIMULATE1_DIAGNOSTIC_SIMULATE_VALUE_cil_handling_attr
+                3, 6, 25, 394, 1134, 1140,  // attrIdx___resource_block_2_0_PARAM63_FD_SIMULATE3_ENABLE_DISABLE_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM20_SYSUNITTEMPERATURE_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM21_SYSUNITCINVISCOSITY_P93_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM23_SYSPARAINSTALLEDDIRECTION1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM24_SYSPARAFLOWDAMPING1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM25_SYSPARAPOSITIVEZERORETURN1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM26_PROCPARAZEROPOINTADJ1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM30_PROCPARALOWFLOWCUTHYST1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM32_PROCPARAPIPESTANDARD1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM33_PROCPARAPIPENOMINALSIZE1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM35_PROCPARAPIPEMATERIAL1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM46_PROCPARALINERMATERIAL1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM51_PROCPARALIQUID1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM63_SENSSONICPARASENSORTYPE1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM65_SENSSONICPARASENSORCABLE1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM76_SENSSONICPARAZEROPOINT1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM77_SENSSONICPARACORRFACTOR1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR_cil_handling_attr
+                25, 69, 394, 1134, 1140,  // attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_handling_attr
+                81,  // attrIdx_UdmCh1TB_0_PARAM87_SUPERVISIONSAVEPERSISTANT_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM20_SYSUNITTEMPERATURE_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM23_SYSPARAINSTALLEDDIRECTION2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM24_SYSPARAFLOWDAMPING2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM25_SYSPARAPOSITIVEZERORETURN2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM26_PROCPARAZEROPOINTADJ2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM30_PROCPARALOWFLOWCUTHYST2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM32_PROCPARAPIPESTANDARD2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM33_PROCPARAPIPENOMINALSIZE2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM35_PROCPARAPIPEMATERIAL2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM46_PROCPARALINERMATERIAL2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM51_PROCPARALIQUID2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM76_SENSSONICPARAZEROPOINT2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM77_SENSSONICPARACORRFACTOR2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2_cil_handling_attr
+                25, 159, 394, 1134, 1140,  // attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM18_SYSUNITVOLFLOW_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM20_SYSTEM_UNIT_SOUND_VELOC_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM22_SYSUNITFLOWSPEED_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM23_SYSUNITTEMPERATURE_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM24_SYSUNITCINVISCOSITY_P93_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM25_SYSUNITNOMINALDIAMETER_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM26_SYSPARAINSTALLEDDIRECTION1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM27_SYSPARAINSTALLEDDIRECTION2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM28_SYSPARAFLOWDAMPING1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM29_SYSPARAFLOWDAMPING2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM30_SYSPARAPOSITIVEZERORETURN1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM31_SYSPARAPOSITIVEZERORETURN2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM32_PROCPARAZEROPOINTADJ1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM33_PROCPARAZEROPOINTADJ2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM34_PROCPARAASSIGNLOWFLOW1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM35_PROCPARAASSIGNLOWFLOW2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM36_PROCPARALOWFLOWCUTONVAL1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM37_PROCPARALOWFLOWCUTONVAL2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM39_PROCPARALOWFLOWCUTHYST1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM40_PROCPARALOWFLOWCUTHYST2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM41_PROCPARAPRESSSHOCKSUPRESSION1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM42_PROCPARAPRESSSHOCKSUPRESSION2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM43_PROCPARALIQUID1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM44_PROCPARALIQUID2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM45_PROCPARAACTUALTEMPERATURE1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM46_PROCPARAACTUALTEMPERATURE2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM48_PROCPARAACTUALSOUNDVELLIQUID1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM49_PROCPARAACTUALSOUNDVELLIQUID2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM51_PROCPARAACTUALVISCOSITY1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM52_PROCPARAACTUALVISCOSITY2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM54_PROCPARAMINSOUNDVELOCITY1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM55_PROCPARAMINSOUNDVELOCITY2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM57_PROCPARAMAXSOUNDVELOCITY1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM58_PROCPARAMAXSOUNDVELOCITY2_cil_handling_attr
+                25, 248, 394, 1140,  // attrIdx_UdmInlTB_0_PARAM60_INLINEPARAAPP_CALFFACTOR1_cil_handling_attr
+                25, 248, 394, 1140,  // attrIdx_UdmInlTB_0_PARAM61_INLINEPARAAPP_CALFFACTOR2_cil_handling_attr
+                25, 248, 394, 1140,  // attrIdx_UdmInlTB_0_PARAM62_INLINEPARAAPP_ZEROPOINT1_cil_handling_attr
+                25, 248, 394, 1140,  // attrIdx_UdmInlTB_0_PARAM63_INLINEPARAAPP_ZEROPOINT2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM64_INLINEPARAAPP_C0_1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM65_INLINEPARAAPP_C0_2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM66_INLINEPARAAPP_STANDARDPIPE1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM67_INLINEPARAAPP_STANDARDPIPE2_cil_handling_attr
+                25, 248, 394, 1140,  // attrIdx_UdmInlTB_0_PARAM68_INLINEPARAAPP_NOMINALDIAMETER1_cil_handling_attr
+                25, 248, 394, 1140,  // attrIdx_UdmInlTB_0_PARAM69_INLINEPARAAPP_NOMINALDIAMETER2_cil_handling_attr
+                25, 248, 394, 1140,  // attrIdx_UdmInlTB_0_PARAM70_INLINEPARAAPP_DIAMETER1_cil_handling_attr
+                25, 248, 394, 1140,  // attrIdx_UdmInlTB_0_PARAM71_INLINEPARAAPP_DIAMETER2_cil_handling_attr
+                25, 248, 394, 1140,  // attrIdx_UdmInlTB_0_PARAM72_INLINEPARAAPP_WALLTHICKNESS1_cil_handling_attr
+                25, 248, 394, 1140,  // attrIdx_UdmInlTB_0_PARAM73_INLINEPARAAPP_WALLTHICKNESS2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM75_SENSSONICPARAMEASUREMENT2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM76_SENSSONICPARASENSORTYPE1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM77_SENSSONICPARASENSORTYPE2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM78_SENSSONICPARASENSORCONFIG1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM79_SENSSONICPARASENSORCONFIG2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM80_SENSSONICPARASENSORCABLE1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM81_SENSSONICPARASENSORCABLE2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM84_SENSSONICPARAZEROPOINT1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM85_SENSSONICPARAZEROPOINT2_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM86_SENSSONICPARACORRFACTOR1_cil_handling_attr
+                25, 248, 394, 1134, 1140,  // attrIdx_UdmInlTB_0_PARAM87_SENSSONICPARACORRFACTOR2_cil_handling_attr
+                25, 338, 394, 1134, 1140,  // attrIdx_UdmSrvTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM18_SERVICESONICBURSTFREQ1_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM19_SERVICESONICRECEIVEFREQ1_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM20_SERVICESONICRESONANCEFREQ1_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM21_SERVICESONICBURSTVOLTAGE1_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM22_SERVICESONICGAINAMP1_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM23_SERVICESONICSTATEAMP1_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM32_SERVICESONICBURSTFREQ2_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM33_SERVICESONICRECEIVEFREQ2_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM34_SERVICESONICRESONANCEFREQ2_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM35_SERVICESONICBURSTVOLTAGE2_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM36_SERVICESONICGAINAMP2_cil_handling_attr
+                25, 338, 394, 1140,  // attrIdx_UdmSrvTB_0_PARAM37_SERVICESONICSTATEAMP2_cil_handling_attr
+                25, 338, 394, 1134, 1140,  // attrIdx_UdmSrvTB_0_PARAM41_SENSSONICPARAMEASUREMENT1_cil_handling_attr
+                25, 338, 394, 1134, 1140,  // attrIdx_UdmSrvTB_0_PARAM42_SENSSONICPARAMEASUREMENT2_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 383, 394, 1140,  // attrIdx_DisplayTB_0_PARAM14_HMIPRIVATECODE_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM15_HMILANGUAGE_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM16_HMIDAMPING_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM17_HMILCDCONTRAST_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM18_HMILCDBACKLIGHT_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM19_HMICONFIGMEASVALUES_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM20_HMITST_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM21_HMIASSIGNLINE_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM23_HMIFORMAT_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM26_HMIFORMATMULTMAIN_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM27_HMIASSIGNLINEADD_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM29_HMIFORMATADD_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM30_HMIDISPLAYMODEADD_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM41_HMIFORMATMULTINFO_cil_handling_attr
+                25, 383, 394, 1134, 1140,  // attrIdx_DisplayTB_0_PARAM42_HMIDISPLAYMODEMULTINFO_cil_handling_attr
+                25, 394, 427, 1134, 1140,  // attrIdx_UdmVisionTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 427, 1134, 1140,  // attrIdx_UdmVisionTB_0_PARAM16_SUPERVISIONALARMDELAY_cil_handling_attr
+                25, 394, 427, 1134, 1140,  // attrIdx_UdmVisionTB_0_PARAM17_SUPERVISIONSIMFAILSAFEMODE_cil_handling_attr
+                25, 394, 427, 1134, 1140,  // attrIdx_UdmVisionTB_0_PARAM18_SUPERVISIONSIMFAILSAFEMODECH2_cil_handling_attr
+                25, 394, 427, 1134, 1140,  // attrIdx_UdmVisionTB_0_PARAM19_SUPERVISIONRST_cil_handling_attr
+                25, 394, 427, 1134, 1140,  // attrIdx_UdmVisionTB_0_PARAM22_QUICKSETUPTRANSMDAT_cil_handling_attr
+                25, 394, 427, 1134, 1140,  // attrIdx_UdmVisionTB_0_PARAM57_SENSSONICPARAMEASUREMENT1_cil_handling_attr
+                25, 394, 427, 1134, 1140,  // attrIdx_UdmVisionTB_0_PARAM58_SENSSONICPARAMEASUREMENT2_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM8_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM14_TOTUNIT1_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM15_TOTASSIGN1_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM17_TOTMODE1_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM18_TOTRST1_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM20_TOTUNIT2_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM21_TOTASSIGN2_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM23_TOTMODE2_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM24_TOTRST2_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM26_TOTUNIT3_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM27_TOTASSIGN3_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM28_TOTMODE3_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM29_TOTRST3_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM30_TOTALLRST_cil_handling_attr
+                25, 394, 486, 1134, 1140,  // attrIdx_TotTB_0_PARAM31_TOTALLFAILSAFEMODE_cil_handling_attr
+                6, 25, 394, 519, 1134, 1140,  // attrIdx___analog_input_block_0_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr
+                25, 394, 519, 1134, 1140,  // attrIdx___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 519, 1134, 1140,  // attrIdx___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 519, 1134, 1140,  // attrIdx___analog_input_block_0_PARAM15_CHANNEL_cil_handling_attr
+                25, 394, 519, 1134, 1140,  // attrIdx___analog_input_block_0_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 519, 1134, 1140,  // attrIdx___analog_input_block_0_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 519, 1134, 1140,  // attrIdx___analog_input_block_0_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 519, 1134, 1140,  // attrIdx___analog_input_block_0_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 519, 1134, 1140,  // attrIdx___analog_input_block_0_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                6, 25, 394, 580, 1134, 1140,  // attrIdx___analog_input_block_1_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr
+                25, 394, 580, 1134, 1140,  // attrIdx___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 580, 1134, 1140,  // attrIdx___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 580, 1134, 1140,  // attrIdx___analog_input_block_1_PARAM15_CHANNEL_cil_handling_attr
+                25, 394, 580, 1134, 1140,  // attrIdx___analog_input_block_1_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                6, 25, 394, 700, 1134, 1140,  // attrIdx___analog_input_block_3_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr
+                25, 394, 700, 1134, 1140,  // attrIdx___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 700, 1134, 1140,  // attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 700, 1134, 1140,  // attrIdx___analog_input_block_3_PARAM15_CHANNEL_cil_handling_attr
+                25, 394, 700, 1134, 1140,  // attrIdx___analog_input_block_3_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 700, 1134, 1140,  // attrIdx___analog_input_block_3_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 700, 1134, 1140,  // attrIdx___analog_input_block_3_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 700, 1134, 1140,  // attrIdx___analog_input_block_3_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 700, 1134, 1140,  // attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                6, 25, 394, 760, 1134, 1140,  // attrIdx___analog_input_block_4_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr
+                25, 394, 760, 1134, 1140,  // attrIdx___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 760, 1134, 1140,  // attrIdx___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 760, 1134, 1140,  // attrIdx___analog_input_block_4_PARAM15_CHANNEL_cil_handling_attr
+                25, 394, 760, 1134, 1140,  // attrIdx___analog_input_block_4_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 760, 1134, 1140,  // attrIdx___analog_input_block_4_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 760, 1134, 1140,  // attrIdx___analog_input_block_4_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 760, 1134, 1140,  // attrIdx___analog_input_block_4_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 760, 1134, 1140,  // attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                6, 25, 394, 820, 1134, 1140,  // attrIdx___analog_input_block_5_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr
+                25, 394, 820, 1134, 1140,  // attrIdx___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 820, 1134, 1140,  // attrIdx___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 820, 1134, 1140,  // attrIdx___analog_input_block_5_PARAM15_CHANNEL_cil_handling_attr
+                25, 394, 820, 1134, 1140,  // attrIdx___analog_input_block_5_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 820, 1134, 1140,  // attrIdx___analog_input_block_5_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 820, 1134, 1140,  // attrIdx___analog_input_block_5_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 820, 1134, 1140,  // attrIdx___analog_input_block_5_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 820, 1134, 1140,  // attrIdx___analog_input_block_5_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                6, 25, 394, 880, 1134, 1140,  // attrIdx___analog_input_block_6_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr
+                25, 394, 880, 1134, 1140,  // attrIdx___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 880, 1134, 1140,  // attrIdx___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 880, 1134, 1140,  // attrIdx___analog_input_block_6_PARAM15_CHANNEL_cil_handling_attr
+                25, 394, 880, 1134, 1140,  // attrIdx___analog_input_block_6_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 880, 1134, 1140,  // attrIdx___analog_input_block_6_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 880, 1134, 1140,  // attrIdx___analog_input_block_6_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 880, 1134, 1140,  // attrIdx___analog_input_block_6_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 880, 1134, 1140,  // attrIdx___analog_input_block_6_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                6, 25, 394, 940, 1134, 1140,  // attrIdx___analog_input_block_7_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr
+                25, 394, 940, 1134, 1140,  // attrIdx___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 940, 1134, 1140,  // attrIdx___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 940, 1134, 1140,  // attrIdx___analog_input_block_7_PARAM15_CHANNEL_cil_handling_attr
+                25, 394, 940, 1134, 1140,  // attrIdx___analog_input_block_7_PARAM21_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 940, 1134, 1140,  // attrIdx___analog_input_block_7_PARAM33_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 940, 1134, 1140,  // attrIdx___analog_input_block_7_PARAM34_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 940, 1134, 1140,  // attrIdx___analog_input_block_7_PARAM35_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 940, 1134, 1140,  // attrIdx___analog_input_block_7_PARAM36_LO_LO_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 1000, 1134, 1140,  // attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 1000, 1134, 1140,  // attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 1000, 1134, 1140,  // attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 1000, 1134, 1140,  // attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX_cil_handling_attr
+                25, 394, 1000, 1134, 1140,  // attrIdx___proportional_integral_derivative_block_0_PARAM44_BLOCK_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 1000, 1134, 1140,  // attrIdx___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
+                25, 394, 1000, 1134, 1140,  // attrIdx___proportional_integral_derivative_block_0_PARAM61_HI_ALM1_UNACKNOWLEDGED_cil_handling_attr
                 81, 83, 131,  // attrIdx_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW_cil_constant_unit_attr
+                81, 85, 131,  // attrIdx_UdmCh1TB_0_PARAM15_MEASVARSOUNDVELOCITY_cil_constant_unit_attr
+                81, 87, 131,  // attrIdx_UdmCh1TB_0_PARAM17_MEASVARFLOWVELOCITY_cil_constant_unit_attr
+                81, 131,  // attrIdx_UdmCh1TB_0_PARAM24_SYSPARAFLOWDAMPING1_cil_constant_unit_attr
+                81, 131,  // attrIdx_UdmCh1TB_0_PARAM30_PROCPARALOWFLOWCUTHYST1_cil_constant_unit_attr
+                81, 131,  // attrIdx_UdmCh1TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION1_cil_constant_unit_attr
+                131,  // attrIdx_UdmCh1TB_0_PARAM76_SENSSONICPARAZEROPOINT1_cil_constant_unit_attr
+                83, 87, 152,  // attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_constant_unit_attr
+                172, 220, 394,  // attrIdx_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2_cil_constant_unit_attr
+                174, 220, 394,  // attrIdx_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2_cil_constant_unit_attr
+                176, 220, 394,  // attrIdx_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2_cil_constant_unit_attr
+                220, 394,  // attrIdx_UdmCh2TB_0_PARAM24_SYSPARAFLOWDAMPING2_cil_constant_unit_attr
+                220, 394,  // attrIdx_UdmCh2TB_0_PARAM30_PROCPARALOWFLOWCUTHYST2_cil_constant_unit_attr
+                220, 394,  // attrIdx_UdmCh2TB_0_PARAM31_PROCPARAPRESSSHOCKSUPRESSION2_cil_constant_unit_attr
+                220, 245,  // attrIdx_UdmCh2TB_0_PARAM76_SENSSONICPARAZEROPOINT2_cil_constant_unit_attr
+                172, 176, 220, 242, 246,  // attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_constant_unit_attr
+                131, 220, 259, 265, 394,  // attrIdx_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG_cil_constant_unit_attr
+                131, 220, 259, 265, 394,  // attrIdx_UdmInlTB_0_PARAM16_MEASVARVOLFLOWSUM_cil_constant_unit_attr
+                131, 220, 259, 265, 394,  // attrIdx_UdmInlTB_0_PARAM17_MEASVARVOLFLOWDIFF_cil_constant_unit_attr
+                131, 220, 259, 267, 394,  // attrIdx_UdmInlTB_0_PARAM19_MEASVARSOUNDVELOCITYAVG_cil_constant_unit_attr
+                131, 220, 259, 269, 394,  // attrIdx_UdmInlTB_0_PARAM21_MEASVARFLOWVELOCITYAVG_cil_constant_unit_attr
+                131, 259,  // attrIdx_UdmInlTB_0_PARAM28_SYSPARAFLOWDAMPING1_cil_constant_unit_attr
+                220, 394,  // attrIdx_UdmInlTB_0_PARAM29_SYSPARAFLOWDAMPING2_cil_constant_unit_attr
+                131, 259,  // attrIdx_UdmInlTB_0_PARAM39_PROCPARALOWFLOWCUTHYST1_cil_constant_unit_attr
+                220, 394,  // attrIdx_UdmInlTB_0_PARAM40_PROCPARALOWFLOWCUTHYST2_cil_constant_unit_attr
+                131, 259,  // attrIdx_UdmInlTB_0_PARAM41_PROCPARAPRESSSHOCKSUPRESSION1_cil_constant_unit_attr
+                220, 394,  // attrIdx_UdmInlTB_0_PARAM42_PROCPARAPRESSSHOCKSUPRESSION2_cil_constant_unit_attr
+                272, 321,  // attrIdx_UdmInlTB_0_PARAM70_INLINEPARAAPP_DIAMETER1_cil_constant_unit_attr
+                272, 322, 335,  // attrIdx_UdmInlTB_0_PARAM71_INLINEPARAAPP_DIAMETER2_cil_constant_unit_attr
+                321,  // attrIdx_UdmInlTB_0_PARAM84_SENSSONICPARAZEROPOINT1_cil_constant_unit_attr
+                322, 335,  // attrIdx_UdmInlTB_0_PARAM85_SENSSONICPARAZEROPOINT2_cil_constant_unit_attr
+                131, 349,  // attrIdx_UdmSrvTB_0_PARAM13_SERVICESONICDELTAT1_cil_constant_unit_attr
+                131, 349,  // attrIdx_UdmSrvTB_0_PARAM14_SERVICESONICACTUALTRANSITTIME1_cil_constant_unit_attr
+                131, 349,  // attrIdx_UdmSrvTB_0_PARAM15_SERVICESONICNOMINALTRANSITTIME1_cil_constant_unit_attr
+                131, 349,  // attrIdx_UdmSrvTB_0_PARAM16_SERVICESONICTOFMIN1_cil_constant_unit_attr
+                131, 349,  // attrIdx_UdmSrvTB_0_PARAM17_SERVICESONICTOFMAX1_cil_constant_unit_attr
+                131, 349,  // attrIdx_UdmSrvTB_0_PARAM18_SERVICESONICBURSTFREQ1_cil_constant_unit_attr
+                131, 349,  // attrIdx_UdmSrvTB_0_PARAM19_SERVICESONICRECEIVEFREQ1_cil_constant_unit_attr
+                131, 349,  // attrIdx_UdmSrvTB_0_PARAM20_SERVICESONICRESONANCEFREQ1_cil_constant_unit_attr
+                131, 349,  // attrIdx_UdmSrvTB_0_PARAM21_SERVICESONICBURSTVOLTAGE1_cil_constant_unit_attr
+                131, 349,  // attrIdx_UdmSrvTB_0_PARAM24_SERVICESONICSIGNOISEUP1_cil_constant_unit_attr
+                131, 349,  // attrIdx_UdmSrvTB_0_PARAM25_SERVICESONICSIGNOISEDOWN1_cil_constant_unit_attr
+                220, 349, 394,  // attrIdx_UdmSrvTB_0_PARAM27_SERVICESONICDELTAT2_cil_constant_unit_attr
+                220, 349, 394,  // attrIdx_UdmSrvTB_0_PARAM28_SERVICESONICACTUALTRANSITTIME2_cil_constant_unit_attr
+                220, 349, 394,  // attrIdx_UdmSrvTB_0_PARAM29_SERVICESONICNOMINALTRANSITTIME2_cil_constant_unit_attr
+                220, 349, 394,  // attrIdx_UdmSrvTB_0_PARAM30_SERVICESONICTOFMIN2_cil_constant_unit_attr
+                220, 349, 394,  // attrIdx_UdmSrvTB_0_PARAM31_SERVICESONICTOFMAX2_cil_constant_unit_attr
+                220, 349, 394,  // attrIdx_UdmSrvTB_0_PARAM32_SERVICESONICBURSTFREQ2_cil_constant_unit_attr
+                220, 349, 394,  // attrIdx_UdmSrvTB_0_PARAM33_SERVICESONICRECEIVEFREQ2_cil_constant_unit_attr
+                220, 349, 394,  // attrIdx_UdmSrvTB_0_PARAM34_SERVICESONICRESONANCEFREQ2_cil_constant_unit_attr
+                220, 349, 394,  // attrIdx_UdmSrvTB_0_PARAM35_SERVICESONICBURSTVOLTAGE2_cil_constant_unit_attr
+                220, 349, 394,  // attrIdx_UdmSrvTB_0_PARAM38_SERVICESONICSIGNOISEUP2_cil_constant_unit_attr
+                220, 349, 394,  // attrIdx_UdmSrvTB_0_PARAM39_SERVICESONICSIGNOISEDOWN2_cil_constant_unit_attr
+                83, 172, 402,  // attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_constant_unit_attr
+                499,  // attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_constant_unit_attr
+                505,  // attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_constant_unit_attr
+                511,  // attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_constant_unit_attr
             }, p => (eParamIdx)p);
 
             ParamDependendAttributes = new tDependendAttributes[ParamCount];
             for (int p = 0; p < ParamCount; p++)
                 ParamDependendAttributes[p] = tDependendAttributes.Empty;
-            ParamDependendAttributes[81] = new tDependendAttributes(0, 0);
-            ParamDependendAttributes[83] = new tDependendAttributes(1, 1);
-            ParamDependendAttributes[131] = new tDependendAttributes(2, 2);
+            ParamDependendAttributes[3] = new tDependendAttributes(0, 6);
+            ParamDependendAttributes[6] = new tDependendAttributes(7, 14);
+            ParamDependendAttributes[25] = new tDependendAttributes(15, 302);
+            ParamDependendAttributes[63] = new tDependendAttributes(303, 303);
+            ParamDependendAttributes[69] = new tDependendAttributes(304, 346);
+            ParamDependendAttributes[81] = new tDependendAttributes(347, 353);
+            ParamDependendAttributes[83] = new tDependendAttributes(354, 356);
+            ParamDependendAttributes[85] = new tDependendAttributes(357, 357);
+            ParamDependendAttributes[87] = new tDependendAttributes(358, 359);
+            ParamDependendAttributes[131] = new tDependendAttributes(360, 385);
+            ParamDependendAttributes[152] = new tDependendAttributes(386, 386);
+            ParamDependendAttributes[159] = new tDependendAttributes(387, 429);
+            ParamDependendAttributes[172] = new tDependendAttributes(430, 432);
+            ParamDependendAttributes[174] = new tDependendAttributes(433, 433);
+            ParamDependendAttributes[176] = new tDependendAttributes(434, 435);
+            ParamDependendAttributes[220] = new tDependendAttributes(436, 462);
+            ParamDependendAttributes[242] = new tDependendAttributes(463, 463);
+            ParamDependendAttributes[245] = new tDependendAttributes(464, 464);
+            ParamDependendAttributes[246] = new tDependendAttributes(465, 465);
+            ParamDependendAttributes[248] = new tDependendAttributes(466, 526);
+            ParamDependendAttributes[259] = new tDependendAttributes(527, 534);
+            ParamDependendAttributes[265] = new tDependendAttributes(535, 537);
+            ParamDependendAttributes[267] = new tDependendAttributes(538, 538);
+            ParamDependendAttributes[269] = new tDependendAttributes(539, 539);
+            ParamDependendAttributes[272] = new tDependendAttributes(540, 541);
+            ParamDependendAttributes[321] = new tDependendAttributes(542, 543);
+            ParamDependendAttributes[322] = new tDependendAttributes(544, 545);
+            ParamDependendAttributes[335] = new tDependendAttributes(546, 547);
+            ParamDependendAttributes[338] = new tDependendAttributes(548, 562);
+            ParamDependendAttributes[349] = new tDependendAttributes(563, 584);
+            ParamDependendAttributes[383] = new tDependendAttributes(585, 614);
+            ParamDependendAttributes[394] = new tDependendAttributes(615, 927);
+            ParamDependendAttributes[402] = new tDependendAttributes(928, 928);
+            ParamDependendAttributes[427] = new tDependendAttributes(929, 936);
+            ParamDependendAttributes[486] = new tDependendAttributes(937, 951);
+            ParamDependendAttributes[499] = new tDependendAttributes(952, 952);
+            ParamDependendAttributes[505] = new tDependendAttributes(953, 953);
+            ParamDependendAttributes[511] = new tDependendAttributes(954, 954);
+            ParamDependendAttributes[519] = new tDependendAttributes(955, 963);
+            ParamDependendAttributes[580] = new tDependendAttributes(964, 968);
+            ParamDependendAttributes[700] = new tDependendAttributes(969, 977);
+            ParamDependendAttributes[760] = new tDependendAttributes(978, 986);
+            ParamDependendAttributes[820] = new tDependendAttributes(987, 995);
+            ParamDependendAttributes[880] = new tDependendAttributes(996, 1004);
+            ParamDependendAttributes[940] = new tDependendAttributes(1005, 1013);
+            ParamDependendAttributes[1000] = new tDependendAttributes(1014, 1020);
+            ParamDependendAttributes[1134] = new tDependendAttributes(1021, 1285);
+            ParamDependendAttributes[1140] = new tDependendAttributes(1286, 1573);
             DependendAttributes = Array.ConvertAll(new ushort[]
             {
-                1570,  // idxParam_UdmCh1TB_0_PARAM12_HMISTATELOCKING
-                1570,  // idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW
-                1570,  // idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1
+                1094, 1095, 1096, 1097, 1098, 1099, 1101,  // idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL
+                1101, 1318, 1327, 1345, 1354, 1363, 1372, 1381,  // idxParam___resource_block_2_0_PARAM6_BLOCK_ERR
+                1094, 1095, 1096, 1097, 1098, 1099, 1101, 1102, 1103, 1104, 1105, 1106, 1107, 1108, 1109, 1110, 1111, 1112, 1113, 1114, 1115, 1116, 1117, 1118, 1119, 1120, 1121, 1122, 1123, 1124, 1125, 1126, 1127, 1128, 1129, 1130, 1131, 1132, 1133, 1134, 1135, 1136, 1137, 1138, 1139, 1140, 1141, 1142, 1143, 1144, 1146, 1147, 1148, 1149, 1150, 1151, 1152, 1153, 1154, 1155, 1156, 1157, 1158, 1159, 1160, 1161, 1162, 1163, 1164, 1165, 1166, 1167, 1168, 1169, 1170, 1171, 1172, 1173, 1174, 1175, 1176, 1177, 1178, 1179, 1180, 1181, 1182, 1183, 1184, 1185, 1186, 1187, 1188, 1189, 1190, 1191, 1192, 1193, 1194, 1195, 1196, 1197, 1198, 1199, 1200, 1201, 1202, 1203, 1204, 1205, 1206, 1207, 1208, 1209, 1210, 1211, 1212, 1213, 1214, 1215, 1216, 1217, 1218, 1219, 1220, 1221, 1222, 1223, 1224, 1225, 1226, 1227, 1228, 1229, 1230, 1231, 1232, 1233, 1234, 1235, 1236, 1237, 1238, 1239, 1240, 1241, 1242, 1243, 1244, 1245, 1246, 1247, 1248, 1249, 1250, 1251, 1252, 1253, 1254, 1255, 1256, 1257, 1258, 1259, 1260, 1261, 1262, 1263, 1264, 1265, 1266, 1267, 1268, 1269, 1270, 1271, 1272, 1273, 1274, 1275, 1276, 1277, 1278, 1279, 1280, 1281, 1282, 1283, 1284, 1285, 1286, 1287, 1288, 1289, 1290, 1291, 1292, 1293, 1294, 1295, 1296, 1297, 1298, 1299, 1300, 1301, 1302, 1303, 1304, 1305, 1306, 1307, 1308, 1309, 1310, 1311, 1312, 1313, 1314, 1315, 1316, 1317, 1318, 1319, 1320, 1321, 1322, 1323, 1324, 1325, 1326, 1327, 1328, 1329, 1330, 1331, 1345, 1346, 1347, 1348, 1349, 1350, 1351, 1352, 1353, 1354, 1355, 1356, 1357, 1358, 1359, 1360, 1361, 1362, 1363, 1364, 1365, 1366, 1367, 1368, 1369, 1370, 1371, 1372, 1373, 1374, 1375, 1376, 1377, 1378, 1379, 1380, 1381, 1382, 1383, 1384, 1385, 1386, 1387, 1388, 1389, 1390, 1391, 1392, 1393, 1394, 1395, 1396,  // idxParam___resource_block_2_0_PARAM34_WRITE_LOCK
+                1100,  // idxParam___resource_block_2_0_PARAM63_FD_SIMULATE3_ENABLE_DISABLE
+                1102, 1103, 1104, 1105, 1106, 1107, 1108, 1109, 1110, 1111, 1112, 1113, 1114, 1115, 1116, 1117, 1118, 1119, 1120, 1121, 1122, 1123, 1124, 1125, 1126, 1127, 1128, 1129, 1130, 1131, 1132, 1133, 1134, 1135, 1136, 1137, 1138, 1139, 1140, 1141, 1142, 1143, 1144,  // idxParam_UdmCh1TB_0_PARAM5_MODE_BLK2_ACTUAL
+                1145, 1570, 1572, 1573, 1574, 1575, 1576,  // idxParam_UdmCh1TB_0_PARAM12_HMISTATELOCKING
+                1570, 1578, 1624,  // idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW
+                1572,  // idxParam_UdmCh1TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC
+                1573, 1578,  // idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED
+                1570, 1572, 1573, 1574, 1575, 1576, 1577, 1587, 1588, 1589, 1590, 1591, 1592, 1594, 1596, 1602, 1603, 1604, 1605, 1606, 1607, 1608, 1609, 1610, 1611, 1612,  // idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1
+                1578,  // idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR
+                1146, 1147, 1148, 1149, 1150, 1151, 1152, 1153, 1154, 1155, 1156, 1157, 1158, 1159, 1160, 1161, 1162, 1163, 1164, 1165, 1166, 1167, 1168, 1169, 1170, 1171, 1172, 1173, 1174, 1175, 1176, 1177, 1178, 1179, 1180, 1181, 1182, 1183, 1184, 1185, 1186, 1187, 1188,  // idxParam_UdmCh2TB_0_PARAM5_MODE_BLK2_ACTUAL
+                1579, 1586, 1624,  // idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW
+                1580,  // idxParam_UdmCh2TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC
+                1581, 1586,  // idxParam_UdmCh2TB_0_PARAM18_SYSUNITFLOWSPEED
+                1579, 1580, 1581, 1582, 1583, 1584, 1585, 1586, 1587, 1588, 1589, 1590, 1591, 1593, 1595, 1597, 1613, 1614, 1615, 1616, 1617, 1618, 1619, 1620, 1621, 1622, 1623,  // idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2
+                1586,  // idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2
+                1585,  // idxParam_UdmCh2TB_0_PARAM87_VERSIONINFOAMPHWTYPE
+                1586,  // idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate
+                1189, 1190, 1191, 1192, 1193, 1194, 1195, 1196, 1197, 1198, 1199, 1200, 1201, 1202, 1203, 1204, 1205, 1206, 1207, 1208, 1209, 1210, 1211, 1212, 1213, 1214, 1215, 1216, 1217, 1218, 1219, 1220, 1221, 1222, 1223, 1224, 1225, 1226, 1227, 1228, 1229, 1230, 1231, 1232, 1233, 1234, 1235, 1236, 1237, 1238, 1239, 1240, 1241, 1242, 1243, 1244, 1245, 1246, 1247, 1248, 1249,  // idxParam_UdmInlTB_0_PARAM5_MODE_BLK2_ACTUAL
+                1587, 1588, 1589, 1590, 1591, 1592, 1594, 1596,  // idxParam_UdmInlTB_0_PARAM12_HMISTATELOCKING
+                1587, 1588, 1589,  // idxParam_UdmInlTB_0_PARAM18_SYSUNITVOLFLOW
+                1590,  // idxParam_UdmInlTB_0_PARAM20_SYSTEM_UNIT_SOUND_VELOC
+                1591,  // idxParam_UdmInlTB_0_PARAM22_SYSUNITFLOWSPEED
+                1598, 1599,  // idxParam_UdmInlTB_0_PARAM25_SYSUNITNOMINALDIAMETER
+                1598, 1600,  // idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1
+                1599, 1601,  // idxParam_UdmInlTB_0_PARAM75_SENSSONICPARAMEASUREMENT2
+                1599, 1601,  // idxParam_UdmInlTB_0_PARAM88_VERSIONINFOAMPHWTYPE
+                1250, 1251, 1252, 1253, 1254, 1255, 1256, 1257, 1258, 1259, 1260, 1261, 1262, 1263, 1264,  // idxParam_UdmSrvTB_0_PARAM5_MODE_BLK2_ACTUAL
+                1602, 1603, 1604, 1605, 1606, 1607, 1608, 1609, 1610, 1611, 1612, 1613, 1614, 1615, 1616, 1617, 1618, 1619, 1620, 1621, 1622, 1623,  // idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING
+                1265, 1266, 1267, 1268, 1269, 1270, 1271, 1272, 1273, 1274, 1275, 1276, 1277, 1278, 1279, 1280, 1281, 1282, 1283, 1284, 1285, 1286, 1287, 1288, 1289, 1290, 1291, 1292, 1293, 1294,  // idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL
+                1094, 1095, 1096, 1097, 1098, 1099, 1101, 1102, 1103, 1104, 1105, 1106, 1107, 1108, 1109, 1110, 1111, 1112, 1113, 1114, 1115, 1116, 1117, 1118, 1119, 1120, 1121, 1122, 1123, 1124, 1125, 1126, 1127, 1128, 1129, 1130, 1131, 1132, 1133, 1134, 1135, 1136, 1137, 1138, 1139, 1140, 1141, 1142, 1143, 1144, 1146, 1147, 1148, 1149, 1150, 1151, 1152, 1153, 1154, 1155, 1156, 1157, 1158, 1159, 1160, 1161, 1162, 1163, 1164, 1165, 1166, 1167, 1168, 1169, 1170, 1171, 1172, 1173, 1174, 1175, 1176, 1177, 1178, 1179, 1180, 1181, 1182, 1183, 1184, 1185, 1186, 1187, 1188, 1189, 1190, 1191, 1192, 1193, 1194, 1195, 1196, 1197, 1198, 1199, 1200, 1201, 1202, 1203, 1204, 1205, 1206, 1207, 1208, 1209, 1210, 1211, 1212, 1213, 1214, 1215, 1216, 1217, 1218, 1219, 1220, 1221, 1222, 1223, 1224, 1225, 1226, 1227, 1228, 1229, 1230, 1231, 1232, 1233, 1234, 1235, 1236, 1237, 1238, 1239, 1240, 1241, 1242, 1243, 1244, 1245, 1246, 1247, 1248, 1249, 1250, 1251, 1252, 1253, 1254, 1255, 1256, 1257, 1258, 1259, 1260, 1261, 1262, 1263, 1264, 1265, 1266, 1267, 1268, 1269, 1270, 1271, 1272, 1273, 1274, 1275, 1276, 1277, 1278, 1279, 1280, 1281, 1282, 1283, 1284, 1285, 1286, 1287, 1288, 1289, 1290, 1291, 1292, 1293, 1294, 1295, 1296, 1297, 1298, 1299, 1300, 1301, 1302, 1303, 1304, 1305, 1306, 1307, 1308, 1309, 1310, 1311, 1312, 1313, 1314, 1315, 1316, 1317, 1318, 1319, 1320, 1321, 1322, 1323, 1324, 1325, 1326, 1327, 1328, 1329, 1330, 1331, 1345, 1346, 1347, 1348, 1349, 1350, 1351, 1352, 1353, 1354, 1355, 1356, 1357, 1358, 1359, 1360, 1361, 1362, 1363, 1364, 1365, 1366, 1367, 1368, 1369, 1370, 1371, 1372, 1373, 1374, 1375, 1376, 1377, 1378, 1379, 1380, 1381, 1382, 1383, 1384, 1385, 1386, 1387, 1388, 1389, 1390, 1391, 1392, 1393, 1394, 1395, 1396, 1579, 1580, 1581, 1582, 1583, 1584, 1587, 1588, 1589, 1590, 1591, 1593, 1595, 1597, 1613, 1614, 1615, 1616, 1617, 1618, 1619, 1620, 1621, 1622, 1623,  // idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING
+                1624,  // idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE
+                1295, 1296, 1297, 1298, 1299, 1300, 1301, 1302,  // idxParam_UdmVisionTB_0_PARAM5_MODE_BLK2_ACTUAL
+                1303, 1304, 1305, 1306, 1307, 1308, 1309, 1310, 1311, 1312, 1313, 1314, 1315, 1316, 1317,  // idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL
+                1625,  // idxParam_TotTB_0_PARAM14_TOTUNIT1
+                1626,  // idxParam_TotTB_0_PARAM20_TOTUNIT2
+                1627,  // idxParam_TotTB_0_PARAM26_TOTUNIT3
+                1318, 1319, 1320, 1321, 1322, 1323, 1324, 1325, 1326,  // idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL
+                1327, 1328, 1329, 1330, 1331,  // idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL
+                1345, 1346, 1347, 1348, 1349, 1350, 1351, 1352, 1353,  // idxParam___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL
+                1354, 1355, 1356, 1357, 1358, 1359, 1360, 1361, 1362,  // idxParam___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL
+                1363, 1364, 1365, 1366, 1367, 1368, 1369, 1370, 1371,  // idxParam___analog_input_block_5_PARAM5_MODE_BLK2_ACTUAL
+                1372, 1373, 1374, 1375, 1376, 1377, 1378, 1379, 1380,  // idxParam___analog_input_block_6_PARAM5_MODE_BLK2_ACTUAL
+                1381, 1382, 1383, 1384, 1385, 1386, 1387, 1388, 1389,  // idxParam___analog_input_block_7_PARAM5_MODE_BLK2_ACTUAL
+                1390, 1391, 1392, 1393, 1394, 1395, 1396,  // idxParam___proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL
+                1094, 1095, 1096, 1097, 1098, 1099, 1101, 1102, 1103, 1104, 1105, 1106, 1107, 1108, 1109, 1110, 1111, 1112, 1113, 1114, 1115, 1116, 1117, 1118, 1119, 1120, 1121, 1122, 1123, 1124, 1125, 1126, 1127, 1128, 1129, 1130, 1131, 1132, 1133, 1134, 1135, 1136, 1137, 1138, 1139, 1140, 1141, 1142, 1143, 1144, 1146, 1147, 1148, 1149, 1150, 1151, 1152, 1153, 1154, 1155, 1156, 1157, 1158, 1159, 1160, 1161, 1162, 1163, 1164, 1165, 1166, 1167, 1168, 1169, 1170, 1171, 1172, 1173, 1174, 1175, 1176, 1177, 1178, 1179, 1180, 1181, 1182, 1183, 1184, 1185, 1186, 1187, 1188, 1189, 1190, 1191, 1192, 1193, 1194, 1195, 1196, 1197, 1198, 1199, 1200, 1201, 1202, 1203, 1204, 1205, 1206, 1207, 1208, 1209, 1210, 1211, 1212, 1213, 1214, 1215, 1216, 1217, 1218, 1219, 1220, 1221, 1222, 1223, 1228, 1229, 1230, 1231, 1238, 1239, 1240, 1241, 1242, 1243, 1244, 1245, 1246, 1247, 1248, 1249, 1250, 1263, 1264, 1265, 1267, 1268, 1269, 1270, 1271, 1272, 1273, 1274, 1275, 1276, 1277, 1278, 1279, 1280, 1281, 1282, 1283, 1284, 1285, 1286, 1287, 1288, 1289, 1290, 1291, 1292, 1293, 1294, 1295, 1296, 1297, 1298, 1299, 1300, 1301, 1302, 1303, 1304, 1305, 1306, 1307, 1308, 1309, 1310, 1311, 1312, 1313, 1314, 1315, 1316, 1317, 1318, 1319, 1320, 1321, 1322, 1323, 1324, 1325, 1326, 1327, 1328, 1329, 1330, 1331, 1345, 1346, 1347, 1348, 1349, 1350, 1351, 1352, 1353, 1354, 1355, 1356, 1357, 1358, 1359, 1360, 1361, 1362, 1363, 1364, 1365, 1366, 1367, 1368, 1369, 1370, 1371, 1372, 1373, 1374, 1375, 1376, 1377, 1378, 1379, 1380, 1381, 1382, 1383, 1384, 1385, 1386, 1387, 1388, 1389, 1390, 1391, 1392, 1393, 1394, 1395, 1396,  // idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE
+                1094, 1095, 1096, 1097, 1098, 1099, 1101, 1102, 1103, 1104, 1105, 1106, 1107, 1108, 1109, 1110, 1111, 1112, 1113, 1114, 1115, 1116, 1117, 1118, 1119, 1120, 1121, 1122, 1123, 1124, 1125, 1126, 1127, 1128, 1129, 1130, 1131, 1132, 1133, 1134, 1135, 1136, 1137, 1138, 1139, 1140, 1141, 1142, 1143, 1144, 1146, 1147, 1148, 1149, 1150, 1151, 1152, 1153, 1154, 1155, 1156, 1157, 1158, 1159, 1160, 1161, 1162, 1163, 1164, 1165, 1166, 1167, 1168, 1169, 1170, 1171, 1172, 1173, 1174, 1175, 1176, 1177, 1178, 1179, 1180, 1181, 1182, 1183, 1184, 1185, 1186, 1187, 1188, 1189, 1190, 1191, 1192, 1193, 1194, 1195, 1196, 1197, 1198, 1199, 1200, 1201, 1202, 1203, 1204, 1205, 1206, 1207, 1208, 1209, 1210, 1211, 1212, 1213, 1214, 1215, 1216, 1217, 1218, 1219, 1220, 1221, 1222, 1223, 1224, 1225, 1226, 1227, 1228, 1229, 1230, 1231, 1232, 1233, 1234, 1235, 1236, 1237, 1238, 1239, 1240, 1241, 1242, 1243, 1244, 1245, 1246, 1247, 1248, 1249, 1250, 1251, 1252, 1253, 1254, 1255, 1256, 1257, 1258, 1259, 1260, 1261, 1262, 1263, 1264, 1265, 1266, 1267, 1268, 1269, 1270, 1271, 1272, 1273, 1274, 1275, 1276, 1277, 1278, 1279, 1280, 1281, 1282, 1283, 1284, 1285, 1286, 1287, 1288, 1289, 1290, 1291, 1292, 1293, 1294, 1295, 1296, 1297, 1298, 1299, 1300, 1301, 1302, 1303, 1304, 1305, 1306, 1307, 1308, 1309, 1310, 1311, 1312, 1313, 1314, 1315, 1316, 1317, 1318, 1319, 1320, 1321, 1322, 1323, 1324, 1325, 1326, 1327, 1328, 1329, 1330, 1331, 1345, 1346, 1347, 1348, 1349, 1350, 1351, 1352, 1353, 1354, 1355, 1356, 1357, 1358, 1359, 1360, 1361, 1362, 1363, 1364, 1365, 1366, 1367, 1368, 1369, 1370, 1371, 1372, 1373, 1374, 1375, 1376, 1377, 1378, 1379, 1380, 1381, 1382, 1383, 1384, 1385, 1386, 1387, 1388, 1389, 1390, 1391, 1392, 1393, 1394, 1395, 1396,  // idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE
             }, a => (eAttributeIdx)a);
         }
     }

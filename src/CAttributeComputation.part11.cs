@@ -83,7 +83,7 @@ namespace DeviceDriver.AttributeComputation {
 			}
 			// The flag is cleared even when no case matched. An unchanged, possibly stale, string
 			// id therefore stops counting as a default value.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -164,7 +164,7 @@ namespace DeviceDriver.AttributeComputation {
 					((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 158;
 					break;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -243,7 +243,7 @@ namespace DeviceDriver.AttributeComputation {
 					((DeviceDriver.Types.CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 158;
 					break;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -268,7 +268,7 @@ namespace DeviceDriver.AttributeComputation {
 			// The default-value flag is cleared after the handling is written, and observers are
 			// told only after that. Observers therefore always see the freshly computed handling
 			// with the flag already removed.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -283,7 +283,7 @@ namespace DeviceDriver.AttributeComputation {
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
 			else
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -297,7 +297,7 @@ namespace DeviceDriver.AttributeComputation {
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
 			else
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -310,7 +310,7 @@ namespace DeviceDriver.AttributeComputation {
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
 			else
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -323,7 +323,7 @@ namespace DeviceDriver.AttributeComputation {
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
 			else
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -336,7 +336,7 @@ namespace DeviceDriver.AttributeComputation {
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
 			else
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -351,7 +351,7 @@ namespace DeviceDriver.AttributeComputation {
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
 			else
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -374,7 +374,7 @@ namespace DeviceDriver.AttributeComputation {
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
 			// The flag is cleared and observers are notified on every path, including the outer
 			// else branch.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -392,7 +392,7 @@ namespace DeviceDriver.AttributeComputation {
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadOnly;
 			else
 				((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.ReadWrite;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.UsedAsDefaultValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

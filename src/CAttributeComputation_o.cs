@@ -1,8 +1,4 @@
 using System;
-using DevInterface;
-using DevManager;
-using DeviceDriverAccess;
-using SeldeRex;
 
 
 
@@ -47,7 +43,7 @@ namespace DeviceDriver.AttributeComputation
 			// the lock is 2. Measurement 0 or 7 gives 5. If a parameter read is not a
 			// CAttrValueEnum1, the cast throws before this line, so the flag stays set and no
 			// observer is told.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers are told after the flag is cleared, so one that reads the attribute sees
 			// the settled value rather than one still marked for computing.
 			me.AttributeInformObservers(attr, idx);
@@ -84,7 +80,7 @@ namespace DeviceDriver.AttributeComputation
 			// This uses the same rules and ids as the up value of channel 1. The result is 96 when
 			// the measurement is 1 to 5, or 6 with lock 2, and the lock is 2 or 3; it is 5
 			// otherwise. The flag is cleared only after the value is written.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Notify last so observers read the value written above with the compute mask already
 			// removed.
 			me.AttributeInformObservers(attr, idx);
@@ -124,7 +120,7 @@ namespace DeviceDriver.AttributeComputation
 			// whatever the UdmSrvTB lock is. Measurement 2 ignores the DisplayTB lock, so with
 			// UdmSrvTB lock 2 it gives 99. The same idx is used for every read and for the write,
 			// so each set is computed only from its own parameters.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Notify after clearing the flag so observers see a finished value.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -160,7 +156,7 @@ namespace DeviceDriver.AttributeComputation
 			// The same two-lock rule as above applies, and the only id here besides 5 is 134.
 			// Worked: measurement 4 with UdmSrvTB lock 2 gives 134. With UdmSrvTB lock 1 it gives
 			// 5. Measurement 6 needs DisplayTB lock 2 before the UdmSrvTB lock is even looked at.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers run last and read the id written above.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -196,7 +192,7 @@ namespace DeviceDriver.AttributeComputation
 			// This shares id 134 and the two-lock rule with the actual transit time. Worked:
 			// measurement 5 with UdmSrvTB lock 3 gives 134, and measurement 0 gives 5 regardless
 			// of either lock.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Notify after the flag is gone so observers do not treat the value as pending.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -232,7 +228,7 @@ namespace DeviceDriver.AttributeComputation
 			// The id is 134 when the measurement is in 1 to 5, or is 6 with DisplayTB lock 2, and
 			// the UdmSrvTB lock is 2 or 3. Any other combination gives 5, including a measurement
 			// above 6.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers are told only after the value and flags are final.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -267,7 +263,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The rule is the same as for the minimum, with id 134. Worked: measurement 6 with
 			// DisplayTB lock 2 and UdmSrvTB lock 0 gives 5, because the inner test fails.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Notify last so observers read the value written above.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -302,7 +298,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// Here the id besides 5 is 135. Worked: measurement 1 with UdmSrvTB lock 2 gives 135,
 			// and measurement 1 with UdmSrvTB lock 4 gives 5.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers run after the compute mask is cleared.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -337,7 +333,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// This shares id 135 and the two-lock rule with the burst frequency. Worked:
 			// measurement 6 with DisplayTB lock 2 and UdmSrvTB lock 2 gives 135.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Notify after the flag is cleared so observers see a settled value.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -372,7 +368,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The rule is the same, with id 135. Any measurement outside 1 to 6 gives 5 without
 			// either lock being checked for the result.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers are told last.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -407,7 +403,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// Here the id besides 5 is 136. Worked: measurement 3 with UdmSrvTB lock 3 gives 136,
 			// and measurement 3 with UdmSrvTB lock 1 gives 5.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Notify after the value and flags are final.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -443,7 +439,7 @@ namespace DeviceDriver.AttributeComputation
 			// This uses the same ids as the channel 1 up value, 96 or 5, but takes channel 2's
 			// measurement and admits value 6 through the DisplayTB lock. Worked: measurement 6
 			// with DisplayTB lock 2 and UdmSrvTB lock 2 gives 96.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers read the value after the compute mask is removed.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -478,7 +474,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The rule matches the channel 2 up value: 96 when admitted and the UdmSrvTB lock is 2
 			// or 3, otherwise 5.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.att_MASK_ComputeValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Notify last so observers read the value written above.
 			me.AttributeInformObservers(attr, idx);
 		}

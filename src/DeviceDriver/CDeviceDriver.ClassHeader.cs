@@ -568,7 +568,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 
     // The Dirty flag is cleared on every path, including the paths that wrote nothing. This marks
     // the attribute as computed, so it is not computed again until the flag is set once more.
-    me.AttributeDelFlags ( attr , idx , ( global::Types.tAttributeFlags )( AttributeFlags.Dirty ) );
+    me.AttributeDelFlags ( attr , idx , global::Types.tAttributeFlags.attrFlag__Dirty );
     // Observers are informed only after the flag is cleared. A listener that reads the attribute
     // then finds it no longer marked Dirty.
     me.AttributeInformObservers ( attr , idx );

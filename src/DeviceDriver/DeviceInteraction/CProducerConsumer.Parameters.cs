@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
@@ -33,14 +34,15 @@ namespace DeviceDriver.DeviceInteraction
             return (tParamType)"EeBbUuL????FD?S".IndexOf(ParamTypes[(int)param]);
         }
 
+        private static readonly Regex LocalVariable = new Regex(@"_\d+_LOCAL\d+_");
+
         /// <summary>
-        /// The driver's own variables (those of the DTM and the add-ons) are local: they live in
-        /// the driver, not in the device.
+        /// The local variables of the device description (LOCALn) live in the driver, not in the
+        /// device.
         /// </summary>
         private static tParamFlags InitialFlags(eParamIdx param)
         {
-            string name = param.ToString();
-            return name.StartsWith("idxParam_DTMObjects_") || name.StartsWith("idxParam___DDC_addons_") ? tParamFlags.kLocalVariable : 0;
+            return LocalVariable.IsMatch(param.ToString()) ? tParamFlags.kLocalVariable : 0;
         }
 
         public short DevParameterGetTLOId(eParamIdx param)

@@ -8,7 +8,7 @@ namespace DeviceDriver.Types
     /// A value of one simple type in the public field value, encoded big-endian in the size of
     /// its type.
     /// </summary>
-    public abstract class CAttrValueSingleValueBase<T> : CAttributeValueBase, IParamValue
+    public abstract class CAttrValueSingleValueBase<T> : CAttributeValueBase, IParamValue, IAttrValueDirect
     {
         private static readonly TypeCode Code = Type.GetTypeCode(typeof(T));
         private static readonly int Size = Code == TypeCode.Boolean ? 1 : Marshal.SizeOf(typeof(T).IsEnum ? Enum.GetUnderlyingType(typeof(T)) : typeof(T));
