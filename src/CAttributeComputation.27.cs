@@ -2,8 +2,6 @@ using System;
 
 using SDKFFPROTOCOLLib;
 
-using DeviceDriver.Protocol;
-using DeviceDriver.Interface;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation
@@ -43,15 +41,15 @@ namespace DeviceDriver.AttributeComputation
 				((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value) == (Int32)(1))
 			)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly ;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite ;
 			}
 			// The value is written and the flag cleared before observers are informed, so an
 			// observer reading the attribute during the notification sees both changes.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			// Every path through the method reaches this call, so observers are informed even when
 			// the handling value has not changed.
 			me.AttributeInformObservers(attr, idx) ;
@@ -85,13 +83,13 @@ namespace DeviceDriver.AttributeComputation
 				((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value) == (Int32)(1))
 			)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly ;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite ;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -122,13 +120,13 @@ namespace DeviceDriver.AttributeComputation
 				((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value) == (Int32)(1))
 			)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly ;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite ;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -159,13 +157,13 @@ namespace DeviceDriver.AttributeComputation
 				((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value) == (Int32)(1))
 			)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly ;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite ;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -203,18 +201,18 @@ namespace DeviceDriver.AttributeComputation
 					((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value) == (Int32)(1))
 				)
 				{
-					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY ;
+					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly ;
 				}
 				else
 				{
-					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE ;
+					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite ;
 				}
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite ;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -245,13 +243,13 @@ namespace DeviceDriver.AttributeComputation
 				((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value) == (Int32)(1))
 			)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly ;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite ;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -282,13 +280,13 @@ namespace DeviceDriver.AttributeComputation
 				((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value) == (Int32)(1))
 			)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_ONLY ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadOnly ;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HANDLING_READ_WRITE ;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.ReadWrite ;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -299,7 +297,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -331,7 +329,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -360,7 +358,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -389,7 +387,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -404,7 +402,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -433,7 +431,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -459,7 +457,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -484,7 +482,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -513,7 +511,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 		
@@ -536,7 +534,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_FLAG__IS_BUILD_TO_DISPLAY) ;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
 	

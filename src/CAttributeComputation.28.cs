@@ -1,7 +1,5 @@
 using DeviceDriver.Types;
-using CommonTypes;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.SystemAttributes;
 using Types;
  
 namespace DeviceDriver.AttributeComputation {
@@ -26,7 +24,7 @@ namespace DeviceDriver.AttributeComputation {
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         // The flag is cleared before observers are notified. Any observer that reacts by reading
         // the flags will already see ATTR_CUSTOM_CHANGEFLAG5 removed.
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1_cil_validity_attr(
@@ -39,7 +37,7 @@ namespace DeviceDriver.AttributeComputation {
          || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 5))
             ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1_cil_validity_attr(
@@ -54,7 +52,7 @@ namespace DeviceDriver.AttributeComputation {
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1_cil_validity_attr(
@@ -67,7 +65,7 @@ namespace DeviceDriver.AttributeComputation {
          || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6))
             ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1_cil_validity_attr(
@@ -82,7 +80,7 @@ namespace DeviceDriver.AttributeComputation {
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1_cil_validity_attr(
@@ -93,7 +91,7 @@ namespace DeviceDriver.AttributeComputation {
          && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM64_SENSSONICPARASENSORCONFIG1, idx)).value == 5))
             ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh1TB_0_PARAM73_SENSSONICPARAPATHLENGTH1_cil_validity_attr(
@@ -103,7 +101,7 @@ namespace DeviceDriver.AttributeComputation {
         if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 2))
             ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh1TB_0_PARAM75_SENSSONICPARACALIBRATIONFACTOR1_cil_validity_attr(
@@ -115,7 +113,7 @@ namespace DeviceDriver.AttributeComputation {
          || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6))
             ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh1TB_0_PARAM85_SUPERVISIONSIMVAL_cil_validity_attr(
@@ -126,7 +124,7 @@ namespace DeviceDriver.AttributeComputation {
          && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR, idx)).value != 0))
             ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh2TB_0_PARAM13_MEASVARVOLFLOWCH2_cil_validity_attr(
@@ -141,7 +139,7 @@ namespace DeviceDriver.AttributeComputation {
          && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))))
             ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh2TB_0_PARAM15_MEASVARSOUNDVELOCITYCH2_cil_validity_attr(
@@ -157,7 +155,7 @@ namespace DeviceDriver.AttributeComputation {
             ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh2TB_0_PARAM17_MEASVARFLOWVELOCITYCH2_cil_validity_attr(
@@ -172,7 +170,7 @@ namespace DeviceDriver.AttributeComputation {
             ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh2TB_0_PARAM19_MEASVARSIGNALSTRENGTHCH2_cil_validity_attr(
@@ -190,7 +188,7 @@ namespace DeviceDriver.AttributeComputation {
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh2TB_0_PARAM23_SYSPARAINSTALLEDDIRECTION2_cil_validity_attr(
@@ -203,7 +201,7 @@ namespace DeviceDriver.AttributeComputation {
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh2TB_0_PARAM24_SYSPARAFLOWDAMPING2_cil_validity_attr(
@@ -213,7 +211,7 @@ namespace DeviceDriver.AttributeComputation {
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh2TB_0_PARAM25_SYSPARAPOSITIVEZERORETURN2_cil_validity_attr(
@@ -223,7 +221,7 @@ namespace DeviceDriver.AttributeComputation {
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh2TB_0_PARAM26_PROCPARAZEROPOINTADJ2_cil_validity_attr(
@@ -233,7 +231,7 @@ namespace DeviceDriver.AttributeComputation {
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -247,7 +245,7 @@ namespace DeviceDriver.AttributeComputation {
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_UdmCh2TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL2_cil_validity_attr(
@@ -260,7 +258,7 @@ namespace DeviceDriver.AttributeComputation {
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATTR_CUSTOM_CHANGEFLAG5);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
         }
     }

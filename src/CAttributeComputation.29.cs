@@ -28,7 +28,7 @@ namespace DeviceDriver.AttributeComputation
 			// ATT_INVALID is cleared only after the new value is written, so observers told in the
 			// next step see the final value with the flag already gone. Swapping the steps would
 			// let an observer read the old value or a still-invalid flag.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Observers are told on every computation, even when the value is unchanged.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -47,7 +47,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -68,7 +68,7 @@ namespace DeviceDriver.AttributeComputation
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			// The flag is cleared whether the result is true or false, because both are valid
 			// outcomes.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -89,7 +89,7 @@ namespace DeviceDriver.AttributeComputation
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			// The flag is cleared on every path, including when the block is not instantiated.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -106,7 +106,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -122,7 +122,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -139,7 +139,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -155,7 +155,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -171,7 +171,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -190,7 +190,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -207,7 +207,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -227,7 +227,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -245,7 +245,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -264,7 +264,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -280,7 +280,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -296,7 +296,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -312,7 +312,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -328,7 +328,7 @@ namespace DeviceDriver.AttributeComputation
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
 			else 
 				(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ATT_INVALID);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
     }

@@ -2,7 +2,7 @@ namespace DeviceDriver.AttributeComputation
 {
 	using Types = DeviceDriver.Types;
 
-	public partial class CAttributeComputation : DeviceDriver.Types.IAttributeComputationDirect_ForDDMethods
+	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		/// <summary>
 		/// This flag is decided by PARAM62, not by PARAM60's own value. It is true only when
@@ -37,7 +37,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// The flag is removed only after the new value is written. An observer notified on the
 			// next line therefore finds the final value with afUpdatingValue already gone.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			// Notification comes last. Moving it above the write or the flag removal would hand
 			// observers the previous value or a still-updating attribute.
 			me.AttributeInformObservers(attr, idx);
@@ -65,7 +65,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2_cil_validity_attr
 
@@ -97,7 +97,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM63_SENSSONICPARASENSORTYPE2_cil_validity_attr
 
@@ -129,7 +129,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM64_SENSSONICPARASENSORCONFIG2_cil_validity_attr
 
@@ -153,7 +153,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM65_SENSSONICPARASENSORCABLE2_cil_validity_attr
 
@@ -182,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM66_SENSSONICPARASENSORPOSITION2_cil_validity_attr
 
@@ -216,7 +216,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM67_SENSSONICPARAWIRELENGTH2_cil_validity_attr
 
@@ -248,7 +248,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM69_SENSSONICPARASENSORSPACING2_cil_validity_attr
 
@@ -280,7 +280,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM71_SENSSONICPARAARCLENGTH2_cil_validity_attr
 
@@ -309,7 +309,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM73_SENSSONICPARAPATHLENGTH2_cil_validity_attr
 
@@ -344,7 +344,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM75_SENSSONICPARACALIBRATIONFACTOR2_cil_validity_attr
 
@@ -376,7 +376,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM76_SENSSONICPARAZEROPOINT2_cil_validity_attr
 
@@ -406,7 +406,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2_cil_validity_attr
 
@@ -434,7 +434,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM80_SENSSONICPARADEVARCLENGTH2_cil_validity_attr
 
@@ -464,7 +464,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH2_cil_validity_attr
 
@@ -494,7 +494,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2_cil_validity_attr
 
@@ -526,7 +526,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmCh2TB_0_PARAM85_SUPERVISIONSIMVALCH2_cil_validity_attr
 
@@ -550,7 +550,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmInlTB_0_PARAM13_MEASVARSIGNALSTRENGTH_cil_validity_attr
 
@@ -593,7 +593,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmInlTB_0_PARAM14_MEASVARSIGNALSTRENGTHCH2_cil_validity_attr
 
@@ -625,7 +625,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				(me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueBoolean).value = false;
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.afUpdatingValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		} // StartCompute_attrIdx_UdmInlTB_0_PARAM15_MEASVARVOLFLOWAVG_cil_validity_attr
 

@@ -26,7 +26,7 @@ namespace DeviceDriver.AttributeComputation
             // Every path writes the boolean before this point, whether true or false. Clearing the
             // flag and notifying observers come after it, so observers are only told once the new
             // result is stored.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Notification happens on every recompute, even when the boolean did not change.
             me.AttributeInformObservers(attr, idx);
         }
@@ -45,7 +45,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -81,7 +81,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -99,7 +99,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -115,7 +115,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -130,7 +130,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -145,7 +145,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -162,7 +162,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -178,7 +178,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -193,7 +193,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -211,7 +211,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -227,7 +227,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -242,7 +242,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -257,7 +257,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -272,7 +272,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -287,7 +287,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -302,7 +302,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -317,7 +317,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -334,7 +334,7 @@ namespace DeviceDriver.AttributeComputation
                 else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.attributeCacheIsValid);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 

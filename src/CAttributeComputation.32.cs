@@ -1,7 +1,6 @@
 namespace DeviceDriver.AttributeComputation
 {
   using global::Types;
-  using CWBaseDefinitions;
   using DeviceDriver.Types;
   using DeviceDriver.DeviceInteraction;
 
@@ -20,7 +19,7 @@ namespace DeviceDriver.AttributeComputation
       // The result is written before the validity flag is cleared and the observers are told, so a
       // notified observer reads the new value with the flag already removed. If a cast above
       // throws InvalidCastException, neither this step nor the notification runs.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -34,7 +33,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -47,7 +46,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -57,7 +56,7 @@ namespace DeviceDriver.AttributeComputation
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1, idx)).value == (int)eEnum0_UdmInlTB_0_PARAM59_INLINEPARAAPP_MEASAPPL.Flow)
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -71,7 +70,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -82,7 +81,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -93,7 +92,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -104,7 +103,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -115,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -126,7 +125,7 @@ namespace DeviceDriver.AttributeComputation
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == (int)eEnum1_UdmCh2TB_0__DDC_IsInstantiate.Used)
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -139,7 +138,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -149,7 +148,7 @@ namespace DeviceDriver.AttributeComputation
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1, idx)).value == (int)eEnum0_UdmInlTB_0_PARAM59_INLINEPARAAPP_MEASAPPL.Tm_1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1, idx)).value == (int)eEnum0_UdmInlTB_0_PARAM59_INLINEPARAAPP_MEASAPPL.Tm_2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1, idx)).value == (int)eEnum0_UdmInlTB_0_PARAM59_INLINEPARAAPP_MEASAPPL.Tm_3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1, idx)).value == (int)eEnum0_UdmInlTB_0_PARAM59_INLINEPARAAPP_MEASAPPL.Flow)
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -162,7 +161,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -173,7 +172,7 @@ namespace DeviceDriver.AttributeComputation
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM75_SENSSONICPARAMEASUREMENT2, idx)).value != (int)eEnum0_UdmInlTB_0_PARAM59_INLINEPARAAPP_MEASAPPL.None)
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -183,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1, idx)).value == (int)eEnum0_UdmInlTB_0_PARAM59_INLINEPARAAPP_MEASAPPL.Tm_1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1, idx)).value == (int)eEnum0_UdmInlTB_0_PARAM59_INLINEPARAAPP_MEASAPPL.Tm_2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmInlTB_0_PARAM74_SENSSONICPARAMEASUREMENT1, idx)).value == (int)eEnum0_UdmInlTB_0_PARAM59_INLINEPARAAPP_MEASAPPL.Flow)
         ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -198,7 +197,7 @@ namespace DeviceDriver.AttributeComputation
         else { ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -212,7 +211,7 @@ namespace DeviceDriver.AttributeComputation
         else { ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       }
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -232,7 +231,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -245,7 +244,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
     //--------------------------------------------------------------------
@@ -258,7 +257,7 @@ namespace DeviceDriver.AttributeComputation
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
         else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
       else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlagValueValidity);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
   }

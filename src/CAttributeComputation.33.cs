@@ -39,7 +39,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
             // The computed value replaces any forced state, so the forced flag is cleared on every
             // path, whether the result is true or false.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Observers are informed last so they see both the new value and the cleared flag. If
             // a cast above throws, or a read returns null, neither the flag change nor the
             // notification takes place.
@@ -67,7 +67,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
             // The flag is cleared after the value is written on both branches, so a forced value
             // never survives a recomputation.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Notification follows the flag change, so observers never see a new value still
             // marked as forced.
             me.AttributeInformObservers(attr, idx);
@@ -117,7 +117,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -136,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -155,7 +155,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -174,7 +174,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -193,7 +193,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -216,7 +216,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -239,7 +239,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -261,7 +261,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -292,7 +292,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -316,7 +316,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -338,7 +338,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -360,7 +360,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else
                 ((CAttrValueBoolean) me.AttributeGetValue(attr, idx)).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_FORCED_ATTRIBUTE);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

@@ -27,7 +27,7 @@ namespace DeviceDriver.AttributeComputation
 
             // The outdated mark is cleared only after the new value is written and before
             // observers are told, so a notified observer reads the fresh value without the mark.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -48,7 +48,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -78,7 +78,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -93,7 +93,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -108,7 +108,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -123,7 +123,7 @@ namespace DeviceDriver.AttributeComputation
             }
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -134,7 +134,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx)).value == 3) { ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; } else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false; else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -145,7 +145,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx)).value == 3) { ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; } else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false; else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -156,7 +156,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmSrvTB_0_PARAM12_HMISTATELOCKING, idx)).value == 3) { ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; } else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false; else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -168,7 +168,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_DisplayTB_0_PARAM19_HMICONFIGMEASVALUES_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -178,7 +178,7 @@ namespace DeviceDriver.AttributeComputation
             // false.
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1) if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value != 0 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false; else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_DisplayTB_0_PARAM22_HMIHUNDREDPERCENTVAL_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -188,7 +188,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE, idx)).value >= 4 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE, idx)).value <= 6) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_DisplayTB_0_PARAM23_HMIFORMAT_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -198,7 +198,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM21_HMIASSIGNLINE, idx)).value != 0) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_DisplayTB_0_PARAM25_HMIHUNDREDPERCENTVALMULTMAIN_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -208,7 +208,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN, idx)).value >= 4 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN, idx)).value <= 6) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_DisplayTB_0_PARAM26_HMIFORMATMULTMAIN_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -218,7 +218,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN, idx)).value != 0) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -228,7 +228,7 @@ namespace DeviceDriver.AttributeComputation
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD, idx)).value >= 4 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD, idx)).value <= 6 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD, idx)).value >= 36 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM27_HMIASSIGNLINEADD, idx)).value <= 38) ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AttributeFlag_OutdatedComputedAttributeValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 

@@ -23,28 +23,28 @@ namespace DeviceDriver.AttributeComputation
 		/// first and last item, as the single-item calls (n, n) show.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU142_BasicFctMenu_Menu_OFFLINE_cil_menu_items_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx ){ 
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.velfScope );
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 0, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.listItemFlag__Visible );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 0, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value != 0)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 1, 1, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 1, 1, tListItemFlags.listItemFlag__Visible );
 			// && binds tighter than ||, so this reads (1 <= v <= 5) || (v == 6 && locking == 2).
 			// For example, Ch2 mode 3 shows item 2 whatever the locking state, mode 6 shows it
 			// only with locking 2, and mode 0 hides it.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 2, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 2, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value != 0)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 3, 3, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 3, 3, tListItemFlags.listItemFlag__Visible );
 			// Same condition as item 2; the two items must be changed together.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 4, 4, tListItemFlags.velfScope );
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 5, 5, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 4, 4, tListItemFlags.listItemFlag__Visible );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 5, 5, tListItemFlags.listItemFlag__Visible );
 			// This entry depends on whether channel 2 is instantiated, not on its measurement
 			// mode.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 6, 6, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 6, 6, tListItemFlags.listItemFlag__Visible );
 			// The pending flag is cleared and observers are told only after every scope flag is
 			// set, so the notification never reports a half-built list.
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.vatfOFFLINE_CHANGE_PENDING );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 
@@ -52,12 +52,12 @@ namespace DeviceDriver.AttributeComputation
 		/// Items 0, 1 and 3 are always shown; item 2 is shown only with locking 2.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU144_FFParaBlock1_Menu_OFFLINE_cil_menu_items_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx ){ 
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.velfScope );
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 1, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.listItemFlag__Visible );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 1, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 2, tListItemFlags.velfScope );
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 3, 3, tListItemFlags.velfScope );
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.vatfOFFLINE_CHANGE_PENDING );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 2, tListItemFlags.listItemFlag__Visible );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 3, 3, tListItemFlags.listItemFlag__Visible );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 
@@ -66,11 +66,11 @@ namespace DeviceDriver.AttributeComputation
 		/// always shown.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU145_FF_FunctionBlocks_Menu_OFFLINE_cil_menu_items_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx ){ 
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 7, tListItemFlags.velfScope );
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 8, 8, tListItemFlags.velfScope );
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.vatfOFFLINE_CHANGE_PENDING );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 7, tListItemFlags.listItemFlag__Visible );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 8, 8, tListItemFlags.listItemFlag__Visible );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 
@@ -78,11 +78,11 @@ namespace DeviceDriver.AttributeComputation
 		/// Items 0 to 5 are always shown; item 6 is shown only with locking 2.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU154_FF_PID_Menu_OFFLINE_cil_menu_items_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx ){ 
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.velfScope );
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 5, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.listItemFlag__Visible );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 5, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 6, 6, tListItemFlags.velfScope );
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.vatfOFFLINE_CHANGE_PENDING );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 6, 6, tListItemFlags.listItemFlag__Visible );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 
@@ -91,15 +91,15 @@ namespace DeviceDriver.AttributeComputation
 		/// modes 1, 2 and 6.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU168_SensorGroupCh1_Menu_OFFLINE_cil_menu_items_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx ){ 
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 1)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 0, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 0, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 1, 1, tListItemFlags.velfScope );
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 2, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 1, 1, tListItemFlags.listItemFlag__Visible );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 2, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 3, 3, tListItemFlags.velfScope );
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.vatfOFFLINE_CHANGE_PENDING );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 3, 3, tListItemFlags.listItemFlag__Visible );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 
@@ -108,45 +108,45 @@ namespace DeviceDriver.AttributeComputation
 		/// here.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU173_SensorGroupCh2_Menu_OFFLINE_cil_menu_items_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx ){ 
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 1)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 0, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 0, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 1, 1, tListItemFlags.velfScope );
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 2, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 1, 1, tListItemFlags.listItemFlag__Visible );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 2, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 3, 3, tListItemFlags.velfScope );
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.vatfOFFLINE_CHANGE_PENDING );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 3, 3, tListItemFlags.listItemFlag__Visible );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU178_ServiceMenu_Menu_OFFLINE_cil_menu_items_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx ){ 
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.listItemFlag__Visible );
 			// Every entry in this menu requires locking 2 or 3. Items 0 and 2 need nothing else.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 3)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 0, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 0, tListItemFlags.listItemFlag__Visible );
 			// The nested ifs act as one AND: Ch2 instantiated, Ch2 mode not 0, and locking 2 or 3.
 			// The instantiation check comes first, so the Ch2 mode is read only for an
 			// instantiated channel.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0)
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 3)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 1, 1, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 1, 1, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 3)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 2, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 2, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0)
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 3)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 3, 3, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 3, 3, tListItemFlags.listItemFlag__Visible );
 			// Channel 1 has no instantiation check, only its mode and the locking state.
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value != 0)
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 3)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 4, 4, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 4, 4, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value != 0)
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 3)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 5, 5, tListItemFlags.velfScope );
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.vatfOFFLINE_CHANGE_PENDING );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 5, 5, tListItemFlags.listItemFlag__Visible );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 
@@ -155,12 +155,12 @@ namespace DeviceDriver.AttributeComputation
 		/// for 1 or 2.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU190_DTM_LOCK_MENU_cil_menu_items_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx ){ 
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.velfScope );
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 0, tListItemFlags.velfScope );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).ResetItem_Flags( tListItemFlags.listItemFlag__Visible );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 0, 0, tListItemFlags.listItemFlag__Visible );
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 1, 1, tListItemFlags.velfScope );
-			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 5, tListItemFlags.velfScope );
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.vatfOFFLINE_CHANGE_PENDING );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 1, 1, tListItemFlags.listItemFlag__Visible );
+			((CAttrValueListValueBase)me.AttributeGetValue( attr, idx )).SetItem_Flags( 2, 5, tListItemFlags.listItemFlag__Visible );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 			me.AttributeInformObservers( attr, idx );
 		}
 
@@ -173,7 +173,7 @@ namespace DeviceDriver.AttributeComputation
 			// The two ifs nest without braces. Offline, or with RefreshMode 1, the comparison is
 			// skipped and the baseline is left as it is, so a change made then is caught on the
 			// next online run.
-			if (idx == eOnOfflineIdx.ONLINE)
+			if (idx == eOnOfflineIdx.online)
 			if (me.m_DeviceInteraction.RefreshMode != 1)
 			{{
 				CAttrValueEnum1 actNewVal1 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW, idx);
@@ -198,7 +198,7 @@ namespace DeviceDriver.AttributeComputation
 			}}
 			// Runs on every path, offline included. Unlike the menu methods, this one informs no
 			// observers.
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.vatfOFFLINE_CHANGE_PENDING );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 		}
 
 		/// <summary>
@@ -206,7 +206,7 @@ namespace DeviceDriver.AttributeComputation
 		/// the five unit parameters of the sound-velocity values.
 		/// </summary>
 		private static void StartCompute_attrIdx_UdmCh1TB_0_REFRESH2_SYSTEM_UNIT_SOUND_VELOC_REFRESH_cil_refresh_relation_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx ){ 
-			if (idx == eOnOfflineIdx.ONLINE)
+			if (idx == eOnOfflineIdx.online)
 			if (me.m_DeviceInteraction.RefreshMode != 1)
 			{{
 				CAttrValueEnum1 actNewVal2 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC, idx);
@@ -222,7 +222,7 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx,(CAttributeValueBase)actNewVal2.Clone());
 				}
 			}}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.vatfOFFLINE_CHANGE_PENDING );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 		}
 
 		/// <summary>
@@ -230,7 +230,7 @@ namespace DeviceDriver.AttributeComputation
 		/// parameter.
 		/// </summary>
 		private static void StartCompute_attrIdx_UdmCh1TB_0_REFRESH3_SYSUNITTEMPERATURE_REFRESH_cil_refresh_relation_attr( CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx ){ 
-			if (idx == eOnOfflineIdx.ONLINE)
+			if (idx == eOnOfflineIdx.online)
 			if (me.m_DeviceInteraction.RefreshMode != 1)
 			{{
 				CAttrValueEnum1 actNewVal3 = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_UdmCh1TB_0_PARAM20_SYSUNITTEMPERATURE, idx);
@@ -242,13 +242,8 @@ namespace DeviceDriver.AttributeComputation
 					me.AttributeSetValue(attr, idx,(CAttributeValueBase)actNewVal3.Clone());
 				}
 			}}
-			me.AttributeDelFlags( attr, idx, tAttributeFlags.vatfOFFLINE_CHANGE_PENDING );
+			me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
 		}
 
-      /// <summary>
-      /// A single static logger is shared by every part of this partial class. The refresh methods
-      /// use it to record when parameters are destroyed.
-      /// </summary>
-      static readonly private ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
    }
 }

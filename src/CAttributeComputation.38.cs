@@ -1,11 +1,6 @@
 namespace DeviceDriver.AttributeComputation {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
 		/// <summary>
-		/// Shared by every refresh routine in this part of the class; each one only writes a debug
-		/// line when it clears dependent parameters.
-		/// </summary>
-		private static readonly log4net.ILog log;
-		/// <summary>
 		/// Refresh routine for channel 1. It clears the cached unit of the actual viscosity when
 		/// the stored copy of parameter 21 no longer matches the device value. The attribute keeps
 		/// the last value seen, so an unchanged setting clears nothing.
@@ -15,7 +10,7 @@ namespace DeviceDriver.AttributeComputation {
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
 			// Only the online set is compared and cleared. For the offline index the method skips
 			// straight to clearing the cache flag, and the stored value stays as it was.
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				// In REFRESH_NO_NEW_TBL mode nothing is compared or stored. The old value is kept,
 				// so a change made meanwhile is still found by the first call in another mode.
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
@@ -43,7 +38,7 @@ namespace DeviceDriver.AttributeComputation {
 			}
 			// Runs on every path, offline, skipped mode or unchanged value, so the drop-cache flag
 			// never stays set after a compute.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #21 and it will represent the value of the mother var.
 			*/
@@ -57,7 +52,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh1TB_0_REFRESH5_SYSUNITNOMINALDIAMETER_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -87,7 +82,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #22 and it will represent the value of the mother var.
 			*/
@@ -101,7 +96,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh1TB_0_REFRESH6_PROCPARAASSIGNLOWFLOW1_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM27_PROCPARAASSIGNLOWFLOW1, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -118,7 +113,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #27 and it will represent the value of the mother var.
 			*/
@@ -132,7 +127,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh1TB_0_REFRESH7_PROCPARAZEROPOINTADJ1_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					// The value is taken here, before the Destroy below clears parameter 26. The
 					// clone stored afterwards is therefore this earlier read and not a fresh one.
@@ -148,7 +143,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #26 and it will represent the value of the mother var.
 			*/
@@ -162,7 +157,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh1TB_0_REFRESH8_SUPERVISIONSIMVAL_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM84_SUPERVISIONSIMMEASVAR, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -177,7 +172,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #84 and it will represent the value of the mother var.
 			*/
@@ -193,7 +188,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh1TB_0_REFRESH9_SYSUNITFLOWSPEED_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM18_SYSUNITFLOWSPEED, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -217,7 +212,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #18 and it will represent the value of the mother var.
 			*/
@@ -231,7 +226,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh2TB_0_REFRESH1_SYSUNITVOLFLOW2_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM14_SYSUNITVOLFLOW, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -248,7 +243,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #14 and it will represent the value of the mother var.
 			*/
@@ -262,7 +257,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh2TB_0_REFRESH2_SYSTEM_UNIT_SOUND_VELOC_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM16_SYSTEM_UNIT_SOUND_VELOC, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -280,7 +275,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #16 and it will represent the value of the mother var.
 			*/
@@ -294,7 +289,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh2TB_0_REFRESH3_SYSUNITTEMPERATURE_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM20_SYSUNITTEMPERATURE, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -308,7 +303,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #20 and it will represent the value of the mother var.
 			*/
@@ -322,7 +317,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh2TB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM21_SYSUNITCINVISCOSITY_P93, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -336,7 +331,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #21 and it will represent the value of the mother var.
 			*/
@@ -350,7 +345,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh2TB_0_REFRESH5_SYSUNITNOMINALDIAMETER_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -376,7 +371,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #22 and it will represent the value of the mother var.
 			*/
@@ -390,7 +385,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh2TB_0_REFRESH6_PROCPARAASSIGNLOWFLOW2_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -407,7 +402,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #27 and it will represent the value of the mother var.
 			*/
@@ -421,7 +416,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh2TB_0_REFRESH7_PROCPARAZEROPOINTADJ2_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM26_PROCPARAZEROPOINTADJ2, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -435,7 +430,7 @@ namespace DeviceDriver.AttributeComputation {
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #26 and it will represent the value of the mother var.
 			*/
@@ -449,7 +444,7 @@ namespace DeviceDriver.AttributeComputation {
 		private static void StartCompute_attrIdx_UdmCh2TB_0_REFRESH8_SUPERVISIONSIMVALCH2_REFRESH_cil_refresh_relation_attr(/*me*/CAttributeComputation me,
 			/*attr*/DeviceDriver.Types.eAttributeIdx attr,
 			 /*OfflineOnlineTBI*/global::Types.eOnOfflineIdx idx) {
-			if (idx == global::Types.eOnOfflineIdx.ONLINE) {
+			if (idx == global::Types.eOnOfflineIdx.online) {
 				if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
 					Types.CAttrValueEnum1 paramSign = (Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM84_SUPERVISIONSIMMEASVARCH2, idx);
 					Types.CAttrValueEnum1 prevSign = (Types.CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -465,7 +460,7 @@ namespace DeviceDriver.AttributeComputation {
 				}
 			}
 			// Cleared whether or not anything was destroyed, like every routine in this part.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eAttrFlag_DropCachValue);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			/*
 			* after executing Destroy Parameters, dprev will be set to Par #84 and it will represent the value of the mother var.
 			*/

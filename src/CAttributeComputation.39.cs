@@ -2,28 +2,18 @@ using System;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
-using CILib;
 using System.Windows.Forms;
 using System.Runtime.ExceptionServices;
-using _FFPROTOCOLLib;
-using CWBaseDefinitions;
 using System.Xml.XPath;
-using DeviceDriver.FileIO;
 using System.Security.Cryptography;
 
 using Types;
-using DeviceDriver.DDMethods.DDVarAccess;
 using System.Collections.Concurrent;
 
 namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// Table of per-attribute constants, indexed by attribute id cast to int; the StartCompute
-		/// delegate in an entry may be null when that attribute has no computation.
-		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const;
 
 		// ==================================================================================
 		// Attribute: attrIdx_UdmCh1TB_0_UNIT2_PROCPARAREFTHICKNESS1__UNITREL
@@ -45,7 +35,7 @@ namespace DeviceDriver.AttributeComputation
 				// unit of the online value and we end up in this function here for both
 				// online and offline. Therefore we have to skip parameter download for one
 				// of the attribute indexes and the parameter only gets committed in the online case.
-				if (idx == global::Types.eOnOfflineIdx.eOnline)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					// While an upload or download is running, no extra write is issued. The value
 					// is neither converted nor written in that case, only the unit attribute
@@ -70,7 +60,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// In all-at-once refresh mode the cached offline parameter is kept. Otherwise
 					// it is destroyed so that it is read again with the new unit.
-					if (me.m_DeviceInteraction.RefreshMode != eUploadMode.eRefreshMode_AllAtOnce)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM36_PROCPARAREFTHICKNESS1, idx);
 					}
@@ -78,7 +68,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// This runs even when the unit did not change or oldUnit was 0, so observers always
 			// re-read the unit attribute after a trigger.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -128,7 +118,7 @@ namespace DeviceDriver.AttributeComputation
 			// twice for one unit change.
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -151,7 +141,7 @@ namespace DeviceDriver.AttributeComputation
 				// unit of the online value and we end up in this function here for both
 				// online and offline. Therefore we have to skip parameter download for one
 				// of the attribute indexes and the parameter only gets committed in the online case.
-				if (idx == global::Types.eOnOfflineIdx.eOnline)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					// No write-back while an upload or download is active.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -173,14 +163,14 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// The cached offline parameter survives in all-at-once refresh mode; otherwise
 					// it is destroyed and read again.
-					if (me.m_DeviceInteraction.RefreshMode != eUploadMode.eRefreshMode_AllAtOnce)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY1, idx);
 					}
 				}
 			}
 			// Clearing DataValid on every path forces observers to re-read the unit attribute.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -222,7 +212,7 @@ namespace DeviceDriver.AttributeComputation
 
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -244,7 +234,7 @@ namespace DeviceDriver.AttributeComputation
 				// unit of the online value and we end up in this function here for both
 				// online and offline. Therefore we have to skip parameter download for one
 				// of the attribute indexes and the parameter only gets committed in the online case.
-				if (idx == global::Types.eOnOfflineIdx.eOnline)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					// Skipped during an upload or download.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -262,14 +252,14 @@ namespace DeviceDriver.AttributeComputation
 				else
 				{
 					// Offline cache kept in all-at-once mode, otherwise discarded.
-					if (me.m_DeviceInteraction.RefreshMode != eUploadMode.eRefreshMode_AllAtOnce)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE1, idx);
 					}
 				}
 			}
 			// Runs even without a conversion so observers refresh.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -307,7 +297,7 @@ namespace DeviceDriver.AttributeComputation
 
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -328,7 +318,7 @@ namespace DeviceDriver.AttributeComputation
 				// unit of the online value and we end up in this function here for both
 				// online and offline. Therefore we have to skip parameter download for one
 				// of the attribute indexes and the parameter only gets committed in the online case.
-				if (idx == global::Types.eOnOfflineIdx.eOnline)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					// No device write during an upload or download.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -346,13 +336,13 @@ namespace DeviceDriver.AttributeComputation
 				else
 				{
 					// Cache discarded only outside all-at-once refresh.
-					if (me.m_DeviceInteraction.RefreshMode != eUploadMode.eRefreshMode_AllAtOnce)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM42_PROCPARAPIPEDIAMETER1, idx);
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -390,7 +380,7 @@ namespace DeviceDriver.AttributeComputation
 
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -411,7 +401,7 @@ namespace DeviceDriver.AttributeComputation
 				// unit of the online value and we end up in this function here for both
 				// online and offline. Therefore we have to skip parameter download for one
 				// of the attribute indexes and the parameter only gets committed in the online case.
-				if (idx == global::Types.eOnOfflineIdx.eOnline)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					// No write while an upload or download is active.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -428,13 +418,13 @@ namespace DeviceDriver.AttributeComputation
 				else
 				{
 					// Offline cache is kept in all-at-once mode.
-					if (me.m_DeviceInteraction.RefreshMode != eUploadMode.eRefreshMode_AllAtOnce)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM44_PROCPARAWALLTHICKNESS1, idx);
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -471,7 +461,7 @@ namespace DeviceDriver.AttributeComputation
 
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -492,7 +482,7 @@ namespace DeviceDriver.AttributeComputation
 				// unit of the online value and we end up in this function here for both
 				// online and offline. Therefore we have to skip parameter download for one
 				// of the attribute indexes and the parameter only gets committed in the online case.
-				if (idx == global::Types.eOnOfflineIdx.eOnline)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					// Skipped during an upload or download.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -509,13 +499,13 @@ namespace DeviceDriver.AttributeComputation
 				else
 				{
 					// Offline cache is kept in all-at-once mode.
-					if (me.m_DeviceInteraction.RefreshMode != eUploadMode.eRefreshMode_AllAtOnce)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY1, idx);
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -551,7 +541,7 @@ namespace DeviceDriver.AttributeComputation
 
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -572,7 +562,7 @@ namespace DeviceDriver.AttributeComputation
 				// unit of the online value and we end up in this function here for both
 				// online and offline. Therefore we have to skip parameter download for one
 				// of the attribute indexes and the parameter only gets committed in the online case.
-				if (idx == global::Types.eOnOfflineIdx.eOnline)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					// Skipped during an upload or download.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -589,13 +579,13 @@ namespace DeviceDriver.AttributeComputation
 				else
 				{
 					// Offline cache is kept in all-at-once mode.
-					if (me.m_DeviceInteraction.RefreshMode != eUploadMode.eRefreshMode_AllAtOnce)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM49_PROCPARALINERTHICKNESS1, idx);
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -631,7 +621,7 @@ namespace DeviceDriver.AttributeComputation
 
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -652,7 +642,7 @@ namespace DeviceDriver.AttributeComputation
 				// unit of the online value and we end up in this function here for both
 				// online and offline. Therefore we have to skip parameter download for one
 				// of the attribute indexes and the parameter only gets committed in the online case.
-				if (idx == global::Types.eOnOfflineIdx.eOnline)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					// Skipped during an upload or download.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -670,13 +660,13 @@ namespace DeviceDriver.AttributeComputation
 				else
 				{
 					// Offline cache is kept in all-at-once mode.
-					if (me.m_DeviceInteraction.RefreshMode != eUploadMode.eRefreshMode_AllAtOnce)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM52_PROCPARAACTUALTEMPERATURE1, idx);
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -712,7 +702,7 @@ namespace DeviceDriver.AttributeComputation
 
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.eAttrFlags_DataValid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}

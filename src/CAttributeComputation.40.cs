@@ -5,11 +5,6 @@ namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Per-attribute constant table indexed by (int)eAttributeIdx. Entries with a null
-        /// StartCompute have nothing to compute, so callers must check for null before invoking.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 
         //Start compute UdmCh1TB_0_UNIT10_PROCPARADISPSOUNDVELOCLIQ1_UNITREL_cil_unit_relation_attr
         private static void StartCompute_attrIdx_UdmCh1TB_0_UNIT10_PROCPARADISPSOUNDVELOCLIQ1_UNITREL_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -44,13 +39,13 @@ namespace DeviceDriver.AttributeComputation
                     // In offline mode the stale value is discarded rather than converted. This
                     // happens only when the refresh mode is not global, so a global refresh is
                     // left to handle the value.
-                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.global)
+                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID1, idx);
                 }
             }
             // Runs on every path, including an unchanged unit or a first-time unit, so the pending
             // flag is always cleared and observers always hear of the computation.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -94,7 +89,7 @@ namespace DeviceDriver.AttributeComputation
             // The StartCompute wrapper passes false and notifies itself.
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -123,12 +118,12 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {
                     // Offline values are destroyed only outside global refresh mode.
-                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.global)
+                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM56_PROCPARAACTUALVISCOSITY1, idx);
                 }
             }
             // Always cleared and notified, whether or not the unit changed.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_UdmCh1TB_0_UNIT11_PROCPARAACTUALVISCOSITY1_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
@@ -155,7 +150,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -183,11 +178,11 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {
                     // Offline values are destroyed only outside global refresh mode.
-                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.global)
+                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY1, idx);
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_UdmCh1TB_0_UNIT12_PROCPARAMINSOUNDVELOCITY1_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
@@ -214,7 +209,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -241,11 +236,11 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {
                     // Offline values are destroyed only outside global refresh mode.
-                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.global)
+                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY1, idx);
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_UdmCh1TB_0_UNIT13_PROCPARAMAXSOUNDVELOCITY1_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
@@ -271,7 +266,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -298,11 +293,11 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {
                     // Offline values are destroyed only outside global refresh mode.
-                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.global)
+                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM67_SENSSONICPARAWIRELENGTH1, idx);
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_UdmCh1TB_0_UNIT14_SENSSONICPARAWIRELENGTH1_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
@@ -328,7 +323,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -355,11 +350,11 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {
                     // Offline values are destroyed only outside global refresh mode.
-                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.global)
+                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM69_SENSSONICPARASENSORSPACING1, idx);
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_UdmCh1TB_0_UNIT15_SENSSONICPARASENSORSPACING1_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
@@ -385,7 +380,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -412,11 +407,11 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {
                     // Offline values are destroyed only outside global refresh mode.
-                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.global)
+                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM71_SENSSONICPARAARCLENGTH1, idx);
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_UdmCh1TB_0_UNIT16_SENSSONICPARAARCLENGTH1_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
@@ -442,7 +437,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -469,11 +464,11 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {
                     // Offline values are destroyed only outside global refresh mode.
-                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.global)
+                    if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh1TB_0_PARAM73_SENSSONICPARAPATHLENGTH1, idx);
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_UdmCh1TB_0_UNIT17_SENSSONICPARAPATHLENGTH1_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
@@ -499,7 +494,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flag_pendingValue);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }

@@ -1,164 +1,14 @@
 using System;
 
 using Types;
-using DDSPointerTypes;
-using DDSTableTypes;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.ComplexMethods;
-using DeviceDriver.Transactions;
 using T=DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation
 {
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
-    /// <summary>
-    /// Each entry describes one unit attribute. The attrFlagDependency mask says which flags are
-    /// raised on the attribute when its source changes. Entry 0 raises attrCalc and attrModified,
-    /// while entries 1 to 7 raise only attrModified. The StartCompute delegate runs the
-    /// recomputation. The trailing number run lists the transmitter and mirror variants the entry
-    /// applies to.
-    /// </summary>
-    internal static readonly Types.tAttribute_const[] Attribute_const = { 
-
-		/*
-			StartCompute_attrIdx_UdmCh1TB_0_UNIT18_SENSSONICPARADEVSENSSPACING1_UNITREL_cil_unit_relation_attr
-		  "Folgerelation: UNITREL_cil_unit_relation\nVariable: PROCPARASPACING1_UNIT\nFolgende Attribute ändern ihre Attribut-Attrs wie folgt:\n- attrUnitIdSensSonicParaDevSensSpacing1\n   Bedingung: true\n   Folgeattributattr: attrCalc|attrModified\n   BeobachterInformieren: true",
-		  Transmitter::ArgusTransmitter::UdmCh1TB_0,Mirror::ArgusMirror::UdmCh1TB_0
-		*/
-		/* 0 - */ new Types.tAttribute_const(
-		  null, /* flags */
-		  null, /* name */
-		  null, /* displayname */
-		  null, /* unit */
-		  null, /* display */
-		  false, false, false, false, false, false, false, 
-		  (global::Types.tAttributeFlags.attrCalc_mask | global::Types.tAttributeFlags.attrModified_mask),   /* attrFlagDependency */
-		  StartCompute_attrIdx_UdmCh1TB_0_UNIT18_SENSSONICPARADEVSENSSPACING1_UNITREL_cil_unit_relation_attr, /* StartCompute */
-		  null, /* FinishCompute */
-		  false, 1, 5, 1, 1, 1, 6, 1, 25, 1, 30, 37, 1, 0, 0), /* { Transmitter, Mirror } */
-
-  /*
-    StartCompute_attrIdx_UdmCh1TB_0_UNIT19_SENSSONICPARADEVARCLENGTH1_UNITREL_cil_unit_relation_attr
-      "Folgerelation: UNITREL_cil_unit_relation\nVariable: PROCPARAARCSPACING1_UNIT\nFolgende Attribute ändern ihre Attribut-Attrs wie folgt:\n- attrUnitIdSensSonicParaDevArcLength1\n   Bedingung: true\n   Folgeattributattr: attrModified\n   BeobachterInformieren: true",
-      Transmitter::ArgusTransmitter::UdmCh1TB_0,Mirror::ArgusMirror::UdmCh1TB_0
-    */
-    /* 1 - */ new Types.tAttribute_const(
-      null, /* flags */
-      null, /* name */
-      null, /* displayname */
-      null, /* unit */
-      null, /* display */
-      false, false, false, false, false, false, false, 
-      global::Types.tAttributeFlags.attrModified_mask,   /* attrFlagDependency */
-      StartCompute_attrIdx_UdmCh1TB_0_UNIT19_SENSSONICPARADEVARCLENGTH1_UNITREL_cil_unit_relation_attr, /* StartCompute */
-      null, /* FinishCompute */
-      false, 1, 5, 1, 1, 1, 6, 1, 27, 1, 32, 39, 1, 0, 0), /* { Transmitter, Mirror } */
-
-  /*
-    StartCompute_attrIdx_UdmCh1TB_0_UNIT20_SENSSONICPARADEVPATHLENGTH1_UNITREL_cil_unit_relation_attr
-      "Folgerelation: UNITREL_cil_unit_relation\nVariable: PROCPARAPATHSPACING1_UNIT\nFolgende Attribute ändern ihre Attribut-Attrs wie folgt:\n- attrUnitIdSensSonicParaDevPathLength1\n   Bedingung: true\n   Folgeattributattr: attrModified\n   BeobachterInformieren: true",
-      Transmitter::ArgusTransmitter::UdmCh1TB_0,Mirror::ArgusMirror::UdmCh1TB_0
-    */
-    /* 2 - */ new Types.tAttribute_const(
-      null, /* flags */
-      null, /* name */
-      null, /* displayname */
-      null, /* unit */
-      null, /* display */
-      false, false, false, false, false, false, false, 
-      global::Types.tAttributeFlags.attrModified_mask,   /* attrFlagDependency */
-      StartCompute_attrIdx_UdmCh1TB_0_UNIT20_SENSSONICPARADEVPATHLENGTH1_UNITREL_cil_unit_relation_attr, /* StartCompute */
-      null, /* FinishCompute */
-      false, 1, 5, 1, 1, 1, 6, 1, 29, 1, 34, 41, 1, 0, 0), /* { Transmitter, Mirror } */
-
-  /*
-    StartCompute_attrIdx_UdmCh2TB_0_UNIT1_PROCPARALOWFLOWCUTONVAL2_UNITREL_cil_unit_relation_attr
-      "Folgerelation: UNITREL_cil_unit_relation\nVariable: PROCPARALOWFLOWCUTONVAL_UNIT\nFolgende Attribute ändern ihre Attribut-Attrs wie folgt:\n- attrUnitIdProcParaLowFlowCutOnVal2\n   Bedingung: true\n   Folgeattributattr: attrModified\n   BeobachterInformieren: true",
-      Transmitter::ArgusTransmitter_R5::UdmCh2TB_0,Mirror::ArgusMirror_R5::UdmCh2TB_0,Transmitter::ArgusTransmitter_S3::UdmCh2TB_0,Transmitter::ArgusTransmitterWR_R5::UdmCh2TB_0,Transmitter::ArgusTransmitterWR_S3::UdmCh2TB_0
-    */
-    /* 3 - */ new Types.tAttribute_const(
-      null, /* flags */
-      null, /* name */
-      null, /* displayname */
-      null, /* unit */
-      null, /* display */
-      false, false, false, false, false, false, false, 
-      global::Types.tAttributeFlags.attrModified_mask,   /* attrFlagDependency */
-      StartCompute_attrIdx_UdmCh2TB_0_UNIT1_PROCPARALOWFLOWCUTONVAL2_UNITREL_cil_unit_relation_attr, /* StartCompute */
-      null, /* FinishCompute */
-      false, 1, 5, 1, 1, 208, 6, 1, 120, 1, 6, 68, 6, 1, 110, 1, 4, 63, 3, 1, 102, 1, 4, 62, 4, 1, 102, 1, 4, 62, 5, 1, 104, 1, 4, 62, 0, 0), /* { Transmitter_R5, Mirror_R5, Transmitter_S3, Transmitter_WR_R5, Transmitter_WR_S3 } */
-
-  /*
-    StartCompute_attrIdx_UdmCh2TB_0_UNIT2_PROCPARAREFTHICKNESS2_UNITREL_cil_unit_relation_attr
-      "Folgerelation: UNITREL_cil_unit_relation\nVariable: PROCPARAREFTHICKNESS_UNIT\nFolgende Attribute ändern ihre Attribut-Attrs wie folgt:\n- attrUnitIdProcParaRefThickness2\n   Bedingung: true\n   Folgeattributattr: attrModified\n   BeobachterInformieren: true",
-      Transmitter::ArgusTransmitter_R5::UdmCh2TB_0,Mirror::ArgusMirror_R5::UdmCh2TB_0,Transmitter::ArgusTransmitter_S3::UdmCh2TB_0,Transmitter::ArgusTransmitterWR_R5::UdmCh2TB_0,Transmitter::ArgusTransmitterWR_S3::UdmCh2TB_0
-    */
-    /* 4 - */ new Types.tAttribute_const(
-      null, /* flags */
-      null, /* name */
-      null, /* displayname */
-      null, /* unit */
-      null, /* display */
-      false, false, false, false, false, false, false, 
-      global::Types.tAttributeFlags.attrModified_mask,   /* attrFlagDependency */
-      StartCompute_attrIdx_UdmCh2TB_0_UNIT2_PROCPARAREFTHICKNESS2_UNITREL_cil_unit_relation_attr, /* StartCompute */
-      null, /* FinishCompute */
-      false, 1, 5, 1, 1, 208, 6, 1, 127, 1, 6, 68, 6, 1, 117, 1, 4, 63, 3, 1, 109, 1, 4, 62, 4, 1, 109, 1, 4, 62, 5, 1, 111, 1, 4, 62, 0, 0), /* { Transmitter_R5, Mirror_R5, Transmitter_S3, Transmitter_WR_R5, Transmitter_WR_S3 } */
-
-  /*
-    StartCompute_attrIdx_UdmCh2TB_0_UNIT3_PROCPARAPIPESOUNDVELOCITY2_UNITREL_cil_unit_relation_attr
-      "Folgerelation: UNITREL_cil_unit_relation\nVariable: PROCPARAPIPESOUNDVELOCITY_UNIT\nFolgende Attribute ändern ihre Attribut-Attrs wie folgt:\n- attrUnitIdProcParaPipeSoundVelocity2\n   Bedingung: true\n   Folgeattributattr: attrModified\n   BeobachterInformieren: true",
-      Transmitter::ArgusTransmitter_R5::UdmCh2TB_0,Mirror::ArgusMirror_R5::UdmCh2TB_0,Transmitter::ArgusTransmitter_S3::UdmCh2TB_0,Transmitter::ArgusTransmitterWR_R5::UdmCh2TB_0,Transmitter::ArgusTransmitterWR_S3::UdmCh2TB_0
-    */
-    /* 5 - */ new Types.tAttribute_const(
-      null, /* flags */
-      null, /* name */
-      null, /* displayname */
-      null, /* unit */
-      null, /* display */
-      false, false, false, false, false, false, false, 
-      global::Types.tAttributeFlags.attrModified_mask,   /* attrFlagDependency */
-      StartCompute_attrIdx_UdmCh2TB_0_UNIT3_PROCPARAPIPESOUNDVELOCITY2_UNITREL_cil_unit_relation_attr, /* StartCompute */
-      null, /* FinishCompute */
-      false, 1, 5, 1, 1, 208, 6, 1, 129, 1, 6, 68, 6, 1, 119, 1, 4, 63, 3, 1, 111, 1, 4, 62, 4, 1, 111, 1, 4, 62, 5, 1, 113, 1, 4, 62, 0, 0), /* { Transmitter_R5, Mirror_R5, Transmitter_S3, Transmitter_WR_R5, Transmitter_WR_S3 } */
-
-  /*
-    StartCompute_attrIdx_UdmCh2TB_0_UNIT4_PROCPARAPIPECIRCUMFERENCE2_UNITREL_cil_unit_relation_attr
-      "Folgerelation: UNITREL_cil_unit_relation\nVariable: PROCPARAPIPECIRCUMFERENCE_UNIT\nFolgende Attribute ändern ihre Attribut-Attrs wie folgt:\n- attrUnitIdProcParaPipeCircumference2\n   Bedingung: true\n   Folgeattributattr: attrModified\n   BeobachterInformieren: true",
-      Transmitter::ArgusTransmitter_R5::UdmCh2TB_0,Mirror::ArgusMirror_R5::UdmCh2TB_0,Transmitter::ArgusTransmitter_S3::UdmCh2TB_0,Transmitter::ArgusTransmitterWR_R5::UdmCh2TB_0,Transmitter::ArgusTransmitterWR_S3::UdmCh2TB_0
-    */
-    /* 6 - */ new Types.tAttribute_const(
-      null, /* flags */
-      null, /* name */
-      null, /* displayname */
-      null, /* unit */
-      null, /* display */
-      false, false, false, false, false, false, false, 
-      global::Types.tAttributeFlags.attrModified_mask,   /* attrFlagDependency */
-      StartCompute_attrIdx_UdmCh2TB_0_UNIT4_PROCPARAPIPECIRCUMFERENCE2_UNITREL_cil_unit_relation_attr, /* StartCompute */
-      null, /* FinishCompute */
-      false, 1, 5, 1, 1, 208, 6, 1, 131, 1, 6, 68, 6, 1, 121, 1, 4, 63, 3, 1, 113, 1, 4, 62, 4, 1, 113, 1, 4, 62, 5, 1, 115, 1, 4, 62, 0, 0), /* { Transmitter_R5, Mirror_R5, Transmitter_S3, Transmitter_WR_R5, Transmitter_WR_S3 } */
-
-  /*
-    StartCompute_attrIdx_UdmCh2TB_0_UNIT5_PROCPARAPIPEDIAMETER2_UNITREL_cil_unit_relation_attr
-      "Folgerelation: UNITREL_cil_unit_relation\nVariable: PROCPARAPIPEDIAMETER_UNIT\nFolgende Attribute ändern ihre Attribut-Attrs wie folgt:\n- attrUnitIdProcParaPipeDiameter2\n   Bedingung: true\n   Folgeattributattr: attrModified\n   BeobachterInformieren: true",
-      Transmitter::ArgusTransmitter_R5::UdmCh2TB_0,Mirror::ArgusMirror_R5::UdmCh2TB_0,Transmitter::ArgusTransmitter_S3::UdmCh2TB_0,Transmitter::ArgusTransmitterWR_R5::UdmCh2TB_0,Transmitter::ArgusTransmitterWR_S3::UdmCh2TB_0
-    */
-    /* 7 - */ new Types.tAttribute_const(
-      null, /* flags */
-      null, /* name */
-      null, /* displayname */
-      null, /* unit */
-      null, /* display */
-      false, false, false, false, false, false, false, 
-      global::Types.tAttributeFlags.attrModified_mask,   /* attrFlagDependency */
-      StartCompute_attrIdx_UdmCh2TB_0_UNIT5_PROCPARAPIPEDIAMETER2_UNITREL_cil_unit_relation_attr, /* StartCompute */
-      null, /* FinishCompute */
-      false, 1, 5, 1, 1, 208, 6, 1, 133, 1, 6, 68, 6, 1, 123, 1, 4, 63, 3, 1, 115, 1, 4, 62, 4, 1, 115, 1, 4, 62, 5, 1, 117, 1, 4, 62, 0, 0), /* { Transmitter_R5, Mirror_R5, Transmitter_S3, Transmitter_WR_R5, Transmitter_WR_S3 } */
-
-    };
 
     /// <summary>
     /// Recomputes the sensor spacing unit attribute. Offline, it converts the stored spacing,
@@ -177,7 +27,7 @@ namespace DeviceDriver.AttributeComputation
       // one known unit to another reaches the conversion or invalidation below.
       if (oldUnit != newUnit && oldUnit != 0)
       {
-        if (idx == global::Types.eOnOfflineIdx.Offline)
+        if (idx == global::Types.eOnOfflineIdx.offline)
         {
           // No conversion runs while an upload or download is active. The transfer itself writes
           // the stored values, and converting them here would alter values that are not meant to
@@ -202,7 +52,7 @@ namespace DeviceDriver.AttributeComputation
       }
       // Runs on every path, including no change, zero old unit, or a skipped conversion. This
       // ensures the attribute never keeps attrCalc set and observers always see the new unit id.
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -244,7 +94,7 @@ namespace DeviceDriver.AttributeComputation
       ((T.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
       if (informObserver)
       {
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -262,7 +112,7 @@ namespace DeviceDriver.AttributeComputation
       // assignment from 0 leaves the stored value untouched.
       if (oldUnit != newUnit && oldUnit != 0)
       {
-        if (idx == global::Types.eOnOfflineIdx.Offline)
+        if (idx == global::Types.eOnOfflineIdx.offline)
         {
           // Skipped during an upload or download so that values being transferred are not
           // converted a second time.
@@ -281,7 +131,7 @@ namespace DeviceDriver.AttributeComputation
           me.m_DeviceInteraction.Destroy(T.eParamIdx.idxParam_UdmCh1TB_0_PARAM80_SENSSONICPARADEVARCLENGTH1, idx);
         }
       }
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -313,7 +163,7 @@ namespace DeviceDriver.AttributeComputation
       ((T.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
       if (informObserver)
       {
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -330,7 +180,7 @@ namespace DeviceDriver.AttributeComputation
       // No action is taken when the unit is unchanged or was previously unset, meaning 0.
       if (oldUnit != newUnit && oldUnit != 0)
       {
-        if (idx == global::Types.eOnOfflineIdx.Offline)
+        if (idx == global::Types.eOnOfflineIdx.offline)
         {
           // Not applied while an upload or download is active, so transferred values are left as
           // they arrive.
@@ -349,7 +199,7 @@ namespace DeviceDriver.AttributeComputation
           me.m_DeviceInteraction.Destroy(T.eParamIdx.idxParam_UdmCh1TB_0_PARAM82_SENSSONICPARADEVPATHLENGTH1, idx);
         }
       }
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -379,7 +229,7 @@ namespace DeviceDriver.AttributeComputation
       ((T.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
       if (informObserver)
       {
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -396,7 +246,7 @@ namespace DeviceDriver.AttributeComputation
       // Conversion or invalidation happens only when a known unit changes to a different one.
       if (oldUnit != newUnit && oldUnit != 0)
       {
-        if (idx == global::Types.eOnOfflineIdx.Offline)
+        if (idx == global::Types.eOnOfflineIdx.offline)
         {
           // Skipped while an upload or download is active.
           if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -414,7 +264,7 @@ namespace DeviceDriver.AttributeComputation
           me.m_DeviceInteraction.Destroy(T.eParamIdx.idxParam_UdmCh2TB_0_PARAM28_PROCPARALOWFLOWCUTONVAL2, idx);
         }
       }
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -443,7 +293,7 @@ namespace DeviceDriver.AttributeComputation
       ((T.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
       if (informObserver)
       {
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -460,7 +310,7 @@ namespace DeviceDriver.AttributeComputation
       // Nothing is converted on a first assignment from 0 or when the unit is unchanged.
       if (oldUnit != newUnit && oldUnit != 0)
       {
-        if (idx == global::Types.eOnOfflineIdx.Offline)
+        if (idx == global::Types.eOnOfflineIdx.offline)
         {
           // Skipped while an upload or download is active.
           if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -478,7 +328,7 @@ namespace DeviceDriver.AttributeComputation
           me.m_DeviceInteraction.Destroy(T.eParamIdx.idxParam_UdmCh2TB_0_PARAM36_PROCPARAREFTHICKNESS2, idx);
         }
       }
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -507,7 +357,7 @@ namespace DeviceDriver.AttributeComputation
       ((T.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
       if (informObserver)
       {
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -524,7 +374,7 @@ namespace DeviceDriver.AttributeComputation
       // Acts only on a change between two known units.
       if (oldUnit != newUnit && oldUnit != 0)
       {
-        if (idx == global::Types.eOnOfflineIdx.Offline)
+        if (idx == global::Types.eOnOfflineIdx.offline)
         {
           // Skipped while an upload or download is active.
           if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -542,7 +392,7 @@ namespace DeviceDriver.AttributeComputation
           me.m_DeviceInteraction.Destroy(T.eParamIdx.idxParam_UdmCh2TB_0_PARAM38_PROCPARAPIPESOUNDVELOCITY2, idx);
         }
       }
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -571,7 +421,7 @@ namespace DeviceDriver.AttributeComputation
       ((T.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
       if (informObserver)
       {
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -588,7 +438,7 @@ namespace DeviceDriver.AttributeComputation
       // Acts only on a change between two known units.
       if (oldUnit != newUnit && oldUnit != 0)
       {
-        if (idx == global::Types.eOnOfflineIdx.Offline)
+        if (idx == global::Types.eOnOfflineIdx.offline)
         {
           // Skipped while an upload or download is active.
           if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -606,7 +456,7 @@ namespace DeviceDriver.AttributeComputation
           me.m_DeviceInteraction.Destroy(T.eParamIdx.idxParam_UdmCh2TB_0_PARAM40_PROCPARAPIPECIRCUMFERENCE2, idx);
         }
       }
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -635,7 +485,7 @@ namespace DeviceDriver.AttributeComputation
       ((T.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
       if (informObserver)
       {
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }
@@ -651,7 +501,7 @@ namespace DeviceDriver.AttributeComputation
       // Acts only on a change between two known units.
       if (oldUnit != newUnit && oldUnit != 0)
       {
-        if (idx == global::Types.eOnOfflineIdx.Offline)
+        if (idx == global::Types.eOnOfflineIdx.offline)
         {
           // Skipped while an upload or download is active.
           if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -669,7 +519,7 @@ namespace DeviceDriver.AttributeComputation
           me.m_DeviceInteraction.Destroy(T.eParamIdx.idxParam_UdmCh2TB_0_PARAM42_PROCPARAPIPEDIAMETER2, idx);
         }
       }
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
       me.AttributeInformObservers(attr, idx);
     }
 
@@ -698,7 +548,7 @@ namespace DeviceDriver.AttributeComputation
       ((T.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
       if (informObserver)
       {
-        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrCalc_mask);
+        me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr, idx);
       }
     }

@@ -2,36 +2,14 @@ namespace DeviceDriver.AttributeComputation
 {
 	using System;
 	using System.Diagnostics.Eventing;
-	using Global =  global::Global;
 	using Types = global::Types;
-	using SIDError = global::SIDError;
-	using DeviceDriver.Global;
-	using DeviceDriver.Tracing;
-	using CWBaseDefinitionsLib;
-	using DeviceDriver.AttributeAccess;
-	using DeviceDriver.ParameterTransforms;
-	using DeviceDriver.AttrValues;
-	using DeviceDriver.Exceptions;
-	using DeviceDriver.DataObjects;
-	using DeviceDriver.DebugSupport;
 	using DeviceDriver.AttributeIdTable;
-	using SIDErrorLib;
-	using SIDTypeLib;
-	using DevAMS = DeviceDriver.AttributeMappingSubstitution;
-	using DevDebugData = DeviceDriver.DebugData;
-	using DevDevices = DeviceDriver.Devices;
 	using DevDI = DeviceDriver.DeviceInteraction;
 	using SDKFFPROTOCOLLib;
-	using HCF_Evaluation;
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 
-        /// <summary>
-        /// The compute table is indexed by attribute index. The helpers use it to reach the compute
-        /// method of the unit selection list.
-        /// </summary>
-        internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const = DeviceDriver.Types.Attribute_consts.Attribute_const_DDAnalogue__DDClassic_Pressure_LevelClassic;
 
 		// Generated Start Compute Methods
 
@@ -50,7 +28,7 @@ false, ref newUnit, ref oldUnit);
 			// when the unit really changed and the previous unit was non-zero. A zero old unit
 			// means the stored value is never converted and never discarded.
 			if ((newUnit != oldUnit) && (0 != oldUnit))
-			if ( idx == Global.constcOnOffIdxOn )
+			if ( idx == Types.eOnOfflineIdx.online )
 			{
 			// While an upload or download is running, no value is written. The unit attribute has
 			// still been switched to the new unit by the helper, so the stored value keeps its
@@ -68,7 +46,7 @@ false, ref newUnit, ref oldUnit);
 			{
 			// In refresh mode the offline cached value is kept. Otherwise it is dropped, because
 			// its number was expressed in the old unit.
-			if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceDriver.Types.eDDRefreshMode.constcRefresh)
+			if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 			{
 			me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM44_PROCPARAWALLTHICKNESS2,idx);
 			}
@@ -77,7 +55,7 @@ false, ref newUnit, ref oldUnit);
 			// computation, even when the unit is unchanged or the value was skipped. Observers are
 			// informed only after the converted value has been written. For that reason the helper
 			// is called with informObserver set to false.
-			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers( attr,idx );
 		}
 
@@ -120,7 +98,7 @@ false, ref newUnit, ref oldUnit);
 			// not told twice.
 			if (informObserver ==true )
 		{
-		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 		me.AttributeInformObservers( attr,idx );
 		}
 		
@@ -136,7 +114,7 @@ false, ref newUnit, ref oldUnit);
 			// Same nesting as above. The conversion and the discard happen only when the unit
 			// changed and the old unit is non-zero, and the else binds to the online check.
 			if ((newUnit != oldUnit) && (0 != oldUnit))
-			if ( idx == Global.constcOnOffIdxOn )
+			if ( idx == Types.eOnOfflineIdx.online )
 			{
 			// No write while an upload or download is active. The unit attribute has already been
 			// changed by then.
@@ -151,14 +129,14 @@ false, ref newUnit, ref oldUnit);
 			else
 			{
 			// In refresh mode the offline cache is kept.
-			if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceDriver.Types.eDDRefreshMode.constcRefresh)
+			if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 			{
 			me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM47_PROCPARALINERSOUNDVELOCITY2,idx);
 			}
 			}
 			// This runs on every computation, after any write, so observers see the converted
 			// value.
-			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers( attr,idx );
 		}
 
@@ -187,7 +165,7 @@ false, ref newUnit, ref oldUnit);
 			((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver ==true )
 		{
-		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 		me.AttributeInformObservers( attr,idx );
 		}
 		
@@ -203,7 +181,7 @@ false, ref newUnit, ref oldUnit);
 			// Conversion and discard happen only for a real change away from a non-zero unit. The
 			// else pairs with the online check.
 			if ((newUnit != oldUnit) && (0 != oldUnit))
-			if ( idx == Global.constcOnOffIdxOn )
+			if ( idx == Types.eOnOfflineIdx.online )
 			{
 			// Skipped during an upload or download. The new unit is still stored.
 			if ( me.m_DeviceInteraction.UpDownloadActive ==false )
@@ -217,13 +195,13 @@ false, ref newUnit, ref oldUnit);
 			else
 			{
 			// In refresh mode the offline cache is kept.
-			if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceDriver.Types.eDDRefreshMode.constcRefresh)
+			if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 			{
 			me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM49_PROCPARALINERTHICKNESS2,idx);
 			}
 			}
 			// Runs on every computation, after the value write.
-			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers( attr,idx );
 		}
 
@@ -252,7 +230,7 @@ false, ref newUnit, ref oldUnit);
 			((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver ==true )
 		{
-		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 		me.AttributeInformObservers( attr,idx );
 		}
 		
@@ -268,7 +246,7 @@ false, ref newUnit, ref oldUnit);
 			// Conversion and discard happen only for a real change away from a non-zero unit. The
 			// else pairs with the online check.
 			if ((newUnit != oldUnit) && (0 != oldUnit))
-			if ( idx == Global.constcOnOffIdxOn )
+			if ( idx == Types.eOnOfflineIdx.online )
 			{
 			// Skipped during an upload or download. The new unit is still stored.
 			if ( me.m_DeviceInteraction.UpDownloadActive ==false )
@@ -282,13 +260,13 @@ false, ref newUnit, ref oldUnit);
 			else
 			{
 			// In refresh mode the offline cache is kept.
-			if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceDriver.Types.eDDRefreshMode.constcRefresh)
+			if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 			{
 			me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2,idx);
 			}
 			}
 			// Runs on every computation, after the value write.
-			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers( attr,idx );
 		}
 
@@ -317,7 +295,7 @@ false, ref newUnit, ref oldUnit);
 			((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver ==true )
 		{
-		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 		me.AttributeInformObservers( attr,idx );
 		}
 		
@@ -333,7 +311,7 @@ false, ref newUnit, ref oldUnit);
 			// Conversion and discard happen only for a real change away from a non-zero unit. The
 			// else pairs with the online check.
 			if ((newUnit != oldUnit) && (0 != oldUnit))
-			if ( idx == Global.constcOnOffIdxOn )
+			if ( idx == Types.eOnOfflineIdx.online )
 			{
 			// Skipped during an upload or download. The new unit is still stored.
 			if ( me.m_DeviceInteraction.UpDownloadActive ==false )
@@ -347,13 +325,13 @@ false, ref newUnit, ref oldUnit);
 			else
 			{
 			// In refresh mode the offline cache is kept.
-			if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceDriver.Types.eDDRefreshMode.constcRefresh)
+			if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 			{
 			me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2,idx);
 			}
 			}
 			// Runs on every computation, after the value write.
-			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers( attr,idx );
 		}
 
@@ -382,7 +360,7 @@ false, ref newUnit, ref oldUnit);
 			((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver ==true )
 		{
-		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 		me.AttributeInformObservers( attr,idx );
 		}
 		
@@ -398,7 +376,7 @@ false, ref newUnit, ref oldUnit);
 			// Conversion and discard happen only for a real change away from a non-zero unit. The
 			// else pairs with the online check.
 			if ((newUnit != oldUnit) && (0 != oldUnit))
-			if ( idx == Global.constcOnOffIdxOn )
+			if ( idx == Types.eOnOfflineIdx.online )
 			{
 			// Skipped during an upload or download. The new unit is still stored.
 			if ( me.m_DeviceInteraction.UpDownloadActive ==false )
@@ -412,13 +390,13 @@ false, ref newUnit, ref oldUnit);
 			else
 			{
 			// In refresh mode the offline cache is kept.
-			if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceDriver.Types.eDDRefreshMode.constcRefresh)
+			if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 			{
 			me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2,idx);
 			}
 			}
 			// Runs on every computation, after the value write.
-			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers( attr,idx );
 		}
 
@@ -447,7 +425,7 @@ false, ref newUnit, ref oldUnit);
 			((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver ==true )
 		{
-		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 		me.AttributeInformObservers( attr,idx );
 		}
 		
@@ -463,7 +441,7 @@ false, ref newUnit, ref oldUnit);
 			// Conversion and discard happen only for a real change away from a non-zero unit. The
 			// else pairs with the online check.
 			if ((newUnit != oldUnit) && (0 != oldUnit))
-			if ( idx == Global.constcOnOffIdxOn )
+			if ( idx == Types.eOnOfflineIdx.online )
 			{
 			// Skipped during an upload or download. The new unit is still stored.
 			if ( me.m_DeviceInteraction.UpDownloadActive ==false )
@@ -477,13 +455,13 @@ false, ref newUnit, ref oldUnit);
 			else
 			{
 			// In refresh mode the offline cache is kept.
-			if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceDriver.Types.eDDRefreshMode.constcRefresh)
+			if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 			{
 			me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2,idx);
 			}
 			}
 			// Runs on every computation, after the value write.
-			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers( attr,idx );
 		}
 
@@ -512,7 +490,7 @@ false, ref newUnit, ref oldUnit);
 			((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver ==true )
 		{
-		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 		me.AttributeInformObservers( attr,idx );
 		}
 		
@@ -528,7 +506,7 @@ false, ref newUnit, ref oldUnit);
 			// Conversion and discard happen only for a real change away from a non-zero unit. The
 			// else pairs with the online check.
 			if ((newUnit != oldUnit) && (0 != oldUnit))
-			if ( idx == Global.constcOnOffIdxOn )
+			if ( idx == Types.eOnOfflineIdx.online )
 			{
 			// Skipped during an upload or download. The new unit is still stored.
 			if ( me.m_DeviceInteraction.UpDownloadActive ==false )
@@ -542,13 +520,13 @@ false, ref newUnit, ref oldUnit);
 			else
 			{
 			// In refresh mode the offline cache is kept.
-			if (me.m_DeviceInteraction.RefreshMode != (ushort)DeviceDriver.Types.eDDRefreshMode.constcRefresh)
+			if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 			{
 			me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM60_PROCPARAMAXSOUNDVELOCITY2,idx);
 			}
 			}
 			// Runs on every computation, after the value write.
-			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+			me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers( attr,idx );
 		}
 
@@ -577,7 +555,7 @@ false, ref newUnit, ref oldUnit);
 			((DeviceDriver.Types.CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver ==true )
 		{
-		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.constcDDAttributeFlag_StartupFinished);
+		me.AttributeDelFlags( attr,idx ,global::Types.tAttributeFlags.attrFlag__Dirty);
 		me.AttributeInformObservers( attr,idx );
 		}
 		

@@ -3,13 +3,8 @@ namespace DeviceDriver.AttributeComputation
 	using Types = DeviceDriver.Types;
 
 	public partial class CAttributeComputation
-		: global::Types.IAttributeComputationDirect_ForDDMethods
+		: IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// A table indexed by attribute index. An entry's StartCompute may be null, in which case
-		/// nothing is computed for that attribute.
-		/// </summary>
-		internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
 
 		/// <summary>
 		/// Runs when the unit selector of SENSSONICPARAWIRELENGTH2 changes. It stores the newly
@@ -44,7 +39,7 @@ namespace DeviceDriver.AttributeComputation
 			// only records the unit, while old 5 and new 5 changes nothing.
 			if (oldUnit != newUnit && oldUnit != 0)
 			{//unit relation exists
-				if (idx == global::Types.eOnOfflineIdx.Offline)
+				if (idx == global::Types.eOnOfflineIdx.offline)
 				{//Offline
 					// Conversion is skipped while an upload or download is active, so values being
 					// transferred are never rescaled by this step.
@@ -75,7 +70,7 @@ namespace DeviceDriver.AttributeComputation
 				else //Online
 				{
 					//update device
-					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.RefreshModeEnum.AutomaticBufferRefresh)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						// In automatic buffer refresh mode the cache is left in place. Otherwise
 						// the cached value, which is still in the old unit, is dropped so that the
@@ -85,7 +80,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			//reset attribute flags
-			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			//inform observers
 			me.AttributeInformObservers (attr, idx);
 			// By this point flags have been cleared and observers informed, whichever branch was
@@ -176,7 +171,7 @@ namespace DeviceDriver.AttributeComputation
 			// themselves once their own follow-up work is done.
 			if (informObserver)
 			{
-				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers (attr, idx);
 			}
 			#endregion
@@ -211,7 +206,7 @@ namespace DeviceDriver.AttributeComputation
 			// are equal, there is nothing to do.
 			if (oldUnit != newUnit && oldUnit != 0)
 			{//unit relation exists
-				if (idx == global::Types.eOnOfflineIdx.Offline)
+				if (idx == global::Types.eOnOfflineIdx.offline)
 				{//Offline
 					// No conversion takes place during an active upload or download.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -237,7 +232,7 @@ namespace DeviceDriver.AttributeComputation
 				else //Online
 				{
 					//update device
-					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.RefreshModeEnum.AutomaticBufferRefresh)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						// The cached copy is dropped unless the buffer is refreshed automatically,
 						// so that the old-unit value is read again.
@@ -246,7 +241,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			//reset attribute flags
-			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			//inform observers
 			me.AttributeInformObservers (attr, idx);
 			return ;
@@ -324,7 +319,7 @@ namespace DeviceDriver.AttributeComputation
 			// Notification is left to the caller when this is false.
 			if (informObserver)
 			{
-				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers (attr, idx);
 			}
 			#endregion
@@ -355,7 +350,7 @@ namespace DeviceDriver.AttributeComputation
 			// Conversion is skipped when there was no earlier unit (0) or the unit did not change.
 			if (oldUnit != newUnit && oldUnit != 0)
 			{//unit relation exists
-				if (idx == global::Types.eOnOfflineIdx.Offline)
+				if (idx == global::Types.eOnOfflineIdx.offline)
 				{//Offline
 					// Values are left unconverted while an upload or download is running.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -380,7 +375,7 @@ namespace DeviceDriver.AttributeComputation
 				else //Online
 				{
 					//update device
-					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.RefreshModeEnum.AutomaticBufferRefresh)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						// The cached value is dropped so it is reread in the new unit, except in
 						// automatic buffer refresh mode.
@@ -389,7 +384,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			//reset attribute flags
-			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			//inform observers
 			me.AttributeInformObservers (attr, idx);
 			return ;
@@ -467,7 +462,7 @@ namespace DeviceDriver.AttributeComputation
 			// When false, the caller is responsible for clearing flags and notifying observers.
 			if (informObserver)
 			{
-				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers (attr, idx);
 			}
 			#endregion
@@ -498,7 +493,7 @@ namespace DeviceDriver.AttributeComputation
 			// A value of 0 means no unit was recorded before. Equal units need no work.
 			if (oldUnit != newUnit && oldUnit != 0)
 			{//unit relation exists
-				if (idx == global::Types.eOnOfflineIdx.Offline)
+				if (idx == global::Types.eOnOfflineIdx.offline)
 				{//Offline
 					// No conversion takes place while an upload or download is active.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -523,7 +518,7 @@ namespace DeviceDriver.AttributeComputation
 				else //Online
 				{
 					//update device
-					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.RefreshModeEnum.AutomaticBufferRefresh)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						// Forces the value to be read again unless the buffer is refreshed
 						// automatically.
@@ -532,7 +527,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			//reset attribute flags
-			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			//inform observers
 			me.AttributeInformObservers (attr, idx);
 			return ;
@@ -609,7 +604,7 @@ namespace DeviceDriver.AttributeComputation
 			// Skipped when the caller handles flags and notification itself.
 			if (informObserver)
 			{
-				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers (attr, idx);
 			}
 			#endregion
@@ -640,7 +635,7 @@ namespace DeviceDriver.AttributeComputation
 			// Nothing to convert when there was no earlier unit or the unit is unchanged.
 			if (oldUnit != newUnit && oldUnit != 0)
 			{//unit relation exists
-				if (idx == global::Types.eOnOfflineIdx.Offline)
+				if (idx == global::Types.eOnOfflineIdx.offline)
 				{//Offline
 					// Values being transferred are not rescaled.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -665,7 +660,7 @@ namespace DeviceDriver.AttributeComputation
 				else //Online
 				{
 					//update device
-					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.RefreshModeEnum.AutomaticBufferRefresh)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						// Drops the old-unit cache unless in automatic buffer refresh mode.
 						me.m_DeviceInteraction.Destroy (DeviceDriver.Types.eParamIdx.idxParam_UdmCh2TB_0_PARAM78_SENSSONICPARADEVSENSORSPACING2, idx);
@@ -673,7 +668,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			//reset attribute flags
-			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			//inform observers
 			me.AttributeInformObservers (attr, idx);
 			return ;
@@ -750,7 +745,7 @@ namespace DeviceDriver.AttributeComputation
 			// Left to the caller when this is false.
 			if (informObserver)
 			{
-				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers (attr, idx);
 			}
 			#endregion
@@ -781,7 +776,7 @@ namespace DeviceDriver.AttributeComputation
 			// Requires a recorded earlier unit and an actual change of unit.
 			if (oldUnit != newUnit && oldUnit != 0)
 			{//unit relation exists
-				if (idx == global::Types.eOnOfflineIdx.Offline)
+				if (idx == global::Types.eOnOfflineIdx.offline)
 				{//Offline
 					// Skipped while an upload or download is active.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -806,7 +801,7 @@ namespace DeviceDriver.AttributeComputation
 				else //Online
 				{
 					//update device
-					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.RefreshModeEnum.AutomaticBufferRefresh)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						// The cached value is dropped so it is fetched again, except in automatic
 						// buffer refresh mode.
@@ -815,7 +810,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			//reset attribute flags
-			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			//inform observers
 			me.AttributeInformObservers (attr, idx);
 			return ;
@@ -891,7 +886,7 @@ namespace DeviceDriver.AttributeComputation
 			// The caller informs observers itself when this is false.
 			if (informObserver)
 			{
-				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers (attr, idx);
 			}
 			#endregion
@@ -922,7 +917,7 @@ namespace DeviceDriver.AttributeComputation
 			// Skipped when there was no earlier unit (0) or the unit is unchanged.
 			if (oldUnit != newUnit && oldUnit != 0)
 			{//unit relation exists
-				if (idx == global::Types.eOnOfflineIdx.Offline)
+				if (idx == global::Types.eOnOfflineIdx.offline)
 				{//Offline
 					// Values are not converted during an active upload or download.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -947,7 +942,7 @@ namespace DeviceDriver.AttributeComputation
 				else //Online
 				{
 					//update device
-					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.RefreshModeEnum.AutomaticBufferRefresh)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						// Drops the cached value so it is reread, unless the buffer is refreshed
 						// automatically.
@@ -956,7 +951,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			//reset attribute flags
-			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			//inform observers
 			me.AttributeInformObservers (attr, idx);
 			return ;
@@ -1033,7 +1028,7 @@ namespace DeviceDriver.AttributeComputation
 			// Skipped when the caller handles notification itself.
 			if (informObserver)
 			{
-				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers (attr, idx);
 			}
 			#endregion
@@ -1066,7 +1061,7 @@ namespace DeviceDriver.AttributeComputation
 			// No conversion when there was no earlier unit or the unit is unchanged.
 			if (oldUnit != newUnit && oldUnit != 0)
 			{//unit relation exists
-				if (idx == global::Types.eOnOfflineIdx.Offline)
+				if (idx == global::Types.eOnOfflineIdx.offline)
 				{//Offline
 					// Neither value is converted during an active upload or download.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -1103,7 +1098,7 @@ namespace DeviceDriver.AttributeComputation
 				else //Online
 				{
 					//update device
-					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.RefreshModeEnum.AutomaticBufferRefresh)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						// Both cached values are still in the old unit, so both are dropped.
 						me.m_DeviceInteraction.Destroy (DeviceDriver.Types.eParamIdx.idxParam_UdmInlTB_0_PARAM36_PROCPARALOWFLOWCUTONVAL1, idx);
@@ -1112,7 +1107,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			//reset attribute flags
-			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			//inform observers
 			me.AttributeInformObservers (attr, idx);
 			return ;
@@ -1189,7 +1184,7 @@ namespace DeviceDriver.AttributeComputation
 			// values.
 			if (informObserver)
 			{
-				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.DeviceProcessing);
+				me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers (attr, idx);
 			}
 			#endregion

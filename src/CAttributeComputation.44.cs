@@ -16,11 +16,6 @@ namespace DeviceDriver.AttributeComputation
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Per-attribute constant table, indexed by the integer value of eAttributeIdx. A
-        /// StartCompute entry may be null, and callers check for that before invoking it.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
 
         /// <summary>
         /// Unit relation for the two actual temperature values. When the unit attribute changes,
@@ -39,7 +34,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 // Only the device copy gets converted values. Every other copy drops its cached
                 // values instead, so they are read again from the device.
-                if ( idx == eOnOfflineIdx.CSOff_dev )
+                if ( idx == eOnOfflineIdx.online )
                 {//compute only on device side
                     // During an upload or download the values are left as they are, but the unit
                     // attribute has already taken the new unit. A later call then sees equal units
@@ -63,7 +58,7 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {//destroy parameter, so we will read new parameters from device
                     // In eOnce refresh mode the cached values are kept and are not read again.
-                    if(me.m_DeviceInteraction.RefreshMode != RefreshMode.eOnce )
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL )
                     {
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam_UdmInlTB_0_PARAM45_PROCPARAACTUALTEMPERATURE1, idx);
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam_UdmInlTB_0_PARAM46_PROCPARAACTUALTEMPERATURE2, idx);
@@ -72,7 +67,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // This runs on every path, including when the unit did not change, so the changed flag
             // is always cleared and observers are always informed.
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
             me.AttributeInformObservers( attr, idx );
         }
         /// <summary>
@@ -112,7 +107,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue( attr, idx )).value = newUnit;
             if ( informObserver )
             {
-                me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+                me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
                 me.AttributeInformObservers( attr, idx );
             }
         }
@@ -126,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
             StartCompute_attrIdx_UdmInlTB_0_UNIT3_PROCPARADISPSOUNDVELOCLIQ_UNITREL_cil_unit_relation_attr_cond( me, attr, idx, false, ref attrNewUnit, ref attrOldUnit );
             if ( ( attrOldUnit != attrNewUnit ) && ( attrOldUnit != 0 ) )
             {
-                if ( idx == eOnOfflineIdx.CSOff_dev )
+                if ( idx == eOnOfflineIdx.online )
                 {//compute only on device side
                     if ( !me.m_DeviceInteraction.UpDownloadActive )
                     {//only change units values, if there is no download running
@@ -142,14 +137,14 @@ namespace DeviceDriver.AttributeComputation
                 }
                 else
                 {//destroy parameter, so we will read new parameters from device
-                    if(me.m_DeviceInteraction.RefreshMode != RefreshMode.eOnce )
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL )
                     {
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam_UdmInlTB_0_PARAM48_PROCPARAACTUALSOUNDVELLIQUID1, idx);
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam_UdmInlTB_0_PARAM49_PROCPARAACTUALSOUNDVELLIQUID2, idx);
                     }
                 }
             }
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
             me.AttributeInformObservers( attr, idx );
         }
         /// <summary>
@@ -177,7 +172,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue( attr, idx )).value = newUnit;
             if ( informObserver )
             {
-                me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+                me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
                 me.AttributeInformObservers( attr, idx );
             }
         }
@@ -190,7 +185,7 @@ namespace DeviceDriver.AttributeComputation
             StartCompute_attrIdx_UdmInlTB_0_UNIT4_PROCPARAACTUALVISCOSITY_UNITREL_cil_unit_relation_attr_cond( me, attr, idx, false, ref attrNewUnit, ref attrOldUnit );
             if ( ( attrOldUnit != attrNewUnit ) && ( attrOldUnit != 0 ) )
             {
-                if ( idx == eOnOfflineIdx.CSOff_dev )
+                if ( idx == eOnOfflineIdx.online )
                 {//compute only on device side
                     if ( !me.m_DeviceInteraction.UpDownloadActive )
                     {//only change units values, if there is no download running
@@ -206,14 +201,14 @@ namespace DeviceDriver.AttributeComputation
                 }
                 else
                 {//destroy parameter, so we will read new parameters from device
-                    if(me.m_DeviceInteraction.RefreshMode != RefreshMode.eOnce )
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL )
                     {
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam_UdmInlTB_0_PARAM51_PROCPARAACTUALVISCOSITY1, idx);
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam_UdmInlTB_0_PARAM52_PROCPARAACTUALVISCOSITY2, idx);
                     }
                 }
             }
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
             me.AttributeInformObservers( attr, idx );
         }
         /// <summary>
@@ -241,7 +236,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue( attr, idx )).value = newUnit;
             if ( informObserver )
             {
-                me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+                me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
                 me.AttributeInformObservers( attr, idx );
             }
         }
@@ -254,7 +249,7 @@ namespace DeviceDriver.AttributeComputation
             StartCompute_attrIdx_UdmInlTB_0_UNIT5_PROCPARAMINSOUNDVELOCITY_UNITREL_cil_unit_relation_attr_cond( me, attr, idx, false, ref attrNewUnit, ref attrOldUnit );
             if ( ( attrOldUnit != attrNewUnit ) && ( attrOldUnit != 0 ) )
             {
-                if ( idx == eOnOfflineIdx.CSOff_dev )
+                if ( idx == eOnOfflineIdx.online )
                 {//compute only on device side
                     if ( !me.m_DeviceInteraction.UpDownloadActive )
                     {//only change units values, if there is no download running
@@ -268,14 +263,14 @@ namespace DeviceDriver.AttributeComputation
                 }
                 else
                 {//destroy parameter, so we will read new parameters from device
-                    if(me.m_DeviceInteraction.RefreshMode != RefreshMode.eOnce )
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL )
                     {
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam_UdmInlTB_0_PARAM54_PROCPARAMINSOUNDVELOCITY1, idx);
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam_UdmInlTB_0_PARAM55_PROCPARAMINSOUNDVELOCITY2, idx);
                     }
                 }
             }
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
             me.AttributeInformObservers( attr, idx );
         }
         /// <summary>
@@ -303,7 +298,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue( attr, idx )).value = newUnit;
             if ( informObserver )
             {
-                me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+                me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
                 me.AttributeInformObservers( attr, idx );
             }
         }
@@ -316,7 +311,7 @@ namespace DeviceDriver.AttributeComputation
             StartCompute_attrIdx_UdmInlTB_0_UNIT6_PROCPARAMAXSOUNDVELOCITY_UNITREL_cil_unit_relation_attr_cond( me, attr, idx, false, ref attrNewUnit, ref attrOldUnit );
             if ( ( attrOldUnit != attrNewUnit ) && ( attrOldUnit != 0 ) )
             {
-                if ( idx == eOnOfflineIdx.CSOff_dev )
+                if ( idx == eOnOfflineIdx.online )
                 {//compute only on device side
                     if ( !me.m_DeviceInteraction.UpDownloadActive )
                     {//only change units values, if there is no download running
@@ -330,14 +325,14 @@ namespace DeviceDriver.AttributeComputation
                 }
                 else
                 {//destroy parameter, so we will read new parameters from device
-                    if(me.m_DeviceInteraction.RefreshMode != RefreshMode.eOnce )
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL )
                     {
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam_UdmInlTB_0_PARAM57_PROCPARAMAXSOUNDVELOCITY1, idx);
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam_UdmInlTB_0_PARAM58_PROCPARAMAXSOUNDVELOCITY2, idx);
                     }
                 }
             }
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
             me.AttributeInformObservers( attr, idx );
         }
         /// <summary>
@@ -365,7 +360,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue( attr, idx )).value = newUnit;
             if ( informObserver )
             {
-                me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+                me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
                 me.AttributeInformObservers( attr, idx );
             }
         }
@@ -379,7 +374,7 @@ namespace DeviceDriver.AttributeComputation
             StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond( me, attr, idx, false, ref attrNewUnit, ref attrOldUnit );
             if ( ( attrOldUnit != attrNewUnit ) && ( attrOldUnit != 0 ) )
             {
-                if ( idx == eOnOfflineIdx.CSOff_dev )
+                if ( idx == eOnOfflineIdx.online )
                 {//compute only on device side
                     if ( !me.m_DeviceInteraction.UpDownloadActive )
                     {//only change units values, if there is no download running
@@ -403,7 +398,7 @@ namespace DeviceDriver.AttributeComputation
                 {//destroy parameter, so we will read new parameters from device
                     // Keep this list in step with the four conversions above, so that every value
                     // converted on the device copy is also discarded on the other copies.
-                    if(me.m_DeviceInteraction.RefreshMode != RefreshMode.eOnce )
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL )
                     {
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
                         me.m_DeviceInteraction.Destroy( eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);
@@ -412,7 +407,7 @@ namespace DeviceDriver.AttributeComputation
                     }
                 }
             }
-            me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+            me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
             me.AttributeInformObservers( attr, idx );
         }
         /// <summary>
@@ -443,7 +438,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue( attr, idx )).value = newUnit;
             if ( informObserver )
             {
-                me.AttributeDelFlags( attr, idx, tAttributeFlags.attributeHasChanged );
+                me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
                 me.AttributeInformObservers( attr, idx );
             }
         }

@@ -3,18 +3,12 @@ namespace DeviceDriver.AttributeComputation
 	using System;
 	using DeviceDriver.Types;
 	using DeviceDriver.DeviceInteraction;
-	using DeviceDriver.DirectoryService;
 	using global::Types;
-	using AttributeCollection;
-	using CDeviceDriverList;
-	using attributecontainer;
-	using com.hartcomm.devicedriver.logicalstatus;
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		// Element declarations for lists
 
-		internal static readonly tAttribute_const[] Attribute_const;
 
 		/// <summary>
 		/// Recomputes the output unit attribute of analog input block 0 and keeps the values that
@@ -89,7 +83,7 @@ namespace DeviceDriver.AttributeComputation
 				} else {
 					// With RefreshMode NO_DESTROY, the online values keep their old-unit numbers
 					// until something else refreshes them.
-					if (me.m_DeviceInteraction.RefreshMode != (int)CProducerConsumer.eRefreshMode.NO_DESTROY)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						// Destroying drops the cached online value so that the next access reads
 						// it from the device in the new unit.
@@ -111,7 +105,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// This runs even when the unit did not change, so the attribute is not recomputed
 			// again on its next use.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAG_NEED_COMPUTATION_ON_USAGE);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -154,7 +148,7 @@ namespace DeviceDriver.AttributeComputation
 			// With informObserver true, the flag is cleared and observers see the new unit right
 			// away, before any dependent value is handled.
 			if (informObserver) {
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAG_NEED_COMPUTATION_ON_USAGE);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -190,7 +184,7 @@ namespace DeviceDriver.AttributeComputation
 				} else {
 					// Same rule as the offline list: these four parameters must match the ones
 					// converted above.
-					if (me.m_DeviceInteraction.RefreshMode != (int)CProducerConsumer.eRefreshMode.NO_DESTROY)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
 						me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);
@@ -199,7 +193,7 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAG_NEED_COMPUTATION_ON_USAGE);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -231,7 +225,7 @@ namespace DeviceDriver.AttributeComputation
 			oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
 			((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if (informObserver) {
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAG_NEED_COMPUTATION_ON_USAGE);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -291,7 +285,7 @@ namespace DeviceDriver.AttributeComputation
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_1_PARAM36_LO_LO_ALM5_VALUE, idx, eval);
 					}
 				} else {
-					if (me.m_DeviceInteraction.RefreshMode != (int)CProducerConsumer.eRefreshMode.NO_DESTROY)
+					if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
 					{
 						me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_1_PARAM8_OUT2_VALUE, idx);
 						me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100, idx);
@@ -310,7 +304,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 			// Cleared and notified unconditionally, as for block 0.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRIBUTE_FLAG_NEED_COMPUTATION_ON_USAGE);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 										}

@@ -50,7 +50,7 @@ namespace DeviceDriver.AttributeComputation
 			// been converted or dropped.
 			if(informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -70,7 +70,7 @@ namespace DeviceDriver.AttributeComputation
 			// index leaves the values untouched.
 			if((newUnit != oldUnit) && (newUnit != 0))	//If units are changed,
 			{
-				if(idx == eOnOfflineIdx.OnlineIdx)		//If  has changed online, recalculate values
+				if(idx == eOnOfflineIdx.online)		//If  has changed online, recalculate values
 				{
 					// While an upload or download is running, the values are not rewritten.
 					if(me.m_DeviceInteraction.UpDownloadActive == false)
@@ -107,7 +107,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// The offline copies are not converted. They are dropped so they are read
 					// again, rather than shown with a number that belongs to the other unit.
-					if(me.m_DeviceInteraction.RefreshMode != CDeviceInteraction.tRefreshMode.Polling)  // only destroy  value attributes of uploading, dependencies won't work while polling because no values are cached
+					if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)  // only destroy  value attributes of uploading, dependencies won't work while polling because no values are cached
 					{
 						// This list must name the same parameters as the online branch. A
 						// parameter added to only one branch stays in the old unit on the other
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// Runs even when the unit is unchanged, so observers always re-read the recomputed
 			// attribute.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -150,7 +150,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if(informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -170,7 +170,7 @@ namespace DeviceDriver.AttributeComputation
 			// values twice.
 			if((newUnit != oldUnit) && (newUnit != 0))	//If units are changed,
 			{
-				if(idx == eOnOfflineIdx.OnlineIdx)		//If  has changed online, recalculate values
+				if(idx == eOnOfflineIdx.online)		//If  has changed online, recalculate values
 				{
 					// While an upload or download is running, the values are not rewritten.
 					if(me.m_DeviceInteraction.UpDownloadActive == false)
@@ -255,7 +255,7 @@ namespace DeviceDriver.AttributeComputation
 				{
 					// The offline copies are dropped so they are read again, rather than converted
 					// here.
-					if(me.m_DeviceInteraction.RefreshMode != CDeviceInteraction.tRefreshMode.Polling)  // only destroy  value attributes of uploading, dependencies won't work while polling because no values are cached
+					if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)  // only destroy  value attributes of uploading, dependencies won't work while polling because no values are cached
 					{
 						// This list must name the same parameters as the online branch above. Keep
 						// the two in step when adding or removing a parameter.
@@ -277,7 +277,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// Runs even when the unit is unchanged, so observers always re-read the recomputed
 			// attribute.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 				
@@ -306,7 +306,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if(informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -324,7 +324,7 @@ namespace DeviceDriver.AttributeComputation
 			// values twice.
 			if((newUnit != oldUnit) && (newUnit != 0))	//If units are changed,
 			{
-				if(idx == eOnOfflineIdx.OnlineIdx)		//If  has changed online, recalculate values
+				if(idx == eOnOfflineIdx.online)		//If  has changed online, recalculate values
 				{
 					// While an upload or download is running, the values are not rewritten.
 					if(me.m_DeviceInteraction.UpDownloadActive == false)
@@ -355,7 +355,7 @@ namespace DeviceDriver.AttributeComputation
 				else
 				{
 					// The offline copies are dropped so they are read again in the current unit.
-					if(me.m_DeviceInteraction.RefreshMode != CDeviceInteraction.tRefreshMode.Polling)  // only destroy  value attributes of uploading, dependencies won't work while polling because no values are cached
+					if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)  // only destroy  value attributes of uploading, dependencies won't work while polling because no values are cached
 					{
 						// This list must name the same parameters as the online branch above.
 						me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
@@ -367,7 +367,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// Runs even when the unit is unchanged, so observers always re-read the recomputed
 			// attribute.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -396,7 +396,7 @@ namespace DeviceDriver.AttributeComputation
 			((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 			if(informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.Valid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}

@@ -1,18 +1,11 @@
 using System;
 using DeviceDriver.Types;
-using Stub_Types;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.ParameterIdTable;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DebugSupport;
 using Types;
 namespace DeviceDriver.AttributeComputation{
 public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// Indexed by an eAttributeIdx cast to int. An entry's StartCompute delegate may be null.
-		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const;
 		/// <summary>
 		/// Recomputes the unit attribute for the output scale of analog_input_block_3. Offline, it
 		/// converts the dependent output, scale, cutoff, limit and alarm values from the old to the
@@ -32,7 +25,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
        {
         switch (idx)
          {
-          case eOnOfflineIdx.idxOnOffline__OFFLINE:
+          case eOnOfflineIdx.offline:
            {
             // During an upload or download the values are left untouched. The unit attribute was
             // already overwritten above, so these values are not converted on a later call either.
@@ -103,7 +96,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
            {
             // Online, nothing is converted locally. The cached values are dropped so they are no
             // longer used in the old unit. In synchronous refresh mode nothing is dropped here.
-            if(me.m_DeviceInteraction.RefreshMode != eDDRefreshMode.Synchronous)
+            if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
              {
               me.m_DeviceInteraction.Destroy( eParamIdx.idxParam___analog_input_block_3_PARAM8_OUT2_VALUE, idx );
               me.m_DeviceInteraction.Destroy( eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100, idx );
@@ -125,7 +118,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         }
        // This runs whether or not the unit changed, so the read flag is cleared and observers are
        // told on every computation.
-       me.AttributeDelFlags( attr, idx, tAttributeFlags.Com_Read );
+       me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
        // Observers are informed only after the conversions or cache drops, so they see a
        // consistent set of values.
        me.AttributeInformObservers( attr, idx );
@@ -171,7 +164,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
     // rewritten. Observers then never see the new unit next to values still in the old unit.
     if(informObserver)
      {
-      me.AttributeDelFlags( attr, idx, tAttributeFlags.Com_Read );
+      me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
       me.AttributeInformObservers( attr, idx );
      }
     }
@@ -191,7 +184,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
        {
         switch (idx)
          {
-          case eOnOfflineIdx.idxOnOffline__OFFLINE:
+          case eOnOfflineIdx.offline:
            {
             // Skipped during an upload or download. The new unit stays stored, so these four
             // values are not converted later.
@@ -224,7 +217,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           default:
            {
             // In synchronous refresh mode the caches are kept.
-            if(me.m_DeviceInteraction.RefreshMode != eDDRefreshMode.Synchronous)
+            if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
              {
               // The parameters dropped here must match the ones converted offline. Otherwise a
               // value could stay cached in the old unit.
@@ -238,7 +231,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
          }
         }
        // Runs on every computation, whether or not the unit changed.
-       me.AttributeDelFlags( attr, idx, tAttributeFlags.Com_Read );
+       me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
        me.AttributeInformObservers( attr, idx );
 		}
 		/// <summary>
@@ -265,7 +258,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
      ((CAttrValueStringId)me.AttributeGetValue(attr,idx)).value = newUnit; //sets local variable of CIL Unit
     if(informObserver)
      {
-      me.AttributeDelFlags( attr, idx, tAttributeFlags.Com_Read );
+      me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
       me.AttributeInformObservers( attr, idx );
      }
     }
@@ -284,7 +277,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
        {
         switch (idx)
          {
-          case eOnOfflineIdx.idxOnOffline__OFFLINE:
+          case eOnOfflineIdx.offline:
            {
             // During an up/download no values are converted, though the new unit is already
             // stored.
@@ -351,7 +344,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
           default:
            {
             // In synchronous refresh mode the caches are kept.
-            if(me.m_DeviceInteraction.RefreshMode != eDDRefreshMode.Synchronous)
+            if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL)
              {
               me.m_DeviceInteraction.Destroy( eParamIdx.idxParam___analog_input_block_4_PARAM8_OUT2_VALUE, idx );
               me.m_DeviceInteraction.Destroy( eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100, idx );
@@ -372,7 +365,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
          }
         }
        // Clear the read flag and notify last, after all dependent values are handled.
-       me.AttributeDelFlags( attr, idx, tAttributeFlags.Com_Read );
+       me.AttributeDelFlags( attr, idx, tAttributeFlags.attrFlag__Dirty );
        me.AttributeInformObservers( attr, idx );
 		}
 	}

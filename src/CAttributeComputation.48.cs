@@ -13,11 +13,6 @@ using System;
     ///</summary>
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {
         
-/// <summary>
-/// Per-attribute table indexed by eAttributeIdx. It supplies each attribute's optional StartCompute
-/// delegate.
-/// </summary>
-internal static readonly tAttribute_const[] Attribute_const;
         
 /// <summary>
 /// Looks up the display unit for the block's output scale units code and stores it in attr. It
@@ -48,7 +43,7 @@ newUnit = newUnitValue.value;
 oldUnit = ((CAttrValueStringId) me.AttributeGetValue((eAttributeIdx) (attr), idx)).value;
 ((CAttrValueStringId) (me.AttributeGetValue((eAttributeIdx) (attr), idx))).value = newUnit;
 if (informObserver) {
-me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.afComputeStarted);
+me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers((eAttributeIdx) (attr), idx);
 }
 }
@@ -68,7 +63,7 @@ if (newUnit != oldUnit) {
 // A stored unit of 0 means no unit was set before, so there is no source unit to convert from. In
 // that case the values are left untouched and only the unit attribute changes.
 if (oldUnit != 0) {
-if (idx == eOnOfflineIdx.onlineIdx) {
+if (idx == eOnOfflineIdx.online) {
 // Values are rewritten only on the live device and only while no upload or download runs. During a
 // transfer nothing is converted, so the values written by the transfer are left as they are.
 if (me.m_DeviceInteraction.UpDownloadActive == false) {
@@ -101,7 +96,7 @@ me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_5_PARAM10
 }
 // The flag is cleared and observers are informed on every path, including an unchanged unit, a
 // stored unit of 0 and an active transfer, so a started computation always finishes.
-me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.afComputeStarted);
+me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers((eAttributeIdx) (attr), idx);
 }
 
@@ -129,7 +124,7 @@ newUnit = newUnitValue.value;
 oldUnit = ((CAttrValueStringId) me.AttributeGetValue((eAttributeIdx) (attr), idx)).value;
 ((CAttrValueStringId) (me.AttributeGetValue((eAttributeIdx) (attr), idx))).value = newUnit;
 if (informObserver) {
-me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.afComputeStarted);
+me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers((eAttributeIdx) (attr), idx);
 }
 }
@@ -146,7 +141,7 @@ UInt16 newUnit = 0;
 CAttributeComputation.StartCompute_attrIdx___analog_input_block_5_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 if (newUnit != oldUnit) {
 if (oldUnit != 0) {
-if (idx == eOnOfflineIdx.onlineIdx) {
+if (idx == eOnOfflineIdx.online) {
 // Each of the thirteen values is read in oldUnit, converted, and written back through SetValue.
 // Any value added to the output scaling or alarm set must be added here and to the Destroy list
 // below.
@@ -213,7 +208,7 @@ me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_5_PARAM36
 }
 }
 }
-me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.afComputeStarted);
+me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers((eAttributeIdx) (attr), idx);
 }
 
@@ -241,7 +236,7 @@ newUnit = newUnitValue.value;
 oldUnit = ((CAttrValueStringId) me.AttributeGetValue((eAttributeIdx) (attr), idx)).value;
 ((CAttrValueStringId) (me.AttributeGetValue((eAttributeIdx) (attr), idx))).value = newUnit;
 if (informObserver) {
-me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.afComputeStarted);
+me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers((eAttributeIdx) (attr), idx);
 }
 }
@@ -256,7 +251,7 @@ UInt16 newUnit = 0;
 CAttributeComputation.StartCompute_attrIdx___analog_input_block_6_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 if (newUnit != oldUnit) {
 if (oldUnit != 0) {
-if (idx == eOnOfflineIdx.onlineIdx) {
+if (idx == eOnOfflineIdx.online) {
 if (me.m_DeviceInteraction.UpDownloadActive == false) {
 Double value = Convert.ToDouble(((IAttrValueSingleValueBase) me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_6_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
 Double newValue = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
@@ -282,7 +277,7 @@ me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_6_PARAM10
 }
 }
 }
-me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.afComputeStarted);
+me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers((eAttributeIdx) (attr), idx);
 }
 
@@ -309,7 +304,7 @@ newUnit = newUnitValue.value;
 oldUnit = ((CAttrValueStringId) me.AttributeGetValue((eAttributeIdx) (attr), idx)).value;
 ((CAttrValueStringId) (me.AttributeGetValue((eAttributeIdx) (attr), idx))).value = newUnit;
 if (informObserver) {
-me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.afComputeStarted);
+me.AttributeDelFlags((eAttributeIdx) (attr), idx, tAttributeFlags.attrFlag__Dirty);
 me.AttributeInformObservers((eAttributeIdx) (attr), idx);
 }
 }

@@ -3,17 +3,7 @@ using Types;
 using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Producers;
-using DeviceDriver.ExecutableOb;
-using DeviceDriver.Debug;
-using DeviceDriver.IO;
-using DeviceDriver.ChannelCaracteristics;
-using DeviceDriver.ItemInformation;
-using DeviceDriver.AbstractInterfaces;
-using DeviceDriver.Controls;
-using DeviceDriver.ApplicationObject;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.EnumRelations;
 
 
 namespace DeviceDriver.AttributeComputation 
@@ -30,12 +20,11 @@ namespace DeviceDriver.AttributeComputation
 //----------------------------------------------------------------------------------
 //----------------------------------------------------------------------------------
 // Class definition
-  public partial class CAttributeComputation : DeviceDriver.Types.IAttributeComputationDirect_ForDDMethods
+  public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {         
     //------------------------------------------------
     // Fields Associated to interaction with device
     //------------------------------------------------
-    private DeviceInteraction.CProducerConsumer m_DeviceInteraction ;            
     
     //-------------------------------------------------------------------------
     // Method to Update Attribute value associated to its Observers
@@ -71,7 +60,7 @@ namespace DeviceDriver.AttributeComputation
         {
           // Offline values are converted in place. Online values are discarded instead, so they
           // are read again in the new unit rather than converted here.
-          if (idx == eOnOfflineIdx.Offline)
+          if (idx == eOnOfflineIdx.offline)
           {
             // While an up- or download is active, nothing is converted. The new unit is still
             // stored, and the flag and observers are still handled below.
@@ -231,7 +220,7 @@ namespace DeviceDriver.AttributeComputation
       }
       
       // Remove Computation Flags and Inform Observers
-      me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty_AttributeComputation);
+      me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
       // Observers are informed only here, after the dependent values have been converted or
       // discarded, because _cond was called with informObserver false. This also runs when the
       // unit did not change, so the dirty flag is cleared on every call.
@@ -289,7 +278,7 @@ namespace DeviceDriver.AttributeComputation
       // dependent values.
       if (informObserver)
       {
-        me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty_AttributeComputation);
+        me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr,idx);
       }
     }
@@ -325,7 +314,7 @@ namespace DeviceDriver.AttributeComputation
         if ((oldUnit != 0))
         {
           // Offline values are converted. Online values are discarded so they are read again.
-          if (idx == eOnOfflineIdx.Offline)
+          if (idx == eOnOfflineIdx.offline)
           {
             // No conversion runs during an active up- or download. The unit itself is still
             // updated.
@@ -390,7 +379,7 @@ namespace DeviceDriver.AttributeComputation
       }
       
       // Remove Computation Flags and Inform Observers
-      me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty_AttributeComputation);
+      me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
       // Observers are informed after the adaptation, never from _cond, because informObserver is
       // false.
       me.AttributeInformObservers(attr,idx);
@@ -433,7 +422,7 @@ namespace DeviceDriver.AttributeComputation
       ((CAttrValueStringId) (me.AttributeGetValue(attr, idx))) .value = newUnit;
       if (informObserver)
       {
-        me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty_AttributeComputation);
+        me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
         me.AttributeInformObservers(attr,idx);
       }
     }
@@ -469,7 +458,7 @@ namespace DeviceDriver.AttributeComputation
         if ((oldUnit != 0))
         {
           // Offline values are converted. Online values are discarded so they are read again.
-          if (idx == eOnOfflineIdx.Offline)
+          if (idx == eOnOfflineIdx.offline)
           {
             // No conversion runs during an active up- or download.
             if (!(me.m_DeviceInteraction.UpDownloadActive))
@@ -621,17 +610,12 @@ namespace DeviceDriver.AttributeComputation
       }
       
       // Remove Computation Flags and Inform Observers
-      me.AttributeDelFlags(attr,idx,tAttributeFlags.Dirty_AttributeComputation);
+      me.AttributeDelFlags(attr,idx,tAttributeFlags.attrFlag__Dirty);
       // Observers are informed only after the dependent values have been adapted, and also when
       // the unit did not change.
       me.AttributeInformObservers(attr,idx);
     }      
                                                                                                   
-    /// <summary>
-    /// Per-attribute constants indexed by (int)eAttributeIdx. An entry's StartCompute may be null,
-    /// and callers check for that before invoking it.
-    /// </summary>
-    internal static readonly tAttribute_const[] Attribute_const; 
   }
 //----------------------------------------------------------------------------------
 //----------------------------------------------------------------------------------

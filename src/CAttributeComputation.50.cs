@@ -1,18 +1,12 @@
 using System;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.GlobalObjects;
 using Types;
 
 namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// Per-attribute constant table indexed by eAttributeIdx. A StartCompute entry may be null,
-		/// so callers must check before invoking it.
-		/// </summary>
-		internal static readonly DeviceDriver.Types.tAttribute_const[]  Attribute_const;
 
 		/// <summary>
 		/// Resolves the unit selected by the block's enumerated units parameter and stores it in
@@ -60,7 +54,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				// The service-necessary flag is cleared before observers run, so they read the
 				// attribute as settled.
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_SERVICE_NECESSARY);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -88,7 +82,7 @@ namespace DeviceDriver.AttributeComputation
 			if((newUnit != oldUnit) && (newUnit != 0))
 			{
 				// Only the ACT slot is converted. Every other slot takes the discard branch.
-				if (idx == global::Types.eOnOfflineIdx.ACT)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					// No values are converted while an upload or download is active. The unit
 					// attribute has already been updated and is still reported to observers.
@@ -255,7 +249,7 @@ namespace DeviceDriver.AttributeComputation
 			// Runs on every path, including an unchanged unit, a lookup result of 0 and the
 			// skipped up/download case. The attribute is therefore always marked settled and
 			// always reported.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_SERVICE_NECESSARY);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -294,7 +288,7 @@ namespace DeviceDriver.AttributeComputation
 			// Callers in this file pass false and notify observers themselves after converting.
 			if(informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_SERVICE_NECESSARY);
+				me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -318,7 +312,7 @@ namespace DeviceDriver.AttributeComputation
 			// below still happens.
 			if((newUnit != oldUnit) && (newUnit != 0))
 			{
-				if (idx == global::Types.eOnOfflineIdx.ACT)
+				if (idx == global::Types.eOnOfflineIdx.online)
 				{
 					// No values are converted during an active upload or download.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -381,7 +375,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// Always clears the flag and notifies observers, whether or not any value was
 			// converted or discarded.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_SERVICE_NECESSARY);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 

@@ -1,6 +1,5 @@
 namespace DeviceDriver.AttributeComputation
 {
-    using DeviceDriver.Trace;
     using DeviceDriver.Types;
     using global::Types;
 
@@ -18,46 +17,46 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static private void StartCompute_attrIdx_UdmVisionTB_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ListItemFlag_Available);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
             // The cast throws InvalidCastException if the parameter value is not a
             // CAttrValueBitEnum1. A PERMITTED value of 0 leaves the list with no available item.
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.listItemFlag__Visible);
             }
             // Bit 7 is the last one tested. Higher bits of PERMITTED have no effect, and list
             // items above 7 always stay unavailable.
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.listItemFlag__Visible);
             }
             // The pending flag is cleared only after the list is complete. A reader that waits for
             // this flag to drop therefore never sees a half-built list.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlag_ComputationPending);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             // Observers are told last, so they read the finished flags with the pending state
             // already cleared. Moving this above the flag update would notify them while the
             // attribute still counts as pending.
@@ -71,40 +70,40 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static private void StartCompute_attrIdx_UdmVisionTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ListItemFlag_Available);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.listItemFlag__Visible);
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlag_ComputationPending);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -114,40 +113,40 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static private void StartCompute_attrIdx_UdmVisionTB_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ListItemFlag_Available);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.listItemFlag__Visible);
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlag_ComputationPending);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -157,21 +156,21 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static private void StartCompute_attrIdx_UdmVisionTB_0_PARAM19_SUPERVISIONRST_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ListItemFlag_Available);
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.ListItemFlag_Available);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 1, tListItemFlags.listItemFlag__Visible);
             // HMISTATELOCKING is read as a CAttrValueEnum1 and compared by its raw value. The cast
             // throws InvalidCastException if the stored value has another type.
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM15_HMISTATELOCKING, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM15_HMISTATELOCKING, idx)).value == 3)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.listItemFlag__Visible);
             }
             // This test is the same as the one for item 2, so items 2 and 3 are always offered or
             // withheld together.
             if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM15_HMISTATELOCKING, idx)).value == 2 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM15_HMISTATELOCKING, idx)).value == 3)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.listItemFlag__Visible);
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlag_ComputationPending);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -182,14 +181,14 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static private void StartCompute_attrIdx_UdmVisionTB_0_PARAM57_SENSSONICPARAMEASUREMENT1_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ListItemFlag_Available);
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 5, tListItemFlags.ListItemFlag_Available);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 5, tListItemFlags.listItemFlag__Visible);
             // Items 6 and 7 are never both available. The else branch runs only when
             // LOCAL3_IS_INLINECH1 is not 1, so channel-2 instantiation and HMISTATELOCKING are
             // read only in that case.
             if (((CAttrValueUnsignedInteger1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL3_IS_INLINECH1, idx)).value == 1)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.listItemFlag__Visible);
             }
             else if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
             {
@@ -198,10 +197,10 @@ namespace DeviceDriver.AttributeComputation
                 // count here.
                 if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM15_HMISTATELOCKING, idx)).value == 2)
                 {
-                    ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.ListItemFlag_Available);
+                    ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.listItemFlag__Visible);
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlag_ComputationPending);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -211,20 +210,20 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static private void StartCompute_attrIdx_UdmVisionTB_0_PARAM58_SENSSONICPARAMEASUREMENT2_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ListItemFlag_Available);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
             // HMISTATELOCKING equal to 2 satisfies this test and the next one. In that state items
             // 0 to 6 are all available, whatever LOCAL4_IS_INLINECH2 holds.
             if (((CAttrValueUnsignedInteger1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM15_HMISTATELOCKING, idx)).value == 2)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 5, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 5, tListItemFlags.listItemFlag__Visible);
             }
             // When LOCAL4_IS_INLINECH2 is neither 0 nor 1 and HMISTATELOCKING is not 2, neither
             // branch runs, so every item of the list stays unavailable after the reset above.
             if (((CAttrValueUnsignedInteger1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL4_IS_INLINECH2, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmVisionTB_0_PARAM15_HMISTATELOCKING, idx)).value == 2)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.listItemFlag__Visible);
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlag_ComputationPending);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -234,42 +233,42 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static private void StartCompute_attrIdx_TotTB_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ListItemFlag_Available);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
             // As in the other mode lists, PERMITTED is read again for every bit, so each test uses
             // the value current at that moment for this idx.
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.listItemFlag__Visible);
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlag_ComputationPending);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -279,40 +278,40 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         static private void StartCompute_attrIdx_TotTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.ListItemFlag_Available);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.listItemFlag__Visible);
             }
             if ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
             {
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.ListItemFlag_Available);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.listItemFlag__Visible);
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.AttributeFlag_ComputationPending);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

@@ -21,40 +21,40 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx_TotTB_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			// Invalidate Enum-List
-			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).ResetItem_Flags((tListItemFlags)eListItemFlag.eItemFlagInvalid);
+			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
 
 			// Build Enum-List depending on bit field
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x01 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(0, 0, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(0, 0, tListItemFlags.listItemFlag__Visible);
 
 			// Bit 0x02 corresponds to item 1. Each bit is tested on its own, so any combination of
 			// items can end up marked.
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x02 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(1, 1, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(1, 1, tListItemFlags.listItemFlag__Visible);
 
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x04 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(2, 2, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(2, 2, tListItemFlags.listItemFlag__Visible);
 
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x08 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(3, 3, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(3, 3, tListItemFlags.listItemFlag__Visible);
 
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x10 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(4, 4, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(4, 4, tListItemFlags.listItemFlag__Visible);
 
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x20 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(5, 5, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(5, 5, tListItemFlags.listItemFlag__Visible);
 
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x40 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(6, 6, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(6, 6, tListItemFlags.listItemFlag__Visible);
 
 			// 0x80 is the last bit tested, so only eight list items are driven by the field.
 			// Higher bits, if the value carries any, change nothing.
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x80 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(7, 7, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(7, 7, tListItemFlags.listItemFlag__Visible);
 
 
 			// Reset must_compute flag of the attribute (already computed !)
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.afMustCompute);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 
 			// Inform other attributes (observers) eventually
 			me.AttributeInformObservers(attr, idx);
@@ -75,14 +75,14 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx_TotTB_0_PARAM15_TOTASSIGN1_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			// Invalidate Enum-List
-			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).ResetItem_Flags((tListItemFlags)eListItemFlag.eItemFlagInvalid);
+			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
 
 			// Build Enum-List always: None
-			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(0, 0, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(0, 0, tListItemFlags.listItemFlag__Visible);
 
 			// Build Enum-List related-UDM1 Enum-List
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value >= 1 &&	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value <= 5 ||	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6 &&	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(1, 1, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(1, 1, tListItemFlags.listItemFlag__Visible);
 
 			// Build Enum-List related-UDM2 Enum-List
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
@@ -91,15 +91,15 @@ namespace DeviceDriver.AttributeComputation
 				// Without a second channel, items 2 to 5 keep their reset state even if channel 1
 				// passes.
 				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 &&	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 ||	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 &&	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(2, 2, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(2, 2, tListItemFlags.listItemFlag__Visible);
 
 			// Build Enum-List related-both UDM Enum-List
 				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value >= 1 &&	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value <= 5 ||	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6 &&	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value >= 1 &&	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 ||	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 &&	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(3,5, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(3,5, tListItemFlags.listItemFlag__Visible);
 			}
 			// Reset must_compute flag of the attribute (already computed !)
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.afMustCompute);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 
 			// Inform other attributes (observers) eventually
 			me.AttributeInformObservers(attr, idx);
@@ -117,17 +117,17 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx_TotTB_0_PARAM21_TOTASSIGN2_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			// Invalidate Enum-List
-			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).ResetItem_Flags((tListItemFlags)eListItemFlag.eItemFlagInvalid);
+			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
 
 			// Build Enum-List always: None
-			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(0, 0, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(0, 0, tListItemFlags.listItemFlag__Visible);
 
 			// Build Enum-List related-UDM1 Enum-List
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value >= 1 &&
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value <= 5 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6 &&
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(1, 1, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(1, 1, tListItemFlags.listItemFlag__Visible);
 
 			// Under a second channel conditions (totaliser only)
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
@@ -137,7 +137,7 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 &&
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-					( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(2, 2, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+					( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(2, 2, tListItemFlags.listItemFlag__Visible);
 
 				// Build Enum-List related-both UDM Enum-List
 					if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value >= 1 &&
@@ -148,10 +148,10 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 ||
 						((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 &&
 						((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-					( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(3, 5, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+					( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(3, 5, tListItemFlags.listItemFlag__Visible);
 			}
 			// Reset must_compute flag of the attribute (already computed !)
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.afMustCompute);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 
 			// Inform other attributes (observers) eventually
 			me.AttributeInformObservers(attr, idx);
@@ -167,17 +167,17 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx_TotTB_0_PARAM27_TOTASSIGN3_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			// Invalidate Enum-List
-			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).ResetItem_Flags((tListItemFlags)eListItemFlag.eItemFlagInvalid);
+			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
 
 			// Build Enum-List always: None
-			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(0, 0, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(0, 0, tListItemFlags.listItemFlag__Visible);
 
 			// Build Enum-List related-UDM1 Enum-List
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value >= 1 &&
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value <= 5 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value == 6 &&
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(1, 1, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(1, 1, tListItemFlags.listItemFlag__Visible);
 
 			// Under a second channel conditions (totaliser only)
 			if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
@@ -187,7 +187,7 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 &&
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-					( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(2, 2, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+					( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(2, 2, tListItemFlags.listItemFlag__Visible);
 
 				// Build Enum-List related-both UDM Enum-List
 					if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, idx)).value >= 1 &&
@@ -198,10 +198,10 @@ namespace DeviceDriver.AttributeComputation
 						((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value <= 5 ||
 						((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx)).value == 6 &&
 						((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
-					( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(3, 5, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+					( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(3, 5, tListItemFlags.listItemFlag__Visible);
 			}
 			// Reset must_compute flag of the attribute (already computed !)
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.afMustCompute);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 
 			// Inform other attributes (observers) eventually
 			me.AttributeInformObservers(attr, idx);
@@ -218,39 +218,39 @@ namespace DeviceDriver.AttributeComputation
 		static void StartCompute_attrIdx___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			// Invalidate Enum-List 
-			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).ResetItem_Flags((tListItemFlags)eListItemFlag.eItemFlagInvalid);
+			( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).ResetItem_Flags(tListItemFlags.listItemFlag__Visible);
 
 			// Build Enum-List depending on bit field
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x01 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(0, 0, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(0, 0, tListItemFlags.listItemFlag__Visible);
 
 			// Bit 0x02 corresponds to item 1, the same mapping as every other bit test here.
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x02 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(1, 1, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(1, 1, tListItemFlags.listItemFlag__Visible);
 
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x04 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(2, 2, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(2, 2, tListItemFlags.listItemFlag__Visible);
 
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x08 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(3, 3, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(3, 3, tListItemFlags.listItemFlag__Visible);
 
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x10 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(4, 4, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(4, 4, tListItemFlags.listItemFlag__Visible);
 
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x20 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(5, 5, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(5, 5, tListItemFlags.listItemFlag__Visible);
 
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x40 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(6, 6, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(6, 6, tListItemFlags.listItemFlag__Visible);
 
 			// 0x80 is the highest bit tested, so at most items 0 to 7 can be marked from the
 			// field.
 			if ( ( ( ( CAttrValueBitEnum1 )me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, idx) ).value & 0x80 ) != 0)
-				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(7, 7, (tListItemFlags)eListItemFlag.eItemFlagInvalid);
+				( (CAttrValueListValueBase)me.AttributeGetValue(attr, idx) ).SetItem_Flags(7, 7, tListItemFlags.listItemFlag__Visible);
 
 
 			// Reset must_compute flag of the attribute (already computed !)
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.afMustCompute);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.attrFlag__Dirty);
 
 			// Inform other attributes (observers) eventually
 			me.AttributeInformObservers(attr, idx);

@@ -2,39 +2,12 @@
 #pragma warning disable 109  //csc warning: 'declaration' hides inherited member 'declaration' use 'override' to avoid warning
 namespace DeviceDriver.AttributeComputation {
     using System;
-    using DeviceDriver.Interfaces;
     using DeviceDriver.AttributeIdTable;
     using ParamValue = DeviceDriver.Types.IParamValue;
     using DeviceDriver.Types;
     using StringId = System.UInt16;
     public partial class CAttributeComputation: IAttributeComputationDirect_ForDDMethods {
         
-        private static readonly log4net.ILog log = log4net.LogManager.GetLogger((System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType).Namespace + "." + (System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType).Name);
-        /// <summary>
-        /// This is the table of compute routines, indexed by the integer value of eAttributeIdx.
-        /// Entry 0 and the last entry have no routine. The position of each entry must match its
-        /// attribute index, because the unit code calls Attribute_const[(int)id] directly.
-        /// </summary>
-        internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const = new DeviceDriver.Types.tAttribute_const[] {
-                new DeviceDriver.Types.tAttribute_const(null, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_UdmInlTB_0_REFRESH1_SYSUNITVOLFLOW_INL_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_UdmInlTB_0_REFRESH2_SYSTEM_UNIT_SOUND_VELOC_INL_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_UdmInlTB_0_REFRESH3_SYSUNITTEMPERATURE_INL_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_UdmInlTB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_INL_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_UdmInlTB_0_REFRESH5_SYSUNITNOMINALDIAMETER_INL_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_UdmInlTB_0_REFRESH6_PROCPARAASSIGNLOWFLOW1_INL_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_DisplayTB_0_REFRESH1_HMIASSIGNLINE_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_DisplayTB_0_REFRESH2_HMIASSIGNLINEMULTMAIN_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_DisplayTB_0_REFRESH3_HMIASSIGNLINEADD_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_DisplayTB_0_REFRESH4_HMIASSIGNLINEMULTADD_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_DisplayTB_0_REFRESH5_HMIASSIGNLINEINFO_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_DisplayTB_0_REFRESH6_HMIASSIGNLINEMULTINFO_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_DisplayTB_0_REFRESH7_HMITST_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_UdmVisionTB_0_REFRESH1_SUPERVISIONPRESENTSYSCONDITION_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_TotTB_0_REFRESH1_TOTRST1_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_TotTB_0_REFRESH2_TOTRST2_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(DeviceDriver.AttributeComputation.CAttributeComputation.StartCompute_attrIdx_TotTB_0_REFRESH3_TOTRST3_REFRESH_cil_refresh_relation_attr, null),
-                new DeviceDriver.Types.tAttribute_const(null, null)};
         
         /// <summary>
         /// This is a refresh relation. When the stored value of a unit or assignment setting
@@ -69,7 +42,7 @@ namespace DeviceDriver.AttributeComputation {
             }
             // The flag is cleared even when nothing was discarded. This stops the relation from
             // being triggered again for the same change.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_UdmInlTB_0_REFRESH2_SYSTEM_UNIT_SOUND_VELOC_INL_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -88,7 +61,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_UdmInlTB_0_PARAM20_SYSTEM_UNIT_SOUND_VELOC_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_UdmInlTB_0_REFRESH3_SYSUNITTEMPERATURE_INL_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -105,7 +78,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_UdmInlTB_0_PARAM23_SYSUNITTEMPERATURE_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_UdmInlTB_0_REFRESH4_SYSUNITCINVISCOSITY_P93_INL_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -122,7 +95,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_UdmInlTB_0_PARAM24_SYSUNITCINVISCOSITY_P93_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_UdmInlTB_0_REFRESH5_SYSUNITNOMINALDIAMETER_INL_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -143,7 +116,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_UdmInlTB_0_PARAM25_SYSUNITNOMINALDIAMETER_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_UdmInlTB_0_REFRESH6_PROCPARAASSIGNLOWFLOW1_INL_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -165,7 +138,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_UdmInlTB_0_PARAM34_PROCPARAASSIGNLOWFLOW1_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_DisplayTB_0_REFRESH1_HMIASSIGNLINE_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -184,7 +157,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_DisplayTB_0_PARAM21_HMIASSIGNLINE_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_DisplayTB_0_REFRESH2_HMIASSIGNLINEMULTMAIN_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -201,7 +174,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_DisplayTB_0_PARAM24_HMIASSIGNLINEMULTMAIN_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_DisplayTB_0_REFRESH3_HMIASSIGNLINEADD_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -218,7 +191,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_DisplayTB_0_PARAM27_HMIASSIGNLINEADD_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_DisplayTB_0_REFRESH4_HMIASSIGNLINEMULTADD_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -235,7 +208,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_DisplayTB_0_REFRESH5_HMIASSIGNLINEINFO_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -252,7 +225,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_DisplayTB_0_REFRESH6_HMIASSIGNLINEMULTINFO_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -269,7 +242,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_DisplayTB_0_REFRESH7_HMITST_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -288,7 +261,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_DisplayTB_0_PARAM20_HMITST_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         /// <summary>
@@ -309,7 +282,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_UdmVisionTB_0_PARAM11_SUPERVISIONPRESENTSYSCONDITION_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_TotTB_0_REFRESH1_TOTRST1_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -328,7 +301,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_TotTB_0_PARAM18_TOTRST1_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_TotTB_0_REFRESH2_TOTRST2_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -345,7 +318,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_TotTB_0_PARAM24_TOTRST2_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         private static void StartCompute_attrIdx_TotTB_0_REFRESH3_TOTRST3_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
@@ -362,7 +335,7 @@ namespace DeviceDriver.AttributeComputation {
                     me.AttributeSetValue(attr, idx, ((CAttributeValueBase)(new_TotTB_0_PARAM29_TOTRST3_.Clone())));
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
         }
         
         /// <summary>
@@ -409,7 +382,7 @@ namespace DeviceDriver.AttributeComputation {
             }
             // The data-changed flag is cleared on every path, including when nothing changed.
             // Observers are always told, even when the unit stayed the same.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
             me.AttributeInformObservers(attr, idx);
         }
         
@@ -455,7 +428,7 @@ namespace DeviceDriver.AttributeComputation {
             // above does so, and clears the flag and informs the observers after it has finished
             // converting.
             if (informObserver) {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flgAD_DataChanged);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }

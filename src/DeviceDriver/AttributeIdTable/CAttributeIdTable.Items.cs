@@ -273,7 +273,27 @@ namespace DeviceDriver.AttributeIdTable
                 1070, eParamIdx.idxParam_UdmInlTB_0_PARAM85_SENSSONICPARAZEROPOINT2,
                 1071, eParamIdx.idxParam_UdmInlTB_0_PARAM86_SENSSONICPARACORRFACTOR1,
                 1072, eParamIdx.idxParam_UdmInlTB_0_PARAM87_SENSSONICPARACORRFACTOR2,
-                1073, eParamIdx.idxParam_UdmInlTB_0_PARAM88_VERSIONINFOAMPHWTYPE);
+                1073, eParamIdx.idxParam_UdmInlTB_0_PARAM88_VERSIONINFOAMPHWTYPE,
+                1385, eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX,
+                1389, eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX,
+                1479, eParamIdx.idxParam___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX,
+                1483, eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX,
+                1573, eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX,
+                1577, eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE3_UNITS_INDEX,
+                1667, eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX,
+                1671, eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX,
+                1761, eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE3_UNITS_INDEX,
+                1765, eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX,
+                1855, eParamIdx.idxParam___analog_input_block_5_PARAM10_XD_SCALE3_UNITS_INDEX,
+                1859, eParamIdx.idxParam___analog_input_block_5_PARAM11_OUT_SCALE3_UNITS_INDEX,
+                1949, eParamIdx.idxParam___analog_input_block_6_PARAM10_XD_SCALE3_UNITS_INDEX,
+                1953, eParamIdx.idxParam___analog_input_block_6_PARAM11_OUT_SCALE3_UNITS_INDEX,
+                2043, eParamIdx.idxParam___analog_input_block_7_PARAM10_XD_SCALE3_UNITS_INDEX,
+                2047, eParamIdx.idxParam___analog_input_block_7_PARAM11_OUT_SCALE3_UNITS_INDEX,
+                2142, eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE3_UNITS_INDEX,
+                2146, eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX,
+                2184, eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX,
+                2194, eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX);
         }
     }
 }

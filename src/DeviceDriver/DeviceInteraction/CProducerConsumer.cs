@@ -42,8 +42,17 @@ namespace DeviceDriver.DeviceInteraction
         /// </summary>
         public TimeSpan RefreshTime = TimeSpan.FromMilliseconds(500);
 
+        public static class eProdConsRefreshMode
+        {
+            /// <summary>
+            /// The cached values are kept when a unit changes.
+            /// </summary>
+            public const int REFRESH_NO_NEW_TBL = 1;
+        }
+
         /// <summary>
-        /// 1 keeps cached values when a unit changes; any other value has them read again.
+        /// REFRESH_NO_NEW_TBL keeps cached values when a unit changes; any other value has them
+        /// read again.
         /// </summary>
         public int RefreshMode;
 

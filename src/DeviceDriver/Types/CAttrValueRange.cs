@@ -1,10 +1,8 @@
 namespace DeviceDriver.Types
 {
-  using DeviceDriverAccess;
   using System;
   using DeviceDriver;
   using System.Xml.Serialization;
-  using CWBaseDefinitions;
 
   using global::Types;
 
