@@ -15,16 +15,16 @@ namespace DeviceDriver.AttributeComputation
 /// </summary>
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM28_HMIHUNDREDPERCENTVALADD_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
-// The block is disabled in three cases. First, the dataset state is 0. Second, a download is
-// active (value 1). Third, three things hold at once: write lock is 1, the actual mode has the bit
-// of value 128 set, and display locking is 1 or 2. The operators short-circuit from left to right.
-// So with dataset state 0, no other parameter is fetched, and the locking value is fetched a
+// The block is disabled in two cases. First, a download is active (value 1). Second, display
+// locking is 1 or 2 and, at the same time, either the dataset state is 0 or both write lock is 1
+// and the actual mode has the bit of value 128 set. The operators short-circuit from left to right.
+// So with dataset state 0, write lock and mode are not fetched, and the locking value is fetched a
 // second time only when it is not 1. Example: write lock 1, actual mode 136 (136 & 128 = 128) and
 // locking 2 give DISABLED. The same inputs with actual mode 8 (8 & 128 = 0) give READWRITE, unless
-// the dataset or download term holds. Each cast throws InvalidCastException if the fetched value
-// has a different type.
+// the dataset state is 0 or a download is active. Each cast throws InvalidCastException if the
+// fetched value has a different type.
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -32,7 +32,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -64,7 +64,7 @@ me.AttributeInformObservers(attr, idx);
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM29_HMIFORMATADD_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -72,7 +72,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -97,7 +97,7 @@ me.AttributeInformObservers(attr, idx);
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM30_HMIDISPLAYMODEADD_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -105,7 +105,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -131,7 +131,7 @@ me.AttributeInformObservers(attr, idx);
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM31_HMIASSIGNLINEMULTADD_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -139,7 +139,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -165,7 +165,7 @@ me.AttributeInformObservers(attr, idx);
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM32_HMIHUNDREDPERCENTVALMULTADD_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -173,7 +173,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -193,13 +193,14 @@ me.AttributeInformObservers(attr, idx);
 
 }
 /// <summary>
-/// Handling for PARAM33. It is read-write only when the dataset state is not 0, no download is
-/// active, and the combined write-lock and display-lock term is false.
+/// Handling for PARAM33. It is read-write only when no download is active and the lock term is
+/// false, that is when display locking is not 1 or 2, or when the dataset state is not 0 and the
+/// write-lock term is false.
 /// </summary>
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM33_HMIFORMATMULTADD_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -207,7 +208,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -232,7 +233,7 @@ me.AttributeInformObservers(attr, idx);
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM34_HMIDISPLAYMODEMULTADD_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -240,7 +241,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -266,7 +267,7 @@ me.AttributeInformObservers(attr, idx);
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM35_HMIASSIGNLINEINFO_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -274,7 +275,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -300,7 +301,7 @@ me.AttributeInformObservers(attr, idx);
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM36_HMIHUNDREDPERCENTVALINFO_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -308,7 +309,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -328,13 +329,13 @@ me.AttributeInformObservers(attr, idx);
 
 }
 /// <summary>
-/// Handling for PARAM37. A locking value other than 1 or 2 leaves it read-write, unless the dataset
-/// or download term holds.
+/// Handling for PARAM37. A locking value other than 1 or 2 leaves it read-write, unless a download
+/// is active.
 /// </summary>
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM37_HMIFORMATINFO_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -342,7 +343,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -368,7 +369,7 @@ me.AttributeInformObservers(attr, idx);
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM38_HMIDISPLAYMODEINFO_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -376,7 +377,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -396,13 +397,13 @@ me.AttributeInformObservers(attr, idx);
 
 }
 /// <summary>
-/// Handling for PARAM39. It follows the PARAM28 rule, and a dataset state of 0 disables it before
-/// any other parameter is fetched.
+/// Handling for PARAM39. It follows the PARAM28 rule, and a dataset state of 0 disables it only
+/// with a locking value of 1 or 2; write lock and mode are then not fetched.
 /// </summary>
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM39_HMIASSIGNLINEMULTINFO_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -410,7 +411,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (
@@ -436,7 +437,7 @@ me.AttributeInformObservers(attr, idx);
 private static void StartCompute_attrIdx_DisplayTB_0_PARAM40_HMIHUNDREDPERCENTVALMULTINFO_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 {
 if(
-   (
+   ((((
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==(0) || 
    (
    (
@@ -444,7 +445,7 @@ if(
    (
        ((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value&(128)
    )>0
-   )&&
+   ))))&&
    (
        ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==(1) || 
    (

@@ -23,6 +23,19 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void DatasetStateZeroLocksADisplaySettingOnlyWithDisplayLocking()
+        {
+            using (TestDriver t = new TestDriver())
+            {
+                // DATASETSTATE and HMISTATELOCKING start at 0: the setting stays writable.
+                Observer handling = t.Observe(eAttributeIdx.attrIdx_DisplayTB_0_PARAM15_HMILANGUAGE_cil_handling_attr, eOnOfflineIdx.online);
+                handling.WaitFor("ReadWrite");
+                t.SetDevice(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, 1);
+                handling.WaitFor("ReadOnly");
+            }
+        }
+
+        [Fact]
         public void ConstantUnitOfAnInstantiatedChannelFollowsItsUnitParameter()
         {
             using (TestDriver t = new TestDriver())
