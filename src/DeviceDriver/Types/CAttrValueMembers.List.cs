@@ -13,6 +13,14 @@ namespace DeviceDriver.Types
             myFlags = new tListItemFlags[Size];
         }
 
+        /// <summary>
+        /// The attribute the member ItemNo refers to, noAttribute for none.
+        /// </summary>
+        public int GetItem_Reference(ushort ItemNo)
+        {
+            return allMembers_const[(int)FirstItem + ItemNo];
+        }
+
         protected override void RefClone()
         {
             base.RefClone();
