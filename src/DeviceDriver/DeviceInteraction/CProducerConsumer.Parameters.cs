@@ -1,3 +1,4 @@
+using System;
 using System.Text.RegularExpressions;
 using Types;
 using DeviceDriver.Types;
@@ -50,14 +51,22 @@ namespace DeviceDriver.DeviceInteraction
             return CAttributeIdTable.GetItemId(param);
         }
 
+        /// <summary>
+        /// The parameter's pre-edit action list; the device description gives no parameter one.
+        /// </summary>
         public eAttributeIdx DevParameterGetPreEditActionsIdx(eParamIdx param)
         {
             return eAttributeIdx.AttributeOffset_Lastcil_method_parameter_decls;
         }
 
+        /// <summary>
+        /// The parameter's post-edit action list, AttributeOffset_Lastcil_pre_edit_actions_attr
+        /// for none.
+        /// </summary>
         public eAttributeIdx DevParameterGetPostEditActionsIdx(eParamIdx param)
         {
-            return eAttributeIdx.AttributeOffset_Lastcil_pre_edit_actions_attr;
+            string actions = "attrIdx_" + DevParameterGetName(param) + "_cil_post_edit_actions_attr";
+            return Enum.IsDefined(typeof(eAttributeIdx), actions) ? (eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), actions) : eAttributeIdx.AttributeOffset_Lastcil_pre_edit_actions_attr;
         }
     }
 }
