@@ -1,0 +1,7 @@
+namespace Types
+{
+    public interface IAttrValueEnum1 : IAttrValueSingleValueBase
+    {
+        uint GetValue();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Types
+{
+    public interface IAttrValueListValueBase : IAttributeValueBase
+    {
+        ushort GetItemCount();
+    }
+}

@@ -1,0 +1,8 @@
+namespace Types
+{
+    public interface IAttrValueSingleValueBase : IAttributeValueBase
+    {
+        object GetValueAnyType();
+        string GetValueString();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Types
+{
+    public interface IParamValueString : IAttrValueSingleValueBase
+    {
+        string GetValue();
+    }
+}

@@ -1,0 +1,6 @@
+namespace Types
+{
+    public interface IParamValueStringBit : IParamValueString
+    {
+    }
+}

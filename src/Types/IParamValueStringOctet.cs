@@ -1,0 +1,6 @@
+namespace Types
+{
+    public interface IParamValueStringOctet : IParamValueString
+    {
+    }
+}

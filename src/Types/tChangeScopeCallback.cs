@@ -1,0 +1,4 @@
+namespace Types
+{
+    public delegate void tChangeScopeCallback(eChangeScopeStatus status);
+}
