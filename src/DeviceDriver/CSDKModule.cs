@@ -38,6 +38,23 @@ namespace DeviceDriver
             m_Frame.ShowMessage(m_DTMInstanceID, message);
         }
 
+        /// <summary>
+        /// A text of the DD-method dialog: its method name, prompt, edited variable and value, or
+        /// choices.
+        /// </summary>
+        public void ShowMethodDialog(string text)
+        {
+            m_Frame.ShowMethodDialog(m_DTMInstanceID, text);
+        }
+
+        /// <summary>
+        /// Waits until the frame's user answers the DD-method dialog.
+        /// </summary>
+        public string WaitMethodDialogAnswer()
+        {
+            return m_Frame.WaitMethodDialogAnswer(m_DTMInstanceID);
+        }
+
         public bool isOfflineAborted()
         {
             return m_Frame.OfflineAborted;

@@ -2956,7 +2956,7 @@ namespace DeviceDriver.DDMethods
             {
                 global::Types.tAttributeFlags attrflags;
                 global::Types.tParamFlags paramflags;
-                object value = context.m_AttributeComputation.TriggerObserve(CMethodGUIBase.eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr, global::Types.eOnOfflineIdx.Offline, out attrflags, out paramflags);
+                object value = context.m_AttributeComputation.TriggerObserve(CMethodGUIBase.eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr, global::Types.eOnOfflineIdx.offline, out attrflags, out paramflags);
                 if ((attrflags & global::Types.tAttributeFlags.valueValid) != 0)
                 {
                     CMethodGUIBase.eButtonStatus button = (CMethodGUIBase.eButtonStatus)(((global::Types.IAttrValueEnum1)value).GetValue());
@@ -3948,7 +3948,7 @@ namespace DeviceDriver.DDMethods
         private static int read_value(CDDMethodContext context, uint id, uint member_id)
         {
             eBIRC status = eBIRC.BLTIN_SUCCESS;
-            if (context.m_OnOffl == global::Types.eOnOfflineIdx.Online)
+            if (context.m_OnOffl == global::Types.eOnOfflineIdx.online)
             {
                 int index;
                 eParamIdx param = mapItemXMember2Param(id, member_id, out index);
@@ -4063,7 +4063,7 @@ namespace DeviceDriver.DDMethods
             context.m_LastAccessedMemberId = member_id;
             // Trigger the send.
             context.m_AttributeComputation.DeviceInteraction.SetValue(param, context.m_OnOffl, value, null);
-            if (context.m_OnOffl == global::Types.eOnOfflineIdx.Online)
+            if (context.m_OnOffl == global::Types.eOnOfflineIdx.online)
             {
                 int waittime = 0;
                 // Wait until the send is done.

@@ -1000,7 +1000,7 @@ namespace DeviceDriver.Types
                 		{
                 			// The flags are indexed relative to the list start, matching the Size
                 			// passed to the constructor.
-                			if((myFlags[i - (int)FirstItem] & tListItemFlags.eFlg_Valid) != 0)
+                			if((myFlags[i - (int)FirstItem] & tListItemFlags.listItemFlag__Visible) != 0)
 					{
                 				// Returns the relative item number. For example, a match at entry
                 				// 37 in a list starting at 34 returns 3.

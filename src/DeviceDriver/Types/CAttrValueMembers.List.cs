@@ -13,6 +13,15 @@ namespace DeviceDriver.Types
             myFlags = new tListItemFlags[Size];
         }
 
+        /// <summary>
+        /// The attribute that an item of the list refers to. The device description's member
+        /// tables are not generated, so no item refers to an attribute.
+        /// </summary>
+        public int GetItem_Reference(ushort ItemNo)
+        {
+            return (int)eAttributeIdx.noAttribute;
+        }
+
         protected override void RefClone()
         {
             base.RefClone();
