@@ -1,8 +1,10 @@
 // Stand-in for the Fieldbus communication SDK and the device behind it: a simulated device that
-// holds the parameter values its user sets up, answers the driver's reads and writes with them,
-// and lists the blocks of its object dictionary. A parameter that was never set reads as zeros.
+// holds the parameter values its user sets up, answers the driver's reads and writes with them
+// after the time a transfer takes on the bus, and lists the blocks of its object dictionary. A
+// parameter that was never set reads as zeros.
 using System;
 using System.Collections.Generic;
+using System.Threading;
 
 namespace SDKFFPROTOCOLLib
 {
@@ -16,6 +18,11 @@ namespace SDKFFPROTOCOLLib
         /// False makes every read and write fail, as a broken connection does.
         /// </summary>
         public volatile bool Connected = true;
+
+        /// <summary>
+        /// How long a read or a write takes on the bus.
+        /// </summary>
+        public TimeSpan TransferTime = TimeSpan.FromMilliseconds(20);
 
         /// <summary>
         /// The blocks of the device's object dictionary, by the names of the driver's blocks.
@@ -53,6 +60,7 @@ namespace SDKFFPROTOCOLLib
             bytes = null;
             if (!Connected)
                 return false;
+            Thread.Sleep(TransferTime);
             lock (m_Lock)
             {
                 int count;
@@ -69,6 +77,7 @@ namespace SDKFFPROTOCOLLib
         {
             if (!Connected)
                 return false;
+            Thread.Sleep(TransferTime);
             SetValue(name, bytes);
             return true;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using Types;
 using DeviceDriver;
@@ -40,6 +41,25 @@ namespace DeviceDriver.Tests
             Observer observer = new Observer();
             Driver.StartObserve(attr, ds, observer.Callback);
             return observer;
+        }
+
+        /// <summary>
+        /// The value the driver holds for the parameter in the dataset.
+        /// </summary>
+        public string Stored(eParamIdx param, eOnOfflineIdx ds)
+        {
+            return ((IAttrValueSingleValueBase)Driver.DeviceInteraction.DevParameterGetValue(param, ds)).GetValueString();
+        }
+
+        /// <summary>
+        /// Runs a DD method and waits for its end; the result is what its callback reports.
+        /// </summary>
+        public eMethodExecStatus RunMethod(eAttributeIdx method, eOnOfflineIdx ds, bool allowGUIAccess = false)
+        {
+            List<eMethodExecStatus> ended = new List<eMethodExecStatus>();
+            Driver.TriggerMethodExecute(method, ds, allowGUIAccess, true, status => { lock (ended) ended.Add(status); });
+            Wait(() => { lock (ended) return ended.Count; }, n => n > 0);
+            return ended[0];
         }
 
         public static T Wait<T>(Func<T> result, Func<T, bool> done)
@@ -97,6 +117,18 @@ namespace DeviceDriver.Tests
         public int Count
         {
             get { lock (m_Values) return m_Values.Count; }
+        }
+
+        /// <summary>
+        /// The values told, each run of equal values once.
+        /// </summary>
+        public string Changes
+        {
+            get
+            {
+                lock (m_Values)
+                    return string.Join(" ", m_Values.Where((v, i) => i == 0 || v != m_Values[i - 1]));
+            }
         }
 
         public string WaitFor(string expected)
