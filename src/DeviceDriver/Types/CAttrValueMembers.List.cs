@@ -14,12 +14,11 @@ namespace DeviceDriver.Types
         }
 
         /// <summary>
-        /// The attribute that an item of the list refers to. The device description's member
-        /// tables are not generated, so no item refers to an attribute.
+        /// The attribute the member ItemNo refers to, noAttribute for none.
         /// </summary>
         public int GetItem_Reference(ushort ItemNo)
         {
-            return (int)eAttributeIdx.noAttribute;
+            return allMembers_const[(int)FirstItem + ItemNo];
         }
 
         protected override void RefClone()
