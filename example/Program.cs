@@ -2,6 +2,7 @@
 // read from standard input, one a line, printing every answer of the driver.
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using Types;
 using DeviceDriver;
 using DeviceDriver.Types;
@@ -13,6 +14,7 @@ static class Program
 {
     static CDeviceDriver driver;
     static readonly Dictionary<string, tObserverCallBack> observers = new Dictionary<string, tObserverCallBack>();
+    static int methodsRunning;
 
     static int Main()
     {
@@ -20,6 +22,7 @@ static class Program
         CFFDevice device = new CFFDevice();
         CFrame frame = new CFrame();
         frame.MessageShown += text => Console.WriteLine("message: " + text);
+        frame.MethodDialogShown += text => Console.WriteLine("dialog: " + text);
         driver = new CDeviceDriver(device, frame, "Example");
         driver.Start();
         Console.WriteLine("started");
@@ -38,7 +41,8 @@ static class Program
                     case "set": driver.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(Param(w[1])), Dataset(w, 3), w[2], ok => Console.WriteLine("set " + w[1] + ": " + (ok ? "done" : "failed"))); break;
                     case "device": device.SetValue(w[1], driver.DeviceInteraction.EncodeValue(Param(w[1]), w[2])); break;
                     case "block": device.Blocks.Add(w[1]); break;
-                    case "method": driver.TriggerMethodExecute(Attr(w[1]), Dataset(w, 2), w.Length > 3 && w[3] == "gui", true, s => Console.WriteLine("method " + w[1] + ": " + s)); break;
+                    case "method": Interlocked.Increment(ref methodsRunning); driver.TriggerMethodExecute(Attr(w[1]), Dataset(w, 2), w.Length > 3 && w[3] == "gui", true, s => { Console.WriteLine("method " + w[1] + ": " + s); Interlocked.Decrement(ref methodsRunning); }); break;
+                    case "answer": frame.AnswerMethodDialog(w[1]); break;
                     case "copy": driver.CopyDataset(Dataset(w, 1), Dataset(w, 2), s => Console.WriteLine("copy: " + s)); break;
                     case "refresh": driver.RefreshDataset(Dataset(w, 1), s => Console.WriteLine("refresh: " + s)); break;
                     case "getod": driver.TriggerGetOD(s => Console.WriteLine("ident check: " + s)); break;
@@ -48,7 +52,7 @@ static class Program
                     case "online": frame.GoOnline(); break;
                     case "suspend": driver.SuspendComputeThread(); Console.WriteLine("suspended"); break;
                     case "resume": driver.ResumeComputeThread(); Console.WriteLine("resumed"); break;
-                    case "wait": driver.WaitUntilIdle(); break;
+                    case "wait": while (methodsRunning > 0) Thread.Sleep(10); driver.WaitUntilIdle(); break;
                     case "quit": driver.Stop(); Console.WriteLine("stopped"); return 0;
                     default: Console.WriteLine("unknown command: " + w[0]); break;
                 }
