@@ -51,6 +51,7 @@ namespace DeviceDriver.Tests
             using (TestDriver t = new TestDriver())
             {
                 t.SetDevice(VolFlowUnitParam, 9);
+                t.Device.TransferTime = System.TimeSpan.Zero;
                 eMethodExecStatus? status = null;
                 t.Driver.RefreshDataset(eOnOfflineIdx.online, s => status = s);
                 TestDriver.Wait(() => status, s => s == eMethodExecStatus.InternalExecuted);

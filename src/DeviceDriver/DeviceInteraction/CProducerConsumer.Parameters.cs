@@ -25,6 +25,7 @@ namespace DeviceDriver.DeviceInteraction
                 case 'U': return new CAttrValueUnsignedInteger1();
                 case 'u': return new CAttrValueUnsignedInteger2();
                 case 'L': return new CAttrValueUnsignedInteger4();
+                case 'I': return new CAttrValueSignedInteger4();
                 case 'S': return new CParamValueString(StringLength);
                 default: return new CParamValueReal4();
             }
@@ -32,7 +33,7 @@ namespace DeviceDriver.DeviceInteraction
 
         public tParamType DevParameterGetValueType(eParamIdx param)
         {
-            return (tParamType)"EeBbUuL????FD?S".IndexOf(ParamTypes[(int)param]);
+            return (tParamType)"EeBbUuL??IFD?S?".IndexOf(ParamTypes[(int)param]);
         }
 
         private static readonly Regex LocalVariable = new Regex(@"_\d+_LOCAL\d+_");

@@ -48,7 +48,8 @@ namespace DeviceDriver.Types
                 eEnumeratorsFirstIdx.__proportional_integral_derivative_block_0_PARAM5_MODE_BLK2_ACTUAL_enumlist,
                 eEnumeratorsFirstIdx.__proportional_integral_derivative_block_0_PARAM5_MODE_BLK3_PERMITTED_enumlist,
                 eEnumeratorsFirstIdx.__discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL_enumlist,
-                eEnumeratorsFirstIdx.__discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED_enumlist
+                eEnumeratorsFirstIdx.__discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED_enumlist,
+                eEnumeratorsFirstIdx.__DDC_addons_0_LOCAL22___DDC__METHODGUI_VisibleDialogElements_enumlist
             };
             for (int l = 0; l + 1 < lists.Length; l++)
                 for (int i = (int)lists[l]; i < (int)lists[l + 1]; i++)
