@@ -81,11 +81,28 @@ namespace DeviceDriver.Tests
         {
             using (TestDriver t = new TestDriver())
             {
-                eChangeScopeStatus? entered = null, other = null;
+                eChangeScopeStatus? entered = null, other = null, method = null;
                 t.Driver.EnterScope(CAttributeIdx.ParamIdx2ValueAttrIdx(VolFlowUnitParam), eOnOfflineIdx.online, true, s => entered = s);
                 t.Driver.EnterScope(eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW_cil_constant_unit_attr, eOnOfflineIdx.online, true, s => other = s);
+                t.Driver.EnterScope((short)2381, eOnOfflineIdx.online, true, s => method = s);
                 TestDriver.Wait(() => entered, s => s == eChangeScopeStatus.eChangeScopeSuccess);
                 TestDriver.Wait(() => other, s => s == eChangeScopeStatus.eChangeScopeNotComputable);
+                TestDriver.Wait(() => method, s => s == eChangeScopeStatus.eChangeScopeSuccess);
+            }
+        }
+
+        [Fact]
+        public void LeavingTheNominalDiameterUnitCopiesItToTheDependentUnits()
+        {
+            using (TestDriver t = new TestDriver())
+            {
+                eAttributeIdx diameterUnit = CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_UdmCh1TB_0_PARAM22_SYSUNITNOMINALDIAMETER);
+                t.Driver.SetValue(diameterUnit, eOnOfflineIdx.offline, 1, null);
+                eChangeScopeStatus? left = null;
+                t.Driver.ExitScope(diameterUnit, eOnOfflineIdx.offline, true, s => left = s);
+                TestDriver.Wait(() => left, s => s == eChangeScopeStatus.eChangeScopeSuccess);
+                Assert.Equal("1", Value(t, eParamIdx.idxParam_UdmCh2TB_0_PARAM22_SYSUNITNOMINALDIAMETER, eOnOfflineIdx.offline));
+                Assert.Equal("1", Value(t, eParamIdx.idxParam_UdmCh1TB_0_PARAM43_PROCPARAPIPEDIAMETER_UNIT, eOnOfflineIdx.offline));
             }
         }
     }
