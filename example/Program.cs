@@ -45,7 +45,7 @@ static class Program
                     case "answer": frame.AnswerMethodDialog(w[1]); break;
                     case "copy": driver.CopyDataset(Dataset(w, 1), Dataset(w, 2), s => Console.WriteLine("copy: " + s)); break;
                     case "refresh": driver.RefreshDataset(Dataset(w, 1), s => Console.WriteLine("refresh: " + s)); break;
-                    case "getod": driver.TriggerGetOD(s => Console.WriteLine("ident check: " + s)); break;
+                    case "getod": Interlocked.Increment(ref methodsRunning); driver.TriggerGetOD(s => { Console.WriteLine("ident check: " + s); Interlocked.Decrement(ref methodsRunning); }); break;
                     case "enter": Scope(true, w); break;
                     case "exit": Scope(false, w); break;
                     case "hold": frame.GrantOnline = false; break;

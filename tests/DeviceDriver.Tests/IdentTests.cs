@@ -14,7 +14,7 @@ namespace DeviceDriver.Tests
             t.SetDevice(eParamIdx.idxParam__reserved_1154, 4);
             eMethodExecStatus? status = null;
             t.Driver.TriggerGetOD(s => status = s);
-            TestDriver.Wait(() => status, s => s != null);
+            TestDriver.Wait(() => status, s => s == eMethodExecStatus.InternalExecuted);
             Assert.Equal("0", t.Driver.DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL38___DDC__GetODResult, eOnOfflineIdx.offline).GetValueString());
             Assert.Equal("1", t.Driver.DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh1TB_0_LOCAL0__DDC_IsInstantiate, eOnOfflineIdx.online).GetValueString());
             return t.Driver.DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, eOnOfflineIdx.online).GetValueString();
