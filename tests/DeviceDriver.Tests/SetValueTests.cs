@@ -41,6 +41,20 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void SetValueOnlineThatTheDeviceDoesNotTakeKeepsTheValueAndReportsTheError()
+        {
+            using (TestDriver t = new TestDriver())
+            {
+                t.Device.Connected = false;
+                bool? written = null;
+                t.Driver.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(VolFlowUnitParam), eOnOfflineIdx.online, 3, ok => written = ok);
+                TestDriver.Wait(() => written, w => w == false);
+                Assert.Equal("0", t.Driver.DeviceInteraction.DevParameterGetValue(VolFlowUnitParam, eOnOfflineIdx.online).GetValueString());
+                Assert.Equal(tParamFlags.paramCommErrror, t.Driver.DeviceInteraction.DevParameterGetFlags(VolFlowUnitParam) & (tParamFlags.paramCommErrror | tParamFlags.paramUpdatePerformed));
+            }
+        }
+
+        [Fact]
         public void OnlineRequestWaitsUntilTheFrameGrantsOnline()
         {
             using (TestDriver t = new TestDriver())
