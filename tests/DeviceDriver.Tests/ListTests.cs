@@ -70,9 +70,15 @@ namespace DeviceDriver.Tests
         [Fact]
         public void RangeGivesItsMinimumAndMaximumAttributes()
         {
-            CAttrValueRange range = new CAttrValueRange(eRangeNames.Range_1, 0);
-            Assert.Equal((int)eAttributeIdx.AttributeDefault_cil_minimum_value_attr_float4, range.GetMinimumAttributeId(0));
-            Assert.Equal((int)eAttributeIdx.AttributeDefault_cil_maximum_value_attr_float4, range.GetMaximumAttributeId(0));
+            using (TestDriver t = new TestDriver())
+            {
+                Observer range = t.Observe(eAttributeIdx.attrIdx___resource_block_2_0_PARAM24_FREE_SPACE_cil_minimum_value_attr_0, eOnOfflineIdx.online);
+                TestDriver.Wait(() => range.Value, v => v != null);
+                CAttrValueRange value = (CAttrValueRange)range.Value;
+                Assert.Equal(1, value.GetItemCount());
+                Assert.Equal((int)eAttributeIdx.attrIdx___resource_block_2_0_PARAM24_FREE_SPACE_cil_minimum_value_attr_0, value.GetMinimumAttributeId(0));
+                Assert.Equal((int)eAttributeIdx.attrIdx___resource_block_2_0_PARAM24_FREE_SPACE_cil_maximum_value_attr_0, value.GetMaximumAttributeId(0));
+            }
         }
     }
 }

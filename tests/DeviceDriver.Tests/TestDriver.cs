@@ -147,7 +147,8 @@ namespace DeviceDriver.Tests
                         visible.Add(i.ToString());
                 return string.Join(",", visible);
             }
-            return ((IAttrValueSingleValueBase)value).GetValueString();
+            IAttrValueSingleValueBase single = value as IAttrValueSingleValueBase;
+            return single != null ? single.GetValueString() : System.Convert.ToString(value);
         }
     }
 }
