@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -158,9 +159,9 @@ namespace DeviceDriver.DeviceInteraction
         {
             IParamValue value = m_Values[(int)param, (int)idx];
             byte[] old = value.GetValueBytes();
-            byte[] bytes;
+            byte[] bytes = old;
             DevParameterSetFlags(param, tParamFlags.paramUpdateAcqInProgress);
-            bool read = IsLocal(param) ? (bytes = old) != null : m_Device.Read(DevParameterGetName(param), old.Length, out bytes);
+            bool read = IsLocal(param) || m_Device.Read(DevParameterGetName(param), old.Length, out bytes);
             m_LastRead[(int)param] = DateTime.Now;
             if (!read)
             {
@@ -173,18 +174,8 @@ namespace DeviceDriver.DeviceInteraction
             bool arriving = idx == eOnOfflineIdx.online && (m_Flags[(int)param] & tParamFlags.eParamFlagRelated) != 0;
             DevParameterDelFlags(param, tParamFlags.paramUpdateAcqInProgress | tParamFlags.paramCommErrror | (idx == eOnOfflineIdx.online ? tParamFlags.eParamFlagRelated | tParamFlags.kMustOnlineRefresh : tParamFlags.kMustOfflineRefresh));
             DevParameterSetFlags(param, tParamFlags.paramUpdateAcqCompleted);
-            if (arriving || !Equal(old, value.GetValueBytes()))
+            if (arriving || !old.SequenceEqual(value.GetValueBytes()))
                 DevParameterValueUpdate(param, idx);
-        }
-
-        private static bool Equal(byte[] a, byte[] b)
-        {
-            if (a.Length != b.Length)
-                return false;
-            for (int i = 0; i < a.Length; i++)
-                if (a[i] != b[i])
-                    return false;
-            return true;
         }
 
         public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx idx)

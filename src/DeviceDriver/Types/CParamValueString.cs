@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using Types;
 
 namespace DeviceDriver.Types
@@ -9,8 +8,6 @@ namespace DeviceDriver.Types
     /// </summary>
     public class CParamValueString : CAttributeValueBase, IParamValue, IParamValueString
     {
-        private static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
-
         private byte[] m_Bytes;
 
         public CParamValueString(int length)
@@ -29,15 +26,16 @@ namespace DeviceDriver.Types
         /// </summary>
         public void AssignString(string value)
         {
-            byte[] text = Latin1.GetBytes(value);
+            byte[] text = CDeviceDriver.ConvertStringToByteArray(value);
             Array.Clear(m_Bytes, 0, m_Bytes.Length);
             Array.Copy(text, m_Bytes, Math.Min(text.Length, m_Bytes.Length));
         }
 
         public string GetValue()
         {
-            int length = Array.IndexOf(m_Bytes, (byte)0);
-            return Latin1.GetString(m_Bytes, 0, length < 0 ? m_Bytes.Length : length);
+            string text = CDeviceDriver.ConvertByteArrayToString(m_Bytes);
+            int length = text.IndexOf('\0');
+            return length < 0 ? text : text.Substring(0, length);
         }
 
         public object GetValueAnyType()
