@@ -117,6 +117,7 @@ public partial class CAttributeComputation :
     // The value attribute gets ValueRelated on top of what a status update does; dependents are
     // marked dirty before their computability is updated.
     AttributeSetFlags(attr, OnOffl, tAttributeFlags.eAttributeFlagValueRelated);
+    StatusUpdate(param, OnOffl);
     MarkDependendDirty(param, OnOffl);
     MarkDependendComputable(param, OnOffl);
 

@@ -80,13 +80,15 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
-        public void SimulationIsBit3OfTheBlockError()
+        public void SimulationIsBit3OfTheBlockErrorAndItsObserverIsTold()
         {
             using (TestDriver t = new TestDriver())
             {
+                Observer simulation = t.Observe(Value(eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION), eOnOfflineIdx.offline);
                 t.Driver.SetValue(Value(BlockError), eOnOfflineIdx.offline, 0x0C, null);
                 Assert.Equal(eMethodExecStatus.InternalExecuted, t.RunMethod(SimulationFromBlockError, eOnOfflineIdx.offline));
                 Assert.Equal("8", t.Stored(eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION, eOnOfflineIdx.offline));
+                simulation.WaitFor("8");
                 t.Driver.SetValue(Value(BlockError), eOnOfflineIdx.offline, 0x04, null);
                 Assert.Equal(eMethodExecStatus.InternalExecuted, t.RunMethod(SimulationFromBlockError, eOnOfflineIdx.offline));
                 Assert.Equal("0", t.Stored(eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION, eOnOfflineIdx.offline));

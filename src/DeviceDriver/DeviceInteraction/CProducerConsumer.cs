@@ -219,7 +219,6 @@ namespace DeviceDriver.DeviceInteraction
         public void DevParameterValueUpdate(eParamIdx param, eOnOfflineIdx idx)
         {
             m_AttributeComputation.ValueUpdate(param, idx);
-            m_AttributeComputation.StatusUpdate(param, idx);
         }
 
         /// <summary>
