@@ -89,6 +89,10 @@ namespace DeviceDriver
         public void StopObserve(eAttributeIdx attr, eOnOfflineIdx idx, tObserverCallBack observer)
         {
             m_DelayedAttributeComputation.StopObserve(attr, idx, observer);
+            // The delayed attribute computation holds an online stop without asking for the
+            // online state; asking here lets the grant replay it after the requests before it.
+            if (idx == eOnOfflineIdx.online)
+                m_SDKModule.RequestOnlineState(true);
         }
 
         public void SetValue(eAttributeIdx paramvalue_attr, eOnOfflineIdx idx, object value, tSetValueCallBack callback)

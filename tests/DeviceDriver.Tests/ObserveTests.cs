@@ -1,3 +1,4 @@
+using System.Threading;
 using Types;
 using DeviceDriver.Types;
 using Xunit;
@@ -24,6 +25,28 @@ namespace DeviceDriver.Tests
                 t.SetDevice(eParamIdx.idxParam_UdmCh1TB_0_PARAM62_SENSSONICPARAMEASUREMENT1, 0);
                 unit.WaitFor("5");
                 t.Driver.StopObserve(VolFlowUnit, eOnOfflineIdx.online, unit.Callback);
+            }
+        }
+
+        [Fact]
+        public void AStoppedOnlineObserverIsToldNothingMore()
+        {
+            eAttributeIdx volFlowUnit = CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW);
+            using (TestDriver t = new TestDriver())
+            {
+                Observer stopped = t.Observe(volFlowUnit, eOnOfflineIdx.online);
+                Observer kept = t.Observe(volFlowUnit, eOnOfflineIdx.online);
+                stopped.WaitFor("0");
+                kept.WaitFor("0");
+                // Held, the stop takes effect when the frame grants the online state.
+                t.Frame.GrantOnline = false;
+                t.Driver.StopObserve(volFlowUnit, eOnOfflineIdx.online, stopped.Callback);
+                t.Frame.GoOnline();
+                t.Driver.WaitUntilIdle();
+                t.SetDevice(eParamIdx.idxParam_UdmCh1TB_0_PARAM14_SYSUNITVOLFLOW, 7);
+                kept.WaitFor("7");
+                t.Driver.WaitUntilIdle();
+                Assert.Equal("0", stopped.Changes);
             }
         }
     }
