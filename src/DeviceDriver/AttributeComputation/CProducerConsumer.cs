@@ -129,11 +129,6 @@ namespace DeviceDriver.AttributeComputation
             Enqueue(CComputeThread.eventArrayIdx.evUpdateFromDeviceInteraction, delegate { base.ValueUpdate(param, idx); });
         }
 
-        public new void StatusUpdate(eParamIdx param, eOnOfflineIdx idx)
-        {
-            Enqueue(CComputeThread.eventArrayIdx.evUpdateFromDeviceInteraction, delegate { base.StatusUpdate(param, idx); });
-        }
-
         public new void StatusFlagsUpdate(eParamIdx param, eOnOfflineIdx idx, tParamFlags oldParamFlags, tParamFlags modifiedParamFlags, bool isFlagSet)
         {
             Enqueue(CComputeThread.eventArrayIdx.evUpdateFromDeviceInteraction, delegate { base.StatusFlagsUpdate(param, idx, oldParamFlags, modifiedParamFlags, isFlagSet); });
