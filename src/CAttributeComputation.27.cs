@@ -296,7 +296,7 @@ namespace DeviceDriver.AttributeComputation
 			if((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR, idx)).value) == (Int32)(0))
 				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
 			else
-				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
+				((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlag__Dirty) ;
 			me.AttributeInformObservers(attr, idx) ;
 		}
