@@ -269,8 +269,7 @@ public partial class CAttributeComputation :
     if (isDebugEnabled) log.Debug("ExitScope("+attr+", "+OnOffl+", "+callback+")");
 
 
-    // For a non-value attribute no callback is made here, so a caller waiting on it gets no
-    // answer.
+    // A non-value attribute has no post-edit actions and is reported as not computable.
     if (CAttributeIdx.IsValueAttrIdx(attr))
 	{
 	  eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
@@ -285,6 +284,10 @@ public partial class CAttributeComputation :
 	  { // The anticipated attributes are either noAttribute or not Supported !
 		if (null != callback) callback(eChangeScopeStatus.eChangeScopeSuccess);
   	  }
+	}
+	else
+	{
+      if (null != callback) callback(eChangeScopeStatus.eChangeScopeNotComputable);
 	}
   }
 

@@ -81,12 +81,14 @@ namespace DeviceDriver.Tests
         {
             using (TestDriver t = new TestDriver())
             {
-                eChangeScopeStatus? entered = null, other = null, method = null;
+                eChangeScopeStatus? entered = null, other = null, otherLeft = null, method = null;
                 t.Driver.EnterScope(CAttributeIdx.ParamIdx2ValueAttrIdx(VolFlowUnitParam), eOnOfflineIdx.online, true, s => entered = s);
                 t.Driver.EnterScope(eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW_cil_constant_unit_attr, eOnOfflineIdx.online, true, s => other = s);
                 t.Driver.EnterScope((short)2381, eOnOfflineIdx.online, true, s => method = s);
+                t.Driver.ExitScope(eAttributeIdx.attrIdx_UdmCh1TB_0_PARAM13_MEASVARVOLFLOW_cil_constant_unit_attr, eOnOfflineIdx.online, true, s => otherLeft = s);
                 TestDriver.Wait(() => entered, s => s == eChangeScopeStatus.eChangeScopeSuccess);
                 TestDriver.Wait(() => other, s => s == eChangeScopeStatus.eChangeScopeNotComputable);
+                TestDriver.Wait(() => otherLeft, s => s == eChangeScopeStatus.eChangeScopeNotComputable);
                 TestDriver.Wait(() => method, s => s == eChangeScopeStatus.eChangeScopeSuccess);
             }
         }
