@@ -92,6 +92,7 @@ namespace DeviceDriver.AttributeComputation
 
                                 // what attributes did update in the MDmodel?
                                 m_ComputationQueue.QueueLock();
+                                try
                                 {
                                     // The queue lock is held across the whole walk, so Add from
                                     // other threads blocks until every queued attribute of both
@@ -116,7 +117,10 @@ namespace DeviceDriver.AttributeComputation
                                         }
                                     }
                                 }
-                                m_ComputationQueue.QueueUnlock();
+                                finally
+                                {
+                                    m_ComputationQueue.QueueUnlock();
+                                }
                                 break;
 
                             case eventArrayIdx.evTriggerGetOD:
