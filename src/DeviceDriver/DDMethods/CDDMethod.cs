@@ -4043,7 +4043,8 @@ namespace DeviceDriver.DDMethods
         }
         /// <summary>
         /// Reads the current cached value and writes it through SetValue. Online, it then polls
-        /// every 100 ms until the parameter reports either an update or a communication error.
+        /// every 100 ms until the parameter reports either an update or a communication error,
+        /// or until ten seconds have passed.
         /// </summary>
         private static int send_value(CDDMethodContext context, uint id, uint member_id)
         {
@@ -4082,6 +4083,12 @@ namespace DeviceDriver.DDMethods
                     }
                     System.Threading.Thread.Sleep(100);
                     waittime += 100;
+                    // same ten-second limit as read_value
+                    if (waittime >= 10000)
+                    {
+                        status = eBIRC.BLTIN_FAIL_COMM_ERROR;
+                        break;
+                    }
                 }
                 // any send operation should release the backup entry...
                 RemoveFromBackup(context, id, member_id);
