@@ -65,10 +65,10 @@ namespace DeviceDriver.AttributeComputation
 			ushort newUnit = 0;
 			// informObserver is false here, and the notification happens at the end of this
 			// method.
-			StartCompute_attrIdx___analog_input_block_2_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+			StartCompute_attrIdx___analog_input_block_2_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 			// Skipped when both units match, so re-running this computation with an unchanged
 			// index leaves the values untouched.
-			if((newUnit != oldUnit) && (newUnit != 0))	//If units are changed,
+			if((oldUnit != newUnit) && (oldUnit != 0))	//If units are changed,
 			{
 				if(idx == eOnOfflineIdx.online)		//If  has changed online, recalculate values
 				{
@@ -82,23 +82,23 @@ namespace DeviceDriver.AttributeComputation
 						// and written back to the device parameter. Each parameter below follows
 						// the same three steps.
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, convValue);
 						
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, convValue);
 						
 
 						// Both scale ends are converted, so the range stays consistent with the
 						// values inside it.
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE1_EU_100, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE2_EU_0, idx, convValue);
 						
 					}
@@ -165,10 +165,10 @@ namespace DeviceDriver.AttributeComputation
 			ushort newUnit = 0;
 			// informObserver is false here, and the notification happens at the end of this
 			// method.
-			StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+			StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 			// Skipped when both units match, so repeated computation does not convert the same
 			// values twice.
-			if((newUnit != oldUnit) && (newUnit != 0))	//If units are changed,
+			if((oldUnit != newUnit) && (oldUnit != 0))	//If units are changed,
 			{
 				if(idx == eOnOfflineIdx.online)		//If  has changed online, recalculate values
 				{
@@ -182,28 +182,28 @@ namespace DeviceDriver.AttributeComputation
 						// four alarm values are all expressed in the output unit. Each one is
 						// read, converted and written back in turn.
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM8_OUT2_VALUE, idx, convValue);
 						
 						// Both scale ends are converted, so the range and the limits stay
 						// comparable.
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE2_EU_0, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM17_LOW_CUT, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM7_PV2_VALUE, idx, convValue);
 						
 
@@ -211,42 +211,42 @@ namespace DeviceDriver.AttributeComputation
 						// only one side were converted, a limit would be compared against a value
 						// in the other unit.
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM26_HI_HI_LIM, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM28_HI_LIM, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM30_LO_LIM, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM32_LO_LO_LIM, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM33_HI_HI_ALM5_VALUE, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM34_HI_ALM5_VALUE, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM35_LO_ALM5_VALUE, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_2_PARAM36_LO_LO_ALM5_VALUE, idx, convValue);
 						
 					}
@@ -319,10 +319,10 @@ namespace DeviceDriver.AttributeComputation
 		{
 			ushort oldUnit = 0;
 			ushort newUnit = 0;
-			StartCompute_attrIdx___analog_input_block_3_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+			StartCompute_attrIdx___analog_input_block_3_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 			// Skipped when both units match, so repeated computation does not convert the same
 			// values twice.
-			if((newUnit != oldUnit) && (newUnit != 0))	//If units are changed,
+			if((oldUnit != newUnit) && (oldUnit != 0))	//If units are changed,
 			{
 				if(idx == eOnOfflineIdx.online)		//If  has changed online, recalculate values
 				{
@@ -333,21 +333,21 @@ namespace DeviceDriver.AttributeComputation
 						double convValue;
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, convValue);
 						
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100, idx, convValue);
 						
 
 						tmpCurValue = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
-						convValue = CUnitConversion.UnitConversion(oldUnit, tmpCurValue, newUnit);
+						convValue = CUnitConversion.UnitConversion(newUnit, tmpCurValue, oldUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0, idx, convValue);
 						
 					}

@@ -75,11 +75,11 @@ namespace DeviceDriver.AttributeComputation
 				newUnit = 0;
 				// Observers are suppressed here and notified once at the end of this method
 				// instead.
-				StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT1___unit_pid_pv_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+				StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT1___unit_pid_pv_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 			}
 			// Conversion and discarding are both skipped when the two units are equal or the
-			// tested unit is 0. The flag clearing and notification at the end still run.
-			if((newUnit != oldUnit) && (newUnit != 0))
+			// old unit is 0. The flag clearing and notification at the end still run.
+			if((oldUnit != newUnit) && (oldUnit != 0))
 			{
 				// Only the ACT slot is converted. Every other slot takes the discard branch.
 				if (idx == global::Types.eOnOfflineIdx.online)
@@ -90,12 +90,12 @@ namespace DeviceDriver.AttributeComputation
 					{
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM7_PV2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM7_PV2_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM8_SP2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM8_SP2_VALUE, idx, convVal);
 						}
 						{
@@ -103,22 +103,22 @@ namespace DeviceDriver.AttributeComputation
 							// values. This keeps the values inside a scale that is now expressed
 							// in the same unit.
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE1_EU_100, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM10_PV_SCALE2_EU_0, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM15_IN2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM15_IN2_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM18_CAS_IN2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM18_CAS_IN2_VALUE, idx, convVal);
 						}
 						{
@@ -126,87 +126,87 @@ namespace DeviceDriver.AttributeComputation
 							// together with the process values. A limit left in the old unit would
 							// be compared against values in the new one.
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM21_SP_HI_LIM__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM21_SP_HI_LIM, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM22_SP_LO_LIM__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM22_SP_LO_LIM, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM31_BKCAL_OUT2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM31_BKCAL_OUT2_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM32_RCAS_IN2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM32_RCAS_IN2_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM35_RCAS_OUT2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM35_RCAS_OUT2_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM49_HI_HI_LIM, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM51_HI_LIM__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM51_HI_LIM, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM53_LO_LIM__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM53_LO_LIM, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM55_LO_LO_LIM__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM55_LO_LO_LIM, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM57_DV_HI_LIM__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM57_DV_HI_LIM, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM59_DV_LO_LIM__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM59_DV_LO_LIM, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM60_HI_HI_ALM5_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM61_HI_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM61_HI_ALM5_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM62_LO_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM62_LO_ALM5_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM63_LO_LO_ALM5_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM64_DV_HI_ALM5_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM65_DV_LO_ALM5_VALUE, idx, convVal);
 						}
 					}
@@ -306,11 +306,11 @@ namespace DeviceDriver.AttributeComputation
 				oldUnit = 0;
 				newUnit = 0;
 				// Observers are suppressed here and notified once at the end of this method.
-				StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT2___unit_pid_out_eh_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnit, ref newUnit);
+				StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT2___unit_pid_out_eh_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 			}
-			// Equal units or a tested unit of 0 skip both conversion and discarding. Notification
+			// Equal units or an old unit of 0 skip both conversion and discarding. Notification
 			// below still happens.
-			if((newUnit != oldUnit) && (newUnit != 0))
+			if((oldUnit != newUnit) && (oldUnit != 0))
 			{
 				if (idx == global::Types.eOnOfflineIdx.online)
 				{
@@ -322,37 +322,37 @@ namespace DeviceDriver.AttributeComputation
 							// same unit pair, so a limit stays comparable with the scale. This
 							// list must match the Destroy list below.
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE1_EU_100, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE2_EU_0, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM27_BKCAL_IN2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM27_BKCAL_IN2_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM28_OUT_HI_LIM__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM28_OUT_HI_LIM, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM29_OUT_LO_LIM__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM29_OUT_LO_LIM, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM33_ROUT_IN2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM33_ROUT_IN2_VALUE, idx, convVal);
 						}
 						{
 							double val = (double)System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-							double convVal = CUnitConversion.UnitConversion(oldUnit, val, newUnit);
+							double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
 							me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM36_ROUT_OUT2_VALUE, idx, convVal);
 						}
 					}

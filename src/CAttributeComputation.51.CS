@@ -9,17 +9,17 @@ namespace DeviceDriver.AttributeComputation {
 
         private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT2___unit_pid_out_eh_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit) {
             newUnit = 0x0;
-            uint num = ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX, idx)).value;
-            eAttributeIdx tLOAttributeId = CAttributeIdTable.GetTLOAttributeId(0x862, 8);
-            if (Attribute_const[(int) tLOAttributeId].StartCompute != null) {
-                Attribute_const[(int) tLOAttributeId].StartCompute(me, tLOAttributeId, idx);
+            uint unitIndex = ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX, idx)).value;
+            eAttributeIdx unitsListAttr = CAttributeIdTable.GetTLOAttributeId(0x862, 8);
+            if (Attribute_const[(int) unitsListAttr].StartCompute != null) {
+                Attribute_const[(int) unitsListAttr].StartCompute(me, unitsListAttr, idx);
             }
-            CAttrValueEnumList list = (CAttrValueEnumList) me.AttributeGetValue(tLOAttributeId, idx);
-            int item_ItemNo = list.GetItem_ItemNo(num);
-            if (item_ItemNo != -1) {
-                eAttributeIdx label = (eAttributeIdx) list.GetItem_Label((ushort) item_ItemNo);
-                CAttrValueStringId id2 = (CAttrValueStringId) me.AttributeGetValue(label, idx);
-                newUnit = id2.value;
+            CAttrValueEnumList unitList = (CAttrValueEnumList) me.AttributeGetValue(unitsListAttr, idx);
+            int itemNo = unitList.GetItem_ItemNo(unitIndex);
+            if (itemNo != -1) {
+                eAttributeIdx label = (eAttributeIdx) unitList.GetItem_Label((ushort) itemNo);
+                CAttrValueStringId unitStringId = (CAttrValueStringId) me.AttributeGetValue(label, idx);
+                newUnit = unitStringId.value;
             }
             oldUnit = ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value;
             ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value = newUnit;
@@ -30,21 +30,21 @@ namespace DeviceDriver.AttributeComputation {
         }
 
         private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT3___unit_pid_trk_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-            ushort num = 0x0;
             ushort newUnit = 0x0;
-            StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT3___unit_pid_trk_cil_unit_relation_attr_cond(me, attr, idx, false, ref num, ref newUnit);
-            if ((newUnit != num) && (newUnit != 0)) {
+            ushort oldUnit = 0x0;
+            StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT3___unit_pid_trk_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
+            if ((oldUnit != newUnit) && (oldUnit != 0)) {
                 if (idx == eOnOfflineIdx.online) {
                     if (!me.m_DeviceInteraction.UpDownloadActive) {
-                        double x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
-                        double num4 = CUnitConversion.UnitConversion(num, x, newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100, idx, num4, null);
-                        x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
-                        num4 = CUnitConversion.UnitConversion(num, x, newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0, idx, num4, null);
-                        x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        num4 = CUnitConversion.UnitConversion(num, x, newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE, idx, num4, null);
+                        double val = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
+                        double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100, idx, convVal, null);
+                        val = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
+                        convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE2_EU_0, idx, convVal, null);
+                        val = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
+                        convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM39_TRK_VAL2_VALUE, idx, convVal, null);
                     }
                 } else if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
                     me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE1_EU_100, idx);
@@ -58,17 +58,17 @@ namespace DeviceDriver.AttributeComputation {
 
         private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT3___unit_pid_trk_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit) {
             newUnit = 0x0;
-            uint num = ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX, idx)).value;
-            eAttributeIdx tLOAttributeId = CAttributeIdTable.GetTLOAttributeId(0x888, 8);
-            if (Attribute_const[(int) tLOAttributeId].StartCompute != null) {
-                Attribute_const[(int) tLOAttributeId].StartCompute(me, tLOAttributeId, idx);
+            uint unitIndex = ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM37_TRK_SCALE3_UNITS_INDEX, idx)).value;
+            eAttributeIdx unitsListAttr = CAttributeIdTable.GetTLOAttributeId(0x888, 8);
+            if (Attribute_const[(int) unitsListAttr].StartCompute != null) {
+                Attribute_const[(int) unitsListAttr].StartCompute(me, unitsListAttr, idx);
             }
-            CAttrValueEnumList list = (CAttrValueEnumList) me.AttributeGetValue(tLOAttributeId, idx);
-            int item_ItemNo = list.GetItem_ItemNo(num);
-            if (item_ItemNo != -1) {
-                eAttributeIdx label = (eAttributeIdx) list.GetItem_Label((ushort) item_ItemNo);
-                CAttrValueStringId id2 = (CAttrValueStringId) me.AttributeGetValue(label, idx);
-                newUnit = id2.value;
+            CAttrValueEnumList unitList = (CAttrValueEnumList) me.AttributeGetValue(unitsListAttr, idx);
+            int itemNo = unitList.GetItem_ItemNo(unitIndex);
+            if (itemNo != -1) {
+                eAttributeIdx label = (eAttributeIdx) unitList.GetItem_Label((ushort) itemNo);
+                CAttrValueStringId unitStringId = (CAttrValueStringId) me.AttributeGetValue(label, idx);
+                newUnit = unitStringId.value;
             }
             oldUnit = ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value;
             ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value = newUnit;
@@ -79,21 +79,21 @@ namespace DeviceDriver.AttributeComputation {
         }
 
         private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT4___unit_pid_ff_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) {
-            ushort num = 0x0;
             ushort newUnit = 0x0;
-            StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT4___unit_pid_ff_cil_unit_relation_attr_cond(me, attr, idx, false, ref num, ref newUnit);
-            if ((newUnit != num) && (newUnit != 0)) {
+            ushort oldUnit = 0x0;
+            StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT4___unit_pid_ff_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
+            if ((oldUnit != newUnit) && (oldUnit != 0)) {
                 if (idx == eOnOfflineIdx.online) {
                     if (!me.m_DeviceInteraction.UpDownloadActive) {
-                        double x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                        double num4 = CUnitConversion.UnitConversion(num, x, newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE, idx, num4, null);
-                        x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
-                        num4 = CUnitConversion.UnitConversion(num, x, newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100, idx, num4, null);
-                        x = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
-                        num4 = CUnitConversion.UnitConversion(num, x, newUnit);
-                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0, idx, num4, null);
+                        double val = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
+                        double convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE, idx, convVal, null);
+                        val = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
+                        convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE1_EU_100, idx, convVal, null);
+                        val = Convert.ToDouble(((IAttrValueSingleValueBase) ((IParamValue) me.AttributeGetValue(eAttributeIdx.attrIdx___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
+                        convVal = CUnitConversion.UnitConversion(newUnit, val, oldUnit);
+                        me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE2_EU_0, idx, convVal, null);
                     }
                 } else if (me.m_DeviceInteraction.RefreshMode != DeviceDriver.DeviceInteraction.CProducerConsumer.eProdConsRefreshMode.REFRESH_NO_NEW_TBL) {
                     me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM40_FF_VAL2_VALUE, idx);
@@ -107,17 +107,17 @@ namespace DeviceDriver.AttributeComputation {
 
         private static void StartCompute_attrIdx___proportional_integral_derivative_block_0_UNIT4___unit_pid_ff_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit) {
             newUnit = 0x0;
-            uint num = ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX, idx)).value;
-            eAttributeIdx tLOAttributeId = CAttributeIdTable.GetTLOAttributeId(0x892, 8);
-            if (Attribute_const[(int) tLOAttributeId].StartCompute != null) {
-                Attribute_const[(int) tLOAttributeId].StartCompute(me, tLOAttributeId, idx);
+            uint unitIndex = ((CAttrValueEnum2) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___proportional_integral_derivative_block_0_PARAM41_FF_SCALE3_UNITS_INDEX, idx)).value;
+            eAttributeIdx unitsListAttr = CAttributeIdTable.GetTLOAttributeId(0x892, 8);
+            if (Attribute_const[(int) unitsListAttr].StartCompute != null) {
+                Attribute_const[(int) unitsListAttr].StartCompute(me, unitsListAttr, idx);
             }
-            CAttrValueEnumList list = (CAttrValueEnumList) me.AttributeGetValue(tLOAttributeId, idx);
-            int item_ItemNo = list.GetItem_ItemNo(num);
-            if (item_ItemNo != -1) {
-                eAttributeIdx label = (eAttributeIdx) list.GetItem_Label((ushort) item_ItemNo);
-                CAttrValueStringId id2 = (CAttrValueStringId) me.AttributeGetValue(label, idx);
-                newUnit = id2.value;
+            CAttrValueEnumList unitList = (CAttrValueEnumList) me.AttributeGetValue(unitsListAttr, idx);
+            int itemNo = unitList.GetItem_ItemNo(unitIndex);
+            if (itemNo != -1) {
+                eAttributeIdx label = (eAttributeIdx) unitList.GetItem_Label((ushort) itemNo);
+                CAttrValueStringId unitStringId = (CAttrValueStringId) me.AttributeGetValue(label, idx);
+                newUnit = unitStringId.value;
             }
             oldUnit = ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value;
             ((CAttrValueStringId) me.AttributeGetValue(attr, idx)).value = newUnit;
