@@ -151,9 +151,9 @@ namespace DeviceDriver.AttributeComputation
             // sleeping until NumThreadCycles reaches 8.
             if (global::Types.eOnOfflineIdx.online == toDataset)
             {
-                ulong num = enqueue.SanityCheckAfterCopyOfflineToOnline();
+                ulong cycles = enqueue.SanityCheckAfterCopyOfflineToOnline();
 
-                while (num >= m_ComputeThread.NumThreadCycles)
+                while (cycles >= m_ComputeThread.NumThreadCycles)
                     System.Threading.Thread.Sleep(100);
             }
             callback(global::Types.eMethodExecStatus.InternalExecuted);
