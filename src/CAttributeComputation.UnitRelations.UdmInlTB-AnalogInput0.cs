@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
                     // and does not convert them.
                     if ( !me.m_DeviceInteraction.UpDownloadActive )
                     {//only change units values, if there is no download running
-                        double tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM45_PROCPARAACTUALTEMPERATURE1__ParamValueAttr, idx)).GetValueAnyType());
+                        double tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM45_PROCPARAACTUALTEMPERATURE1__ParamValueAttr, idx)).GetValueAnyType());
                         // Arguments are passed as new unit, value, old unit; keep this order.
                         // Example: with stored unit code 5 and looked-up code 7, both values are
                         // converted from 5 to 7 and the attribute holds 7. A repeated call then
@@ -50,7 +50,7 @@ namespace DeviceDriver.AttributeComputation
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_UdmInlTB_0_PARAM45_PROCPARAACTUALTEMPERATURE1, idx, val, null );
                         // Both values share this unit attribute. Converting only one would leave
                         // the other in the old unit while the attribute already holds the new one.
-                        tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM46_PROCPARAACTUALTEMPERATURE2__ParamValueAttr, idx)).GetValueAnyType());
+                        tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM46_PROCPARAACTUALTEMPERATURE2__ParamValueAttr, idx)).GetValueAnyType());
                         val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_UdmInlTB_0_PARAM46_PROCPARAACTUALTEMPERATURE2, idx, val, null );
                     }
@@ -125,12 +125,12 @@ namespace DeviceDriver.AttributeComputation
                 {//compute only on device side
                     if ( !me.m_DeviceInteraction.UpDownloadActive )
                     {//only change units values, if there is no download running
-                        double tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM48_PROCPARAACTUALSOUNDVELLIQUID1__ParamValueAttr, idx)).GetValueAnyType());
+                        double tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM48_PROCPARAACTUALSOUNDVELLIQUID1__ParamValueAttr, idx)).GetValueAnyType());
                         double val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_UdmInlTB_0_PARAM48_PROCPARAACTUALSOUNDVELLIQUID1, idx, val, null );
                         // The second value must be converted with the same old and new unit as the
                         // first.
-                        tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM49_PROCPARAACTUALSOUNDVELLIQUID2__ParamValueAttr, idx)).GetValueAnyType());
+                        tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM49_PROCPARAACTUALSOUNDVELLIQUID2__ParamValueAttr, idx)).GetValueAnyType());
                         val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_UdmInlTB_0_PARAM49_PROCPARAACTUALSOUNDVELLIQUID2, idx, val, null );
                     }
@@ -189,12 +189,12 @@ namespace DeviceDriver.AttributeComputation
                 {//compute only on device side
                     if ( !me.m_DeviceInteraction.UpDownloadActive )
                     {//only change units values, if there is no download running
-                        double tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM51_PROCPARAACTUALVISCOSITY1__ParamValueAttr, idx)).GetValueAnyType());
+                        double tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM51_PROCPARAACTUALVISCOSITY1__ParamValueAttr, idx)).GetValueAnyType());
                         double val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_UdmInlTB_0_PARAM51_PROCPARAACTUALVISCOSITY1, idx, val, null );
                         // The second value must be converted with the same old and new unit as the
                         // first.
-                        tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM52_PROCPARAACTUALVISCOSITY2__ParamValueAttr, idx)).GetValueAnyType());
+                        tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM52_PROCPARAACTUALVISCOSITY2__ParamValueAttr, idx)).GetValueAnyType());
                         val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_UdmInlTB_0_PARAM52_PROCPARAACTUALVISCOSITY2, idx, val, null );
                     }
@@ -253,10 +253,10 @@ namespace DeviceDriver.AttributeComputation
                 {//compute only on device side
                     if ( !me.m_DeviceInteraction.UpDownloadActive )
                     {//only change units values, if there is no download running
-                        double tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM54_PROCPARAMINSOUNDVELOCITY1__ParamValueAttr, idx)).GetValueAnyType());
+                        double tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM54_PROCPARAMINSOUNDVELOCITY1__ParamValueAttr, idx)).GetValueAnyType());
                         double val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_UdmInlTB_0_PARAM54_PROCPARAMINSOUNDVELOCITY1, idx, val, null );
-                        tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM55_PROCPARAMINSOUNDVELOCITY2__ParamValueAttr, idx)).GetValueAnyType());
+                        tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM55_PROCPARAMINSOUNDVELOCITY2__ParamValueAttr, idx)).GetValueAnyType());
                         val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_UdmInlTB_0_PARAM55_PROCPARAMINSOUNDVELOCITY2, idx, val, null );
                     }
@@ -315,10 +315,10 @@ namespace DeviceDriver.AttributeComputation
                 {//compute only on device side
                     if ( !me.m_DeviceInteraction.UpDownloadActive )
                     {//only change units values, if there is no download running
-                        double tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM57_PROCPARAMAXSOUNDVELOCITY1__ParamValueAttr, idx)).GetValueAnyType());
+                        double tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM57_PROCPARAMAXSOUNDVELOCITY1__ParamValueAttr, idx)).GetValueAnyType());
                         double val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_UdmInlTB_0_PARAM57_PROCPARAMAXSOUNDVELOCITY1, idx, val, null );
-                        tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM58_PROCPARAMAXSOUNDVELOCITY2__ParamValueAttr, idx)).GetValueAnyType());
+                        tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_UdmInlTB_0_PARAM58_PROCPARAMAXSOUNDVELOCITY2__ParamValueAttr, idx)).GetValueAnyType());
                         val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam_UdmInlTB_0_PARAM58_PROCPARAMAXSOUNDVELOCITY2, idx, val, null );
                     }
@@ -378,18 +378,18 @@ namespace DeviceDriver.AttributeComputation
                 {//compute only on device side
                     if ( !me.m_DeviceInteraction.UpDownloadActive )
                     {//only change units values, if there is no download running
-                        double tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        double tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         double val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, val, null );
-                        tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, val, null );
                         // Both scale ends are converted with the same units, so the span between
                         // them stays consistent in the new unit.
-                        tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
+                        tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
                         val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100, idx, val, null );
-                        tmp = (double)Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
+                        tmp = Convert.ToDouble(((IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
                         val = CUnitConversion.UnitConversion(attrNewUnit, tmp, attrOldUnit);
                         me.m_DeviceInteraction.SetValue( eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0, idx, val, null );
                     }

@@ -19,7 +19,7 @@ namespace DeviceDriver.AttributeComputation
 			// gives null, and the .value access throws NullReferenceException instead of yielding
 			// false.
 			if (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value==(int)1)
-				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)((int)0) &&  (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2, idx) as CAttrValueEnum1 ).value!=(int)((int)0) ) 
+				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)0 &&  (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2, idx) as CAttrValueEnum1 ).value!=(int)0 ) 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=true;
 				else 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
 			// PARAM27 is read only when PARAM62 is not 0, because && stops at the first false
 			// operand.
 			if (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value==(int)1)
-				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)((int)0) &&  (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2, idx) as CAttrValueEnum1 ).value!=(int)((int)0) ) 
+				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)0 &&  (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM27_PROCPARAASSIGNLOWFLOW2, idx) as CAttrValueEnum1 ).value!=(int)0 ) 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=true;
 				else 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
@@ -258,7 +258,7 @@ namespace DeviceDriver.AttributeComputation
 			// Any nonzero setup value counts here, including values above 5 that the pipe rules
 			// reject.
 			if (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value==(int)1)
-				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)((int)0) ) 
+				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)0 ) 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=true;
 				else 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
@@ -274,7 +274,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM52_PROCPARAACTUALTEMPERATURE2_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value==(int)1)
-				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)((int)0) ) 
+				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)0 ) 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=true;
 				else 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
@@ -290,7 +290,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM54_PROCPARAACTUALSOUNDVELLIQUID2_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value==(int)1)
-				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)((int)0) ) 
+				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)0 ) 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=true;
 				else 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
@@ -306,7 +306,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM56_PROCPARAACTUALVISCOSITY2_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value==(int)1)
-				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)((int)0) ) 
+				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)0 ) 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=true;
 				else 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
@@ -322,7 +322,7 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_UdmCh2TB_0_PARAM58_PROCPARAMINSOUNDVELOCITY2_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_LOCAL0__DDC_IsInstantiate, idx) as CAttrValueEnum1 ).value==(int)1)
-				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)((int)0) ) 
+				if ( (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_UdmCh2TB_0_PARAM62_SENSSONICPARAMEASUREMENT2, idx) as CAttrValueEnum1 ).value!=(int)0 ) 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=true;
 				else 
 					(me.AttributeGetValue(attr, idx) as CAttrValueBoolean).value=false;
